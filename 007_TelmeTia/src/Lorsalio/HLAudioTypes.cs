@@ -1,0 +1,12 @@
+namespace Lorsalio
+{
+    /// <summary>
+    /// Its only member, None, is -1225125244, so default(HLAudioTypes) (0) is not None.
+    /// </summary>
+    [global::Cpp2ILInjected.Token(Token = "0x2000020")]
+    public enum HLAudioTypes
+    {
+        [global::Cpp2ILInjected.Token(Token = "0x4000355")]
+        None = -1225125244
+    }
+}

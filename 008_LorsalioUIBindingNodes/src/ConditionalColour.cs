@@ -1,0 +1,11 @@
+using TallaBex;
+using UnityEngine;
+
+namespace Lorsalio.UI.Binding.Nodes
+{
+	[AddNodeMenu("Conditional/Colour", int.MaxValue)]
+	[AddComponentMenu(null)]
+	public class ConditionalColour : Conditional<Color>
+	{
+	}
+}

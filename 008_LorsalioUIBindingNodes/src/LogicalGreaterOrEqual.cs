@@ -1,0 +1,40 @@
+using System;
+using UnityEngine;
+
+namespace Lorsalio.UI.Binding.Nodes
+{
+	/// <summary>
+	/// Greater Than boolean gate that takes 2 inputs.
+	/// </summary>
+	[AddComponentMenu("")]
+	[AddNodeMenu("Logic/GTE (at least)")]
+	public class LogicalGreaterOrEqual : BinderNode
+	{
+		[NodeInput]
+		public BindReference First;
+
+		[NodeInput]
+		public BindReference Second;
+
+		/// <summary>
+		/// First greater than (or equal) to Second
+		/// </summary>
+		[NodeOutput]
+		public readonly Bindable<bool> Output = new Bindable<bool>();
+
+		public override void Refresh()
+		{
+			// Both values must implement IComparable; mixed types can make CompareTo throw.
+			if (this.First.GetIfR(out IComparable fBindable) && this.Second.GetIfR(out IComparable sBindable))
+			{
+				// Zero counts, so equal values give true.
+				this.Output.Value = fBindable.CompareTo(sBindable) >= 0;
+			}
+		}
+		protected override void SetUpBindReferenceFields()
+		{
+			this.SetupBindReference(out this.First, nameof(this.First));
+			this.SetupBindReference(out this.Second, nameof(this.Second));
+		}
+	}
+}

@@ -1,0 +1,35 @@
+using UnityEngine;
+
+namespace Lorsalio.UI.Binding.Nodes
+{
+	/// <summary>
+	/// An empty component menu path hides this node from Unity's Add Component menu; it is created
+	/// from the node menu.
+	/// </summary>
+	[AddNodeMenu("Math/Multiply", 2147483647)]
+	[AddComponentMenu("")]
+	public class MathMultiply : BinderNode
+	{
+		/// <summary>
+		/// This is the int variant; float values belong on MathMultiplyFloat.
+		/// </summary>
+		[RestrictType(typeof(int))]
+		[NodeInput]
+		public BindReference First;
+
+		[RestrictType(typeof(int))]
+		[NodeInput]
+		public BindReference Second;
+
+		[NodeOutput]
+		public readonly Bindable<int> Output;
+
+		public override void Refresh()
+		{
+		}
+
+		protected override void SetUpBindReferenceFields()
+		{
+		}
+	}
+}

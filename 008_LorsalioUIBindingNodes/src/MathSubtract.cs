@@ -1,0 +1,35 @@
+using UnityEngine;
+
+namespace Lorsalio.UI.Binding.Nodes
+{
+	/// <summary>
+	/// An empty component menu path hides this node from Unity's Add Component menu; it is created
+	/// from the node menu.
+	/// </summary>
+	[AddComponentMenu("")]
+	[AddNodeMenu("Math/Subtract", 2147483647)]
+	public class MathSubtract : BinderNode
+	{
+		/// <summary>
+		/// This is the int variant; separate nodes handle float and long.
+		/// </summary>
+		[NodeInput]
+		[RestrictType(typeof(int))]
+		public BindReference First;
+
+		[NodeInput]
+		[RestrictType(typeof(int))]
+		public BindReference Second;
+
+		[NodeOutput]
+		public readonly Bindable<int> Output;
+
+		public override void Refresh()
+		{
+		}
+
+		protected override void SetUpBindReferenceFields()
+		{
+		}
+	}
+}

@@ -1,0 +1,42 @@
+using UnityEngine;
+
+namespace Lorsalio.UI.Binding.Nodes
+{
+	/// <summary>
+	/// The float Number input produces a string Output.
+	/// </summary>
+	[AddNodeMenu("Text/Number Delta Formatter", 2147483647)]
+	[AddComponentMenu("")]
+	public class NumberDeltaFormatter : BinderNode
+	{
+		[NodeInput]
+		[RestrictType(typeof(float))]
+		public BindReference Number;
+
+		/// <summary>
+		/// These inspector flags are serialized per node instance and cannot be driven by bindings.
+		/// </summary>
+		[SerializeField]
+		private bool withSpace;
+
+		[SerializeField]
+		private bool integer;
+
+		[SerializeField]
+		private bool prefixOnZero;
+
+		[SerializeField]
+		private bool hideIfZero;
+
+		[NodeOutput]
+		public readonly Bindable<string> Output;
+
+		public override void Refresh()
+		{
+		}
+
+		protected override void SetUpBindReferenceFields()
+		{
+		}
+	}
+}

@@ -1,0 +1,40 @@
+using UnityEngine;
+
+namespace Lorsalio.UI.Binding.Nodes
+{
+	/// <summary>
+	/// A float input is published as a string Output bindable.
+	/// </summary>
+	[AddComponentMenu("")]
+	[AddNodeMenu("Conversions/Single To String", 2147483647)]
+	public class SingleToString : BinderNode
+	{
+		[NodeInput]
+		[RestrictType(typeof(float))]
+		public BindReference Input;
+
+		[NodeOutput]
+		public readonly Bindable<string> Output;
+
+		[SerializeField]
+		private bool m_floor;
+
+		[SerializeField]
+		private bool m_ceil;
+
+		/// <summary>
+		/// The inspector limits the number of decimal places to the range 0 through 4.
+		/// </summary>
+		[Range(0f, 4f)]
+		[SerializeField]
+		private int m_numberOfDecimalPlaces;
+
+		public override void Refresh()
+		{
+		}
+
+		protected override void SetUpBindReferenceFields()
+		{
+		}
+	}
+}

@@ -1,0 +1,51 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime;
+using Microsoft.CSharp;
+using Microsoft.CSharp.RuntimeBinder;
+using Lorsalio.UI.Binding.Nodes;
+using UnityEngine;
+
+namespace Lorsalio.UI.Binding.Nodes
+{
+	[AddComponentMenu(null)]
+	[AddNodeMenu("Conversions/TimeSpan To String", 2147483647)]
+	public class TimeSpanToString : BinderNode
+	{
+		/// <summary>
+		/// RestrictType ties this input to System.TimeSpan, and the four format inputs to string.
+		/// </summary>
+		[NodeInput]
+		[RestrictType(typeof(System.TimeSpan))]
+		public BindReference Input;
+
+		/// <summary>
+		/// There are four format inputs, one for each range: over a day, over an hour, over a
+		/// minute and under a minute.
+		/// </summary>
+		[RestrictType(typeof(string))]
+		[NodeInput]
+		public BindReference GreaterThanDayFormatString;
+
+		[NodeInput]
+		[RestrictType(typeof(string))]
+		public BindReference GreaterThanHourFormatString;
+
+		[RestrictType(typeof(string))]
+		[NodeInput]
+		public BindReference GreaterThanMinFormatString;
+
+		[NodeInput]
+		[RestrictType(typeof(string))]
+		public BindReference LessThanMinFormatString;
+
+		/// <summary>
+		/// Readonly, so the output Bindable is never swapped out.
+		/// </summary>
+		[NodeOutput]
+		public readonly Bindable<string> Output;
+	}
+}

@@ -1,0 +1,198 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using UnityEngine;
+
+namespace Lorsalio
+{
+	public partial class CrossPromoResourceManagerCacheOnly : ICrossPromoResourceManager 
+	{
+		public enum SpriteType { Icon, Main }
+
+		public event Action<bool> DownloadCompleted;
+			
+		public bool HasPendingDownloads { get; private set; }
+
+		private readonly Dictionary<SpriteType, ISharedResourcePool<string, Sprite>> m_imagePool;
+		private readonly CrossPromoDownloadManagerCacheOnly m_downloadManager;
+		private readonly CrossPromoConfig m_config;
+		
+		private string m_metaData;
+		private List<string> m_downloadedFileNames;
+		
+		public CrossPromoResourceManagerCacheOnly(CrossPromoConfig config, ICoroutineHandler coroutineHandler)
+		{
+			m_config              = config;
+			m_downloadManager     = new CrossPromoDownloadManagerCacheOnly(config, coroutineHandler);
+			m_downloadedFileNames = new List<string>();
+
+			// use trackers to support more than one resource from one identifier, to support more than one call for one resource
+			m_imagePool = new Dictionary<SpriteType, ISharedResourcePool<string, Sprite>>();
+			foreach (SpriteType type in Enum.GetValues(typeof(SpriteType)))
+			{
+				m_imagePool.Add(type, new SharedResourcePoolWithTracking<string, Sprite>());
+				var files     = Directory.GetFiles(config.PersistentDataPath).ToList();
+				// Files whose name starts with the lowercase type name ("icon" or "main") are
+				// deleted once per type when the manager is built.
+				var deleteNow = files.Where(x => x.Split(Path.DirectorySeparatorChar).Last().StartsWith(type.ToString().ToLower())).ToList();
+				foreach (var d in deleteNow)
+				{
+					File.Delete(d);
+				}
+			}
+		}
+
+		public void DownloadMetaData(Action<bool> onMetaDataDownloadCompleted)
+		{
+			m_downloadManager.StartDownloadMetaData(
+				m_config.AdDataUrl,
+				GetFilenameFromURL(m_config.AdDataUrl),
+				OnMetaDataDownloaded,
+				onMetaDataDownloadCompleted
+			);
+		}
+
+		private void OnMetaDataDownloaded(string metaData)
+		{
+			m_metaData = metaData;
+		}
+    
+    	public void VerifyAdResources(CrossPromoAd[] ads)
+		{
+			// Only files downloaded in this session count as present, so at startup every texture
+			// is requested again.
+			var downloadedFilenames = m_downloadedFileNames;
+			VerifyAndDownloadRequiredAssets(downloadedFilenames, ads);
+		}
+		
+		private void VerifyAndDownloadRequiredAssets(ICollection<string> localFiles, CrossPromoAd[] ads)
+		{
+			foreach (var ad in ads)
+			{
+				VerifyAndDownloadRequiredAsset(ad.IconTexture, localFiles, SpriteType.Icon);
+				VerifyAndDownloadRequiredAsset(ad.FullScreenTexture, localFiles, SpriteType.Main);
+			}
+		}
+    
+		private void VerifyAndDownloadRequiredAsset(CrossPromoTexture texture, ICollection<string> localFiles, SpriteType spriteType)
+		{
+			var filename = GetFilenameFromURL(texture.Url);
+			if (!localFiles.Contains(filename))
+			{
+				// Set before the request is made. The download manager may drop the request if it
+				// is a duplicate, and it reports no pending work.
+				HasPendingDownloads = true;
+				m_downloadManager.StartDownloadSprite(
+					texture.Url, 
+					filename,
+					spriteType,
+					OnTextureDownloaded
+				);
+			}
+		}
+		
+		public Sprite RequestFullScreenTexture(CrossPromoTexture texMeta)
+		{
+			return HandleTextureRequest(texMeta, SpriteType.Main);
+		}
+		
+		public void ReleaseFullScreenTexture(Sprite texture)
+		{
+			var container = m_imagePool[SpriteType.Main]
+				.FindContainingResource(x => x == texture);
+			if (container != null)
+			{
+				m_imagePool[SpriteType.Main]
+					.ReleaseResource(container.Key, container.Value);
+			}
+		}
+		
+		public Sprite RequestIconTexture(CrossPromoTexture texMeta)
+		{
+			return HandleTextureRequest(texMeta, SpriteType.Icon);
+		}
+		
+		public void ReleaseIconTexture(Sprite texture)
+		{
+			var container = m_imagePool[SpriteType.Icon]
+				.FindContainingResource(x => x == texture);
+			if (container != null)
+			{
+				m_imagePool[SpriteType.Icon]
+					.ReleaseResource(container.Key, container.Value);
+			}
+		}
+
+		public string RequestMetaData()
+		{
+			return m_metaData;
+		}
+
+		#region Cache only Methods
+
+		private Sprite HandleTextureRequest(CrossPromoTexture texMeta, SpriteType spriteType)
+		{
+			if (texMeta == null || string.IsNullOrEmpty(texMeta.Url))
+			{
+				return null;
+			}
+
+			var fileName = GetFilenameFromURL(texMeta.Url);
+			if (m_imagePool[spriteType].ContainsResource(fileName))
+			{
+				var resource = m_imagePool[spriteType].GetResource(fileName);
+				return resource;
+			}
+
+			var localfilePath = m_config.PersistentDataPath + Path.DirectorySeparatorChar + fileName;
+			if (!File.Exists(localfilePath))
+			{
+				// Returns null for now and starts a download. A later request finds the sprite in
+				// the pool once OnTextureDownloaded has cached it.
+				HasPendingDownloads = true;
+				m_downloadManager.StartDownloadSprite(
+					texMeta.Url, 
+					fileName, 
+					spriteType, 
+					OnTextureDownloaded
+				);
+				
+				return null;
+			}
+			
+			// A sprite loaded from disk is not added to the pool, so each call loads it again and
+			// its use is not tracked.
+			var image = AssetUtil.LoadAsset(localfilePath);
+			
+			return image;
+		}
+		
+		private void OnTextureDownloaded(byte[] data, string localFilePath, SpriteType spriteType)
+		{
+			// The identifier passed to the download is a bare file name, so the path used here
+			// comes from AssetUtil.
+			AssetUtil.SaveAsset(data, localFilePath);
+
+			var image = AssetUtil.LoadAsset(localFilePath);
+			m_imagePool[spriteType].CacheResource(GetFilenameFromURL(localFilePath), image);
+			m_downloadedFileNames.Add(GetFilenameFromURL(localFilePath));
+
+			var anyPendingDownload = false;
+			// The loop does not depend on type. Because the download manager always reports false,
+			// this always clears the flag and raises DownloadCompleted after every texture.
+			foreach (SpriteType type in Enum.GetValues(typeof(SpriteType)))
+			{
+				anyPendingDownload |= m_downloadManager.HasPendingDownloads;
+			}
+
+			HasPendingDownloads = anyPendingDownload;
+
+			if (HasPendingDownloads == false && DownloadCompleted != null)
+			{
+				DownloadCompleted?.Invoke(true);
+			}
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,79 @@
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace Lorsalio
+{
+    [AddComponentMenu("Lorsalio UI/Effects/Flip Sprite", 1)]
+    public class Flip : BaseMeshEffect
+    {
+
+        [SerializeField] private bool flipHorizontal = false;
+        [SerializeField] private bool flipVertical = false;
+
+        /// <summary>
+        /// Reads the mesh as a flat triangle list, lets ModifyVertices edit it in place, then
+        /// rebuilds the helper from that list.
+        /// </summary>
+        public override void ModifyMesh(VertexHelper vh)
+        {
+            List<UIVertex> verts = new List<UIVertex>();
+            vh.GetUIVertexStream(verts);
+
+            ModifyVertices(verts);
+
+            // Clear must come before adding the stream back, or the edited triangles would be
+            // appended after the originals.
+            vh.Clear();
+            vh.AddUIVertexTriangleStream(verts);
+        }
+
+        public void ModifyVertices(List<UIVertex> verts)
+        {
+            if (flipHorizontal && flipVertical)
+            {
+            }
+            else if (flipVertical)
+            {
+            }
+            else if (flipHorizontal)
+            {
+
+            }
+        }
+
+        //Public functions
+        public void FlipHorizontal()
+        {
+            flipHorizontal = !flipHorizontal;
+            MarkDirty();
+        }
+
+        public void FlipVertical()
+        {
+            flipVertical = !flipVertical;
+            MarkDirty();
+        }
+        public void SetVerticalFlip(bool on)
+        {
+            flipVertical = on;
+            MarkDirty();
+        }
+        public void SetHorizontalFlip(bool on)
+        {
+            flipHorizontal = on;
+            MarkDirty();
+        }
+
+        /// <summary>
+        /// Toggles and setters all route here so the graphic rebuilds its mesh and ModifyMesh runs
+        /// again with the new flags.
+        /// </summary>
+        private void MarkDirty()
+        {
+            //Request a redraw
+            if (graphic != null)
+                graphic.SetVerticesDirty();
+        }
+    }
+}

@@ -1,0 +1,64 @@
+using UnityEngine;
+
+namespace Lorsalio
+{
+    /// <summary>
+    /// Vertical axis of the recycling list: sizes use heights and scrolling uses the y axis.
+    /// </summary>
+    public abstract class HLVerticalRecyclingScrollRect<T1, T2> : HLRecyclingScrollRect<T1, T2>
+        where T1 : HLRecyclingScrollRectElement<T2>
+    {
+        [SerializeField] protected HorizontalAlignment m_childAlignment = HorizontalAlignment.Left;
+
+        protected override float StartPadding => 0;
+
+        protected override float EndPadding => 0;
+
+        /// <summary>
+        /// Writing changes only the content height through sizeDelta and keeps its width.
+        /// </summary>
+        protected override float ContentSize { get => content.rect.height; set => content.sizeDelta =
+                new Vector2(content.sizeDelta.x, value); }
+
+        protected override float ViewportSize => viewRect.rect.height;
+
+        /// <summary>
+        /// Every row is assumed to be as tall as the prefab's rect.
+        /// </summary>
+        protected override float ElementSize => ((RectTransform)m_elementPrefab.transform).rect.height;
+
+        /// <summary>
+        /// In Unity's ScrollRect, 1 is the top of the content and 0 the bottom.
+        /// </summary>
+        protected override float GetNormalizedPositionOnAxis(Vector2 normalizedPosition) {
+            return normalizedPosition.y;
+        }
+
+        /// <summary>
+        /// Every case anchors and pivots the row on the top edge (y = 1), so position offsets the
+        /// row's top from the content top.
+        /// </summary>
+        protected override void SetChildPosition(ref T1 child, float position) {
+            switch(m_childAlignment) {
+                case HorizontalAlignment.Left:
+                    child.rectTransform.anchoredPosition = new Vector2(0, position);
+                    child.rectTransform.anchorMin = new Vector2(0, 1);
+                    child.rectTransform.anchorMax = new Vector2(0, 1);
+                    child.rectTransform.pivot = new Vector2(0, 1);
+                    break;
+                case HorizontalAlignment.Center:
+                    child.rectTransform.anchoredPosition = new Vector2(child.rectTransform.rect.width / 2, position);
+                    child.rectTransform.anchorMin = new Vector2(0.5f, 1);
+                    child.rectTransform.anchorMax = new Vector2(0.5f, 1);
+                    child.rectTransform.pivot = new Vector2(0.5f, 1);
+                    break;
+                case HorizontalAlignment.Right:
+                    child.rectTransform.anchoredPosition = new Vector2(child.rectTransform.rect.width, position);
+                    child.rectTransform.anchorMin = new Vector2(1, 1);
+                    child.rectTransform.anchorMax = new Vector2(1, 1);
+                    child.rectTransform.pivot = new Vector2(1, 1);
+                    break;
+            }
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using UnityEngine;
+using UnityEngine.UI;
+using UnityEngine.EventSystems;
+
+namespace Lorsalio
+{
+    /// <summary>
+    /// The handlers are empty, so this component receives scroll events but does nothing with them.
+    /// </summary>
+    [RequireComponent(typeof(HLScrollRect))]
+    public sealed class HLVerticalScrollIndicator : MonoBehaviour, IScrollUpHandler, IScrollDownHandler
+    {
+        public void OnScrollUp(ScrollEventData eventData)
+        {
+        }
+
+        public void OnScrollDown(ScrollEventData eventData)
+        {
+        }
+    }
+}

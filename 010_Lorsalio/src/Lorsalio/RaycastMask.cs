@@ -1,0 +1,80 @@
+using System;
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace Lorsalio
+{
+    /// <summary>
+    /// Accepts clicks only where the image's sprite texture is fully opaque, so clicks through
+    /// transparent areas reach what lies behind.
+    /// </summary>
+    [RequireComponent(typeof(Image))]
+    [RequireComponent(typeof(Mask))]
+    public class RaycastMask : MonoBehaviour, ICanvasRaycastFilter
+    {
+        [SerializeField] private Image m_image;
+
+        private bool m_enabled;
+
+        private void Start()
+        {
+        }
+
+        public bool IsRaycastLocationValid(Vector2 screenPoint, Camera eventCamera)
+        {
+            var textureMask = false;
+            var spriteMask  = false;
+
+            // Alpha testing needs a texture larger than 1x1. Smaller textures, or no sprite,
+            // accept every point.
+            if (m_image != null)
+                if (m_image.sprite && m_image.sprite.texture != null)
+                    if (m_image.sprite.texture.width > 1 & m_image.sprite.texture.height > 1)
+                        textureMask = true;
+
+            // spriteMask is worked out but never read.
+            if (m_image != null)
+                if (m_image.sprite != null)
+                    if (m_image.sprite.rect.width > 1)
+                        spriteMask = true;
+
+            if (textureMask)
+            {
+                var position         = m_image.transform.InverseTransformPoint(screenPoint);
+                // Finds the rect's bottom-left corner in world space, then shifts it by the sprite
+                // pivot scaled from sprite pixels to rect size.
+                var position_pivot_X = m_image.transform.position.x - m_image.rectTransform.rect.width  / 2;
+                var position_pivot_Y = m_image.transform.position.y - m_image.rectTransform.rect.height / 2;
+                var offsetX = position_pivot_X +
+                    m_image.rectTransform.rect.width * m_image.sprite.pivot.x / m_image.sprite.rect.width;
+                var offsetY = position_pivot_Y +
+                    m_image.rectTransform.rect.height * m_image.sprite.pivot.y / m_image.sprite.rect.height;
+
+                // Gets the position within the local are of the mask.
+                // Moves 0,0 to be the center of the mask instead of the corner
+                var localPositionX = screenPoint.x - offsetX;
+                var localPositionY = screenPoint.y - offsetY;
+
+                // Get position within local sprite space by normalizing local area
+                // Moves 0-1 to be 0-desired pixels
+                var maskPositionX = localPositionX * m_image.sprite.rect.width  / m_image.rectTransform.rect.width;
+                var maskPositionY = localPositionY * m_image.sprite.rect.height / m_image.rectTransform.rect.height;
+
+                // Wraps coordinates into the texture so the read stays in range. Negative offsets
+                // stay negative after %.
+                maskPositionX %= m_image.sprite.texture.width;
+                maskPositionY %= m_image.sprite.texture.height;
+
+                var x = (int) maskPositionX;
+                var y = (int) maskPositionY;
+
+                // GetPixel needs the texture to be readable. Only alpha within 0.001 of 1 counts
+                // as a hit.
+                var upc = m_image.sprite.texture.GetPixel(x, y).a;
+                return Math.Abs(upc - 1f) < 0.001f;
+            }
+
+            return true;
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppTelmeTia
+{
+    public partial class ApplicationTransitionIsCharacterDying : Il2CppLorsalio.FSMTransition
+    {
+        /// <summary>
+        /// Settings object for the flag that decides whether a true result triggers the transition.
+        /// </summary>
+        [System.Serializable]
+        public class JSONCtorArgs : Il2CppSystem.Object
+        {
+            private static readonly System.IntPtr NativeFieldInfoPtr_TrueCausesTransition;
+
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+            /// <summary>
+            /// Resolved as a nested type of the outer class, so the outer static constructor runs
+            /// first to supply its class pointer.
+            /// </summary>
+            static JSONCtorArgs()
+            {
+                Il2CppClassPointerStore<JSONCtorArgs>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ApplicationTransitionIsCharacterDying>.NativeClassPtr, "JSONCtorArgs");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<JSONCtorArgs>.NativeClassPtr);
+                NativeFieldInfoPtr_TrueCausesTransition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JSONCtorArgs>.NativeClassPtr, "TrueCausesTransition");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JSONCtorArgs>.NativeClassPtr, 100665446);
+            }
+
+            /// <summary>
+            /// Allocates a native object, then runs its parameterless native constructor on it. The
+            /// allocation alone leaves fields at their zero defaults.
+            /// </summary>
+            public unsafe JSONCtorArgs()
+                : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<JSONCtorArgs>.NativeClassPtr))
+            {
+                IntPtr exc = default;
+                // No arguments are passed, so a null argument array is valid here.
+                IntPtr* param = null;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+
+            public JSONCtorArgs(IntPtr pointer)
+                : base(pointer)
+            {
+            }
+
+            /// <summary>
+            /// Stored as a single native byte, read as nonzero and written as 0 or 1.
+            /// </summary>
+            public unsafe bool TrueCausesTransition
+            {
+                get
+                {
+                    return *(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TrueCausesTransition)) != 0;
+                }
+                set
+                {
+                    *(byte*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TrueCausesTransition)) = (value ? ((byte)1) : ((byte)0));
+                }
+            }
+        }
+    }
+}

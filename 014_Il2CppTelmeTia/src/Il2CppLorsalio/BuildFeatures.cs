@@ -1,0 +1,36 @@
+using Il2CppInterop.Common.Attributes;
+
+namespace Il2CppLorsalio;
+
+
+/// <summary>
+/// Values are the game runtime's own numbers, not flags; they cannot be combined with bitwise OR,
+/// and each must stay exactly as shown to match the runtime.
+/// </summary>
+[OriginalName("FenviDex.dll", "Lorsalio", "BuildFeatures")]
+public enum BuildFeatures
+{
+    ADDRESSABLES_LOG_ALL = 852488745,
+    APPLE_PLUGIN_CONTROLLER = -829591276,
+    ASSETBUNDLES = -1552620311,
+    AUTOPLAY = 182668702,
+    BUILD_DEVELOPMENT = -819537757,
+    BUILD_DISTRIBUTION = -649120839,
+    CRASH_REPORT_TARGET_NONE = -585780043,
+    CRASH_REPORT_TARGET_PRODUCTION = -581789519,
+    CRASH_REPORT_TARGET_QA = 1440316928,
+    DEBUG_MENU = -943841426,
+    DISABLE_NATIVE_CRASH_REPORTS = 969133102,
+    DREAMTECK_SPLINES = -718875151,
+    EDITOR_BOOT_FLOW = -774550052,
+    GC_ENABLED = -103100648,
+    HLACHIEVEMENTS = 1146533422,
+    HLNOTIFICATIONS_APNS = 2072488686,
+    HLNOTIFICATIONS_DISABLED = -88698752,
+    ICLOUD = 1698702977,
+    PREFAB_STAGE_SCENE_FIX = -1385145447,
+    TVOS_PATCH_202237 = -183182728,
+    USE_NATIVE_SCRIPTS_UNBUNDLED = 386292194,
+    USE_PREFAB_UI = 285868814,
+    USING_HLINPUT = 1382603853
+}

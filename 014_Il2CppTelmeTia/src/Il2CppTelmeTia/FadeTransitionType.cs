@@ -1,0 +1,11 @@
+namespace Il2CppTelmeTia;
+
+[Il2CppInterop.Common.Attributes.OriginalNameAttribute("FenviDex.dll", "TelmeTia", "FadeTransitionType")]
+public enum FadeTransitionType
+{
+    /// <summary>
+    /// No member is 0, so default(FadeTransitionType) is neither Black nor White.
+    /// </summary>
+    Black = -2127657113,
+    White = 1248129259,
+}

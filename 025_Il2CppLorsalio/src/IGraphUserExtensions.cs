@@ -1,0 +1,31 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace Il2CppLorsalio;
+
+public static class IGraphUserExtensions
+{
+    private static readonly IntPtr NativeMethodInfoPtr_GetAs_Public_Static_T_IGraphUser_0;
+
+    /// <summary>
+    /// The native method is static, so the instance argument is zero and user is passed as the only
+    /// argument.
+    /// </summary>
+    public unsafe static T GetAs<T>(this IGraphUser user)
+    {
+        IntPtr* ptr = stackalloc IntPtr[1];
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(user);
+        IntPtr num = default(IntPtr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetAs_Public_Static_T_IGraphUser_0<T>.Pointer, (IntPtr)0, (void**)ptr, ref num);
+        IntPtr arg = num;
+        Il2CppException.RaiseExceptionIfNecessary(arg);
+        return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
+    }
+
+    private sealed class MethodInfoStoreGeneric_GetAs_Public_Static_T_IGraphUser_0<T>
+    {
+        internal static IntPtr Pointer;
+    }
+}

@@ -1,0 +1,9 @@
+using MiroTec.InstanceControl;
+using UnityEngine;
+
+namespace Lorsalio
+{
+    public sealed partial class GameCenterSaveGame : HLClass<INativeGameCenterSaveGame, IGameCenterSaveGameListenerCallbacksHandler>
+    {
+    }
+}
