@@ -36,6 +36,7 @@ namespace Apple.Arcade.SplashScreen
             _videoPlayer.aspectRatio = VideoAspectRatio.FitInside;
             // Preparing fires this handler once the first frame is ready, and it unsubscribes
             // itself so it runs once.
+            _videoPlayer.sendFrameReadyEvents = true;
             _videoPlayer.frameReady += OnVideoPlayerReady;
             _videoPlayer.loopPointReached += OnLoopPointReached;
             _videoPlayer.skipOnDrop = true;

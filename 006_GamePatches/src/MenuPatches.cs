@@ -344,7 +344,7 @@ internal static class MenuPatches
             slider.maxValue = option.Choices.Length - 1;
             // Set without notify so building the row does not write the option back.
             slider.SetValueWithoutNotify(option.Value);
-            slider.onValueChanged.AddListener(v => PcSettings.Set(option, (int)Math.Round(v)));
+            slider.onValueChanged.AddListener((Action<float>)(v => PcSettings.Set(option, (int)Math.Round(v))));
             UIWidgetSDTSlider existing = sliderObject.GetComponent<UIWidgetSDTSlider>();
             // The pips copied from the template stand for the template's steps, not this option's,
             // so they are removed.
@@ -399,8 +399,8 @@ internal static class MenuPatches
             off.SetIsOnWithoutNotify(option.Value == 0);
             // Only the toggle being switched on writes the value, so switching the pair does not
             // also write the opposite value.
-            on.onValueChanged.AddListener(value => { if (value) PcSettings.Set(option, 1); });
-            off.onValueChanged.AddListener(value => { if (value) PcSettings.Set(option, 0); });
+            on.onValueChanged.AddListener((Action<bool>)(value => { if (value) PcSettings.Set(option, 1); }));
+            off.onValueChanged.AddListener((Action<bool>)(value => { if (value) PcSettings.Set(option, 0); }));
             rows.Add(new Row(option, null, on, label, null, off));
         }
         RegisterNavigation(original, group, added);
@@ -579,7 +579,7 @@ internal static class MenuPatches
                 Toggle toggle = clone.GetComponent<Toggle>();
                 toggle.onValueChanged = new Toggle.ToggleEvent();
                 toggle.SetIsOnWithoutNotify(option.Value != 0);
-                toggle.onValueChanged.AddListener(v => PcSettings.Set(option, v ? 1 : 0));
+                toggle.onValueChanged.AddListener((Action<bool>)(v => PcSettings.Set(option, v ? 1 : 0)));
                 // Keeps only the background and label; every other copied child is removed, going
                 // backwards so indexes stay valid.
                 for (int child = clone.transform.childCount - 1; child >= 0; child--)

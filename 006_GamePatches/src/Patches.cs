@@ -1,6 +1,9 @@
 using MelonLoader;
 using System;
 
+[assembly: MelonInfo(typeof(GamePatches.Patches), "GamePatches", "1.0.0", "GamePatches")]
+[assembly: MelonGame]
+
 namespace GamePatches;
 
 public sealed class PcOption

@@ -171,7 +171,7 @@ public static class PcSettings
         catch (UnauthorizedAccessException) { }
     }
 
-    internal static (int Target, int VSync) FramePolicy(int fps, int vsync)
+    internal static (int TargetFrameRate, int VSyncCount) FramePolicy(int fps, int vsync)
         => (fps >= 115 ? -1 : Math.Clamp(fps, 0, 114) + 30, vsync != 0 ? 1 : 0);
 
     private static string path = "";

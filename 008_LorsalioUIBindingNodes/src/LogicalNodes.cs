@@ -209,7 +209,7 @@ public class LogicalSwitch<T> : BinderNode
 		{
 			return false;
 		}
-		return a.ReadOnlyValue == b.ReadOnlyValue;
+		return a.ReadOnlyValue.Equals(b.ReadOnlyValue);
 	}
 
 	/// <summary>
@@ -573,7 +573,7 @@ public class LogicalToggle : BinderNode
 		{
 			return false;
 		}
-		return a.ReadOnlyValue == b.ReadOnlyValue;
+		return a.ReadOnlyValue.Equals(b.ReadOnlyValue);
 	}
 
 	/// <summary>
@@ -743,7 +743,7 @@ public class LogicalToggle3 : BinderNode
 		{
 			return false;
 		}
-		return a.ReadOnlyValue == b.ReadOnlyValue;
+		return a.ReadOnlyValue.Equals(b.ReadOnlyValue);
 	}
 
 	protected override void SetUpBindReferenceFields()

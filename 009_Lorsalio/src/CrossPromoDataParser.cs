@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using CrossPromoConfig = Il2CppLorsalio.CrossPromoConfig;
 
 namespace Lorsalio
 {
@@ -144,11 +145,11 @@ namespace Lorsalio
             bool isDefaultActive = GetPropertyAsBool(defaultData, propertyName: "AdValidOnAllVersions", defaultValue: false);
 
 
-            metaData = new CrossPromoMetaData(
-                defaultLanguage,
-                isDefaultActive,
-                ParseVersionRouter(GetPropertyAsDic(defaultData, propertyName: "VersionRouter")),
-                (string)packageName);
+            metaData = new CrossPromoMetaData
+            {
+                IsSystemEnabled = isDefaultActive,
+                PressToPlayString = FindPressToPlayString(dataRoot, defaultLanguage),
+            };
 
             return true;
         }
@@ -224,20 +225,11 @@ namespace Lorsalio
                 return false;
             }
 
-            promoAd = new CrossPromoAd(
-                adName,
-                launchActive,
-                processor,
-                adOrientation,
-                aaidForPlayerToken,
-                trackingAdID,
-                languageAdID,
-                videoClipAndroid: string.IsNullOrEmpty(videoClipAndroid) ? videoClip : videoClipAndroid,
-                trailerVideoAndroid: string.IsNullOrEmpty(trailerVideoAndroid) ? trailerVideo : trailerVideoAndroid,
-                videoClipiOS: string.IsNullOrEmpty(videoClipiOS) ? videoClip : videoClipiOS,
-                trailerVideoiOS: string.IsNullOrEmpty(trailerVideoiOS) ? trailerVideo : trailerVideoiOS,
-                mainImage
-            );
+            promoAd = new CrossPromoAd
+            {
+                Name = adName,
+                FullScreenTexture = mainImage,
+            };
 
             return true;
         }
@@ -263,10 +255,7 @@ namespace Lorsalio
                 data = (CrossPromoTexureAssetData)jsonAssetData;
             }
 
-            texture = new CrossPromoTexture(
-                this,
-                path,
-                data);
+            texture = new CrossPromoTexture(path, default);
 
             return true;
         }

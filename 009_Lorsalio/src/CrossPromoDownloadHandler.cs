@@ -4,6 +4,7 @@ using System.IO;
 using UnityEngine;
 using UnityEngine.Networking;
 using Debug = UnityEngine.Debug;
+using CrossPromoConfig = Il2CppLorsalio.CrossPromoConfig;
 
 namespace Lorsalio
 {

@@ -7,6 +7,7 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.Networking;
 using Debug = UnityEngine.Debug;
+using CrossPromoConfig = Il2CppLorsalio.CrossPromoConfig;
 
 namespace Lorsalio
 {

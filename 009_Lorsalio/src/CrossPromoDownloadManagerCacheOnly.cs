@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Networking;
+using CrossPromoConfig = Il2CppLorsalio.CrossPromoConfig;
 
 namespace Lorsalio
 {
@@ -116,9 +117,9 @@ namespace Lorsalio
         
         private IEnumerator SendWebRequest(string uri, string localFilePath, UnityWebRequest www)
         {
-            Debug.Log("Sending request for " + localFilePath + " : " + DateTime.Now, Debug.LogType.Log);
+            Debug.Log("Sending request for " + localFilePath + " : " + DateTime.Now);
             yield return www.SendWebRequest();
-            Debug.Log("Received response for " + localFilePath + " : " + DateTime.Now, Debug.LogType.Log);
+            Debug.Log("Received response for " + localFilePath + " : " + DateTime.Now);
         }
 
         private static bool WebRequestSucceeded(UnityWebRequest webRequest)

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Security.Cryptography;
 using UnityEngine;
 using UnityEngine.Profiling;
+using CrossPromoConfig = Il2CppLorsalio.CrossPromoConfig;
 
 namespace Lorsalio
 {
@@ -49,11 +50,19 @@ namespace Lorsalio
 
         public void DownloadMetaData(Action<bool> metaDataDownloadCallback)
         {
-            m_downloadManager.StartDownloadMetaData(
-                m_config.AdDataUrl,
-                GetFilenameFromURL(m_config.AdDataUrl),
-                metaData => VerifyAdResources(JsonUtility.FromJson<CrossPromoMetadata>(metaData).Ads),
-                metaDataDownloadCallback
+            var metaDataFilePath = m_localFolder + GetFilenameFromURL(m_config._MetaDataURL_k__BackingField);
+            m_downloadManager.StartDownload(
+                m_config._MetaDataURL_k__BackingField,
+                metaDataFilePath,
+                true,
+                success =>
+                {
+                    if (success)
+                    {
+                        VerifyAdResources(JsonUtility.FromJson<CrossPromoMetaData>(File.ReadAllText(metaDataFilePath)).Ads);
+                    }
+                    metaDataDownloadCallback?.Invoke(success);
+                }
             );
         }
 
@@ -85,7 +94,7 @@ namespace Lorsalio
 
         private void VerifyAndDownloadRequiredAsset(CrossPromoTexture texture, string[] localFiles)
         {
-            var url = new Uri(texture.Url);
+            var url = new Uri(texture.URL);
 
             // For example, a path of /img/a.png gives "<folder><md5 of /img/a.png>.a.png". Files
             // are named by the whole path, so identical names in different folders do not collide.
@@ -93,7 +102,7 @@ namespace Lorsalio
             if (localFiles.All(f => !string.Equals(f, localFilePath)))
             {
                 m_downloadManager.StartDownload(
-                    texture.Url, 
+                    texture.URL, 
                     localFilePath, 
                     true, 
                     null);
@@ -114,8 +123,8 @@ namespace Lorsalio
                     foreach (var localFile in localFiles)
                     {
                         // Delete but do not delete default assets
-                        if (m_config.TextureSize.Width != CrossPromoConstants.kDefaultScreenWidth
-                            && m_config.TextureSize.Height != CrossPromoConstants.kDefaultScreenHeight)
+                        if (Screen.width != CrossPromoConstants.kDefaultScreenWidth
+                            && Screen.height != CrossPromoConstants.kDefaultScreenHeight)
                         {
                             File.Delete(localFile);
                         }
@@ -132,12 +141,12 @@ namespace Lorsalio
 
                         // A file is kept when its name contains the MD5 of the icon or full-screen
                         // URL path of any ad.
-                        var ad = Array.Find(ads, adFinder.Find);
+                        var adFound = Array.Exists(ads, adFinder.Find);
 
                         // Delete but do not delete default assets
-                        if (ad == null
-                            && m_config.TextureSize.Width != CrossPromoConstants.kDefaultScreenWidth
-                            && m_config.TextureSize.Height != CrossPromoConstants.kDefaultScreenHeight)
+                        if (!adFound
+                            && Screen.width != CrossPromoConstants.kDefaultScreenWidth
+                            && Screen.height != CrossPromoConstants.kDefaultScreenHeight)
                         {
                             File.Delete(localFile);
                         }
@@ -160,17 +169,16 @@ namespace Lorsalio
         {
             Sprite result = null;
 
-            if (texMeta == null || string.IsNullOrEmpty(texMeta.Url))
+            if (string.IsNullOrEmpty(texMeta.URL))
             {
                 return null;
             }
 
-            var fileName = GetFilenameFromURL(texMeta.Url);
+            var fileName = GetFilenameFromURL(texMeta.URL);
             // The pool is keyed by file name only, so two URLs ending in the same file name share
             // one sprite.
-            if (pool.ContainsResource(fileName))
+            if (pool.TryGet(fileName, out var resource))
             {
-                var resource = pool.GetResource(fileName);
                 return resource;
             }
 
@@ -178,7 +186,7 @@ namespace Lorsalio
             try
             {
                 // A URL that fails to parse is logged and treated as having no texture.
-                url = new Uri(texMeta.Url);
+                url = new Uri(texMeta.URL);
             }
             catch (Exception e)
             {
@@ -194,7 +202,7 @@ namespace Lorsalio
                 result = LoadTextureFromDevice(texMeta);
                 if (result != null)
                 {
-                    pool.CacheResource(fileName, result);
+                    pool.Add(fileName, result);
                 }
             }
 
@@ -203,10 +211,10 @@ namespace Lorsalio
 
         private Sprite LoadTextureFromDevice(CrossPromoTexture texMeta)
         {
-            var fileName = GetFilenameFromURL(texMeta.Url);
+            var fileName = GetFilenameFromURL(texMeta.URL);
 
             // no file, indicate no texture
-            var localfilePath = m_localFolder + Md5Sum(new Uri(texMeta.Url).AbsolutePath) + fileName;
+            var localfilePath = m_localFolder + Md5Sum(new Uri(texMeta.URL).AbsolutePath) + "." + fileName;
 
             if (File.Exists(localfilePath))
             {
@@ -228,20 +236,28 @@ namespace Lorsalio
         public void ReleaseIconTexture(Sprite texture)
         {
             // The pool is searched by reference, because the caller holds only the sprite.
-            var container = m_iconImagePool.FindContainingResource(x => x == texture);
-            if (container != null)
-            {
-                m_iconImagePool.ReleaseResource(container.Key, container.Value);
-            }
+            m_iconImagePool.ReleaseResource(texture);
         }
 
         public void ReleaseFullScreenTexture(Sprite texture)
         {
-            var container = m_mainImagePool.FindContainingResource(x => x == texture);
-            if (container != null)
-            {
-                m_mainImagePool.ReleaseResource(container.Key, container.Value);
-            }
+            m_mainImagePool.ReleaseResource(texture);
+        }
+
+        /// <summary>
+        /// Lower-case hex MD5 of the text; local files are named by the MD5 of their URL path.
+        /// </summary>
+        private static string Md5Sum(string text)
+        {
+            return Convert.ToHexStringLower(MD5.HashData(System.Text.Encoding.UTF8.GetBytes(text)));
+        }
+
+        /// <summary>
+        /// The last segment of a URL or path, e.g. "a.png" for "http://host/img/a.png".
+        /// </summary>
+        private static string GetFilenameFromURL(string url)
+        {
+            return url.Substring(url.LastIndexOf('/') + 1);
         }
 
         private struct AdFinder
@@ -250,8 +266,8 @@ namespace Lorsalio
 
             public bool Find(CrossPromoAd v)
             {
-                return Search.Contains(Md5Sum(new Uri(v.IconTexture.Url).AbsolutePath)) ||
-                       Search.Contains(Md5Sum(new Uri(v.FullScreenTexture.Url).AbsolutePath));
+                return Search.Contains(Md5Sum(new Uri(v.IconTexture.URL).AbsolutePath)) ||
+                       Search.Contains(Md5Sum(new Uri(v.FullScreenTexture.URL).AbsolutePath));
             }
         }
     }

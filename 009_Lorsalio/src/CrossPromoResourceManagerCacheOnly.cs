@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using UnityEngine;
+using CrossPromoConfig = Il2CppLorsalio.CrossPromoConfig;
 
 namespace Lorsalio
 {
@@ -32,7 +33,7 @@ namespace Lorsalio
 			foreach (SpriteType type in Enum.GetValues(typeof(SpriteType)))
 			{
 				m_imagePool.Add(type, new SharedResourcePoolWithTracking<string, Sprite>());
-				var files     = Directory.GetFiles(config.PersistentDataPath).ToList();
+				var files     = Directory.GetFiles(Application.persistentDataPath).ToList();
 				// Files whose name starts with the lowercase type name ("icon" or "main") are
 				// deleted once per type when the manager is built.
 				var deleteNow = files.Where(x => x.Split(Path.DirectorySeparatorChar).Last().StartsWith(type.ToString().ToLower())).ToList();
@@ -46,8 +47,8 @@ namespace Lorsalio
 		public void DownloadMetaData(Action<bool> onMetaDataDownloadCompleted)
 		{
 			m_downloadManager.StartDownloadMetaData(
-				m_config.AdDataUrl,
-				GetFilenameFromURL(m_config.AdDataUrl),
+				m_config._MetaDataURL_k__BackingField,
+				GetFilenameFromURL(m_config._MetaDataURL_k__BackingField),
 				OnMetaDataDownloaded,
 				onMetaDataDownloadCompleted
 			);
@@ -77,14 +78,14 @@ namespace Lorsalio
     
 		private void VerifyAndDownloadRequiredAsset(CrossPromoTexture texture, ICollection<string> localFiles, SpriteType spriteType)
 		{
-			var filename = GetFilenameFromURL(texture.Url);
+			var filename = GetFilenameFromURL(texture.URL);
 			if (!localFiles.Contains(filename))
 			{
 				// Set before the request is made. The download manager may drop the request if it
 				// is a duplicate, and it reports no pending work.
 				HasPendingDownloads = true;
 				m_downloadManager.StartDownloadSprite(
-					texture.Url, 
+					texture.URL, 
 					filename,
 					spriteType,
 					OnTextureDownloaded
@@ -99,13 +100,7 @@ namespace Lorsalio
 		
 		public void ReleaseFullScreenTexture(Sprite texture)
 		{
-			var container = m_imagePool[SpriteType.Main]
-				.FindContainingResource(x => x == texture);
-			if (container != null)
-			{
-				m_imagePool[SpriteType.Main]
-					.ReleaseResource(container.Key, container.Value);
-			}
+			m_imagePool[SpriteType.Main].ReleaseResource(texture);
 		}
 		
 		public Sprite RequestIconTexture(CrossPromoTexture texMeta)
@@ -115,13 +110,7 @@ namespace Lorsalio
 		
 		public void ReleaseIconTexture(Sprite texture)
 		{
-			var container = m_imagePool[SpriteType.Icon]
-				.FindContainingResource(x => x == texture);
-			if (container != null)
-			{
-				m_imagePool[SpriteType.Icon]
-					.ReleaseResource(container.Key, container.Value);
-			}
+			m_imagePool[SpriteType.Icon].ReleaseResource(texture);
 		}
 
 		public string RequestMetaData()
@@ -133,26 +122,25 @@ namespace Lorsalio
 
 		private Sprite HandleTextureRequest(CrossPromoTexture texMeta, SpriteType spriteType)
 		{
-			if (texMeta == null || string.IsNullOrEmpty(texMeta.Url))
+			if (string.IsNullOrEmpty(texMeta.URL))
 			{
 				return null;
 			}
 
-			var fileName = GetFilenameFromURL(texMeta.Url);
-			if (m_imagePool[spriteType].ContainsResource(fileName))
+			var fileName = GetFilenameFromURL(texMeta.URL);
+			if (m_imagePool[spriteType].TryGet(fileName, out var resource))
 			{
-				var resource = m_imagePool[spriteType].GetResource(fileName);
 				return resource;
 			}
 
-			var localfilePath = m_config.PersistentDataPath + Path.DirectorySeparatorChar + fileName;
+			var localfilePath = Application.persistentDataPath + Path.DirectorySeparatorChar + fileName;
 			if (!File.Exists(localfilePath))
 			{
 				// Returns null for now and starts a download. A later request finds the sprite in
 				// the pool once OnTextureDownloaded has cached it.
 				HasPendingDownloads = true;
 				m_downloadManager.StartDownloadSprite(
-					texMeta.Url, 
+					texMeta.URL, 
 					fileName, 
 					spriteType, 
 					OnTextureDownloaded
@@ -175,7 +163,7 @@ namespace Lorsalio
 			AssetUtil.SaveAsset(data, localFilePath);
 
 			var image = AssetUtil.LoadAsset(localFilePath);
-			m_imagePool[spriteType].CacheResource(GetFilenameFromURL(localFilePath), image);
+			m_imagePool[spriteType].Add(GetFilenameFromURL(localFilePath), image);
 			m_downloadedFileNames.Add(GetFilenameFromURL(localFilePath));
 
 			var anyPendingDownload = false;
@@ -194,5 +182,13 @@ namespace Lorsalio
 			}
 		}
 		#endregion
+
+		/// <summary>
+		/// The last segment of a URL or path; a bare file name is returned as it is.
+		/// </summary>
+		private static string GetFilenameFromURL(string url)
+		{
+			return url.Substring(url.LastIndexOf('/') + 1);
+		}
 	}
 }

@@ -32,5 +32,13 @@ namespace Lorsalio
         void RaiseFullScreenClosedEvent();
         void RaiseFullScreenImpression(CrossPromoAd ad);
         void RaiseFullScreenButtonClicked(CrossPromoAd ad);
+        /// <summary>
+        /// Loads the image stored under the local file name and hands it to setSprite; false when
+        /// there is no image.
+        /// </summary>
+        bool LoadAndSetFullScreenSprite(string localFileName, Action<Sprite> setSprite);
+        string GetStoreUrl();
+        bool IsAmazon();
+        void TriggerCrossPromoEvent(string eventName, CrossPromoEvent.Ad eventData);
     }
 }

@@ -430,7 +430,7 @@ public class BindReference : global::Il2CppSystem.Object
 		void** __args__ = stackalloc void*[1];
 		// Uses the null-tolerant conversion, so a null bindRef is passed as a zero pointer and the
 		// native method decides how to treat it.
-		__args__[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(bindRef);
+		__args__[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(bindRef);
 		var __result__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppLorsalio.UI.Binding.BindReference.NativeMethodInfoPtr_SetTarget_Public_Void_BindReference_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args__, out __exception__);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception__);
 	}
@@ -445,7 +445,7 @@ public class BindReference : global::Il2CppSystem.Object
 		var __exception__ = global::System.IntPtr.Zero;
 		void** __args__ = stackalloc void*[1];
 		// A null other is passed through as a zero pointer, as in SetTarget.
-		__args__[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(other);
+		__args__[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(other);
 		var __result__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppLorsalio.UI.Binding.BindReference.NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_BindReference_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args__, out __exception__);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception__);
 		return *(bool*) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result__);;
@@ -458,8 +458,8 @@ public class BindReference : global::Il2CppSystem.Object
 	{
 		var __exception__ = global::System.IntPtr.Zero;
 		void** __args__ = stackalloc void*[2];
-		__args__[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(first);
-		__args__[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(second);
+		__args__[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(first);
+		__args__[1] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(second);
 		// A zero instance pointer is passed because the native method is static.
 		var __result__ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppLorsalio.UI.Binding.BindReference.NativeMethodInfoPtr_SameTargetMember_Public_Static_Boolean_BindReference_BindReference_0, global::System.IntPtr.Zero, __args__, out __exception__);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception__);

@@ -49,7 +49,7 @@ namespace Il2CppLorsalio
 				return IL2CPP.Il2CppStringToManaged(intPtr);
 			}
 		}
-		public override unsafe float GetProgress()
+		protected override unsafe float GetProgress()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;
@@ -60,7 +60,7 @@ namespace Il2CppLorsalio
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)(IL2CPP.il2cpp_object_unbox(intPtr));
 		}
-		public override unsafe void CompleteContent()
+		protected override unsafe void CompleteContent()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception;

@@ -165,11 +165,11 @@ namespace Il2CppLorsalio
 			set
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr field = (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(CrossPromoLaunchButton.NativeFieldInfoPtr_m_content));
+				IntPtr @field = (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(CrossPromoLaunchButton.NativeFieldInfoPtr_m_content));
 				// Reference fields are stored through the write barrier so the native garbage
 				// collector sees the new reference. A plain pointer write could let the referenced
 				// object be collected or left untracked. Assigning null stores a zero pointer.
-				IL2CPP.FieldWriteWbarrierStub(obj, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(obj, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -187,8 +187,8 @@ namespace Il2CppLorsalio
 			set
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr field = (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(CrossPromoLaunchButton.NativeFieldInfoPtr_m_iconImage));
-				IL2CPP.FieldWriteWbarrierStub(obj, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr @field = (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(CrossPromoLaunchButton.NativeFieldInfoPtr_m_iconImage));
+				IL2CPP.FieldWriteWbarrierStub(obj, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -220,8 +220,8 @@ namespace Il2CppLorsalio
 			set
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr field = (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(CrossPromoLaunchButton.NativeFieldInfoPtr_m_crossPromo));
-				IL2CPP.FieldWriteWbarrierStub(obj, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr @field = (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(CrossPromoLaunchButton.NativeFieldInfoPtr_m_crossPromo));
+				IL2CPP.FieldWriteWbarrierStub(obj, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -239,8 +239,8 @@ namespace Il2CppLorsalio
 			set
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr field = (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(CrossPromoLaunchButton.NativeFieldInfoPtr_m_crossPromoRef));
-				IL2CPP.FieldWriteWbarrierStub(obj, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr @field = (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(CrossPromoLaunchButton.NativeFieldInfoPtr_m_crossPromoRef));
+				IL2CPP.FieldWriteWbarrierStub(obj, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -262,8 +262,8 @@ namespace Il2CppLorsalio
 			set
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr field = (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(CrossPromoLaunchButton.NativeFieldInfoPtr_m_ads));
-				IL2CPP.FieldWriteWbarrierStub(obj, field, IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr @field = (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(CrossPromoLaunchButton.NativeFieldInfoPtr_m_ads));
+				IL2CPP.FieldWriteWbarrierStub(obj, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -1,9 +1,16 @@
+using System;
 using UnityEngine;
 
 namespace Il2CppLorsalio;
 
 public class ProceduralMesh_SetupTypeGrid : ScriptableObject
 {
+    public ProceduralMesh_SetupTypeGrid() { }
+
+    // ProceduralMesh_TypeGrid.Setup/m_setup fetch the asset through Il2CppObjectPool.Get, which wraps
+    // a native object with this constructor.
+    public ProceduralMesh_SetupTypeGrid(IntPtr pointer) : base(pointer) { }
+
     public Vector3 MinRotationDeviation => m_minRotationDeviation;
 
     public Vector3 MaxRotationDeviation => m_maxRotationDeviation;

@@ -12,8 +12,8 @@ namespace Il2CppLorsalio
     {
         // Fields
 
-        public string m_id { get { IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_id); return IL2CPP.Il2CppStringToManaged(*(IntPtr*) field); } set { IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.FieldWriteWbarrierStub(obj, obj + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_id), IL2CPP.ManagedStringToIl2Cpp(value)); } }
-        public string m_name { get { IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_name); return IL2CPP.Il2CppStringToManaged(*(IntPtr*) field); } set { IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.FieldWriteWbarrierStub(obj, obj + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_name), IL2CPP.ManagedStringToIl2Cpp(value)); } }
+        public string m_id { get { IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_id); return IL2CPP.Il2CppStringToManaged(*(IntPtr*) @field); } set { IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.FieldWriteWbarrierStub(obj, obj + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_id), IL2CPP.ManagedStringToIl2Cpp(value)); } }
+        public string m_name { get { IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_name); return IL2CPP.Il2CppStringToManaged(*(IntPtr*) @field); } set { IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.FieldWriteWbarrierStub(obj, obj + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_name), IL2CPP.ManagedStringToIl2Cpp(value)); } }
 
         // Constructors
 

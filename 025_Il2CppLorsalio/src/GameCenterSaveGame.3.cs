@@ -1,3 +1,4 @@
+using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using static Il2CppInterop.Runtime.IL2CPP;
@@ -6,7 +7,7 @@ namespace Il2CppLorsalio;
 
 public sealed partial class GameCenterSaveGame : Il2CppSystem.Object
 {
-    public sealed partial class bo : Il2CppSystem.Object
+    public sealed partial class FetchSavedGameClosure : Il2CppSystem.Object
     {
         public unsafe bool fetchSuccess
         {

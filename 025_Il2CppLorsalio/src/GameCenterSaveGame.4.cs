@@ -6,7 +6,7 @@ namespace Il2CppLorsalio
     public sealed partial class GameCenterSaveGame : Il2CppSystem.Object
     {
         // Captured state of the conflicting saved games resolution
-        public sealed partial class ResolveConflictingSavedGamesDisplayClass : Il2CppSystem.Object
+        public sealed partial class bs : Il2CppSystem.Object
         {
             public unsafe bool resolveSuccess
             {
@@ -271,7 +271,7 @@ namespace Il2CppLorsalio
             }
 
             // Native field: GameCenterSaveGame.<>c__DisplayClass27_0 <>8__1
-            public unsafe GameCenterSaveGame.DeleteSavedGameDisplayClass DisplayClass
+            public unsafe GameCenterSaveGame.DeleteSavedGamesClosure DisplayClass
             {
                 get
                 {
@@ -279,7 +279,7 @@ namespace Il2CppLorsalio
                     System.IntPtr ptr__1 = *(System.IntPtr*)ptr_;
                     // The captured-state object shared with the routine. Null here means the
                     // native field has not been set.
-                    return ptr__1 == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<GameCenterSaveGame.DeleteSavedGameDisplayClass>(ptr__1);
+                    return ptr__1 == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<GameCenterSaveGame.DeleteSavedGamesClosure>(ptr__1);
                 }
                 set
                 {

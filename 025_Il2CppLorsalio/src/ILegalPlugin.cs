@@ -3,7 +3,7 @@ using Il2CppLorsalio;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using LegalModule;
+using static Il2CppLorsalio.LegalModule;
 
 namespace Il2CppLorsalio
 {
@@ -48,7 +48,7 @@ namespace Il2CppLorsalio
         }
 
         // Given the method either calls directly or indirectly into Il2Cpp, it needs to handle the exceptions
-        public virtual unsafe void OnDataChange(global::LegalModule.RequestAccessData newDataToSave)
+        public virtual unsafe void OnDataChange(LegalModule.RequestAccessData newDataToSave)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception;

@@ -492,11 +492,11 @@ public partial class LegalModule : Il2CppSystem.Object
     {
         get
         {
-            return *(LegalModule.UpdateState*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LegalModule.NativeFieldInfoPtr_m_updateState));
+            return *(LegalModule.UpdateState*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LegalModule.NativeFieldInfoPtr_State));
         }
         set
         {
-            *(LegalModule.UpdateState*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LegalModule.NativeFieldInfoPtr_m_updateState)) = value;
+            *(LegalModule.UpdateState*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LegalModule.NativeFieldInfoPtr_State)) = value;
         }
     }
 

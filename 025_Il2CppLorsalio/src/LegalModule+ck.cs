@@ -12,6 +12,16 @@ public partial class LegalModule : Il2CppSystem.Object
 {
     public sealed partial class ck : Il2CppSystem.Object
     {
+        private static readonly IntPtr ahh;
+        private static readonly IntPtr ahi;
+        private static readonly IntPtr ahj;
+        private static readonly IntPtr ahk;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
         static ck()
         {
             // The wrapper binds to the compiler-generated nested iterator type by its exact

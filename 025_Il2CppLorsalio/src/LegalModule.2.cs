@@ -40,7 +40,7 @@ public unsafe partial class LegalModule : Il2CppSystem.Object
         LegalModule.NativeFieldInfoPtr_CountryTimeout = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LegalModule>.NativeClassPtr, "CountryTimeout");
         // The auto-property backing field is looked up by its compiler-generated name, so the name
         // must match the native metadata exactly or the lookup yields a zero pointer.
-        LegalModule.NativeFieldInfoPtr__State_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LegalModule>.NativeClassPtr, "<State>k__BackingField");
+        LegalModule.NativeFieldInfoPtr_State = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LegalModule>.NativeClassPtr, "<State>k__BackingField");
         LegalModule.NativeFieldInfoPtr_OnOutput = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LegalModule>.NativeClassPtr, "OnOutput");
         LegalModule.NativeFieldInfoPtr_m_rejectionAllowed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LegalModule>.NativeClassPtr, "m_rejectionAllowed");
         LegalModule.NativeFieldInfoPtr_m_sendAgeDataToServer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LegalModule>.NativeClassPtr, "m_sendAgeDataToServer");
@@ -148,7 +148,7 @@ public unsafe partial class LegalModule : Il2CppSystem.Object
         // One slot holds the single delegate argument; il2cpp_runtime_invoke reads arguments as an
         // array of pointers.
         void** intPtr = stackalloc void*[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+        *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
         // The delegate is passed as a native object pointer, so only Il2CppSystem.Action instances
         // can be subscribed, and a null value is passed through as a zero pointer.
         IL2CPP.il2cpp_runtime_invoke(LegalModule.NativeMethodInfoPtr_add_OnOutput_Public_add_Void_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
@@ -168,7 +168,7 @@ public unsafe partial class LegalModule : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         void** intPtr = stackalloc void*[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+        *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
         // Passes the delegate as a native pointer through the same one-slot argument array used by
         // add_OnOutput.
         IL2CPP.il2cpp_runtime_invoke(LegalModule.NativeMethodInfoPtr_remove_OnOutput_Public_rem_Void_Action_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
@@ -187,9 +187,9 @@ public unsafe partial class LegalModule : Il2CppSystem.Object
         // The size works out to two slots: pointer size times 2 divided by pointer size, one for
         // data and one for onOutput.
         void** intPtr = stackalloc void*[(int)((uint)sizeof(void*) * 2U / (uint)sizeof(void*))];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(data);
+        *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
         // Argument order must match the native signature, with data first and onOutput second.
-        intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(onOutput);
+        intPtr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(onOutput);
         // A static method is invoked with a zero instance pointer.
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LegalModule.NativeMethodInfoPtr_CreateAndInitialise_Public_Static_LegalModule_InitialisationData_Action_1_String_0, IntPtr.Zero, intPtr, out exc);
         // Rethrow before the result is used, because the returned pointer is not meaningful when

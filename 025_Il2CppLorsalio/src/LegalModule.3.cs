@@ -80,58 +80,58 @@ namespace Il2CppLorsalio
         {
             // This returns a native enumerator meant to be stepped as a coroutine. It is null if
             // the native method returns null.
-            return Wrap<Il2CppSystem.Collections.IEnumerator>(InvokeNative(NativeMethodInfoPtr_LegalFlow_Private_IEnumerator_0, null));
+            return Wrap<Il2CppSystem.Collections.IEnumerator>(InvokeNative(NativeMethodInfoPtr_LegalFlow_Private_IEnumerator_0, (void**)null));
         }
         public bool CanShowOptOutButton()
         {
-            return UnboxBool(InvokeNative(NativeMethodInfoPtr_CanShowOptOutButton_Public_Boolean_0, null));
+            return UnboxBool(InvokeNative(NativeMethodInfoPtr_CanShowOptOutButton_Public_Boolean_0, (void**)null));
         }
         public bool CanShowOptOutAdsButton()
         {
-            return UnboxBool(InvokeNative(NativeMethodInfoPtr_CanShowOptOutAdsButton_Public_Boolean_0, null));
+            return UnboxBool(InvokeNative(NativeMethodInfoPtr_CanShowOptOutAdsButton_Public_Boolean_0, (void**)null));
         }
         public void OptOut()
         {
-            InvokeNative(NativeMethodInfoPtr_OptOut_Public_Void_0, null);
+            InvokeNative(NativeMethodInfoPtr_OptOut_Public_Void_0, (void**)null);
         }
         public void OptOutAds()
         {
-            InvokeNative(NativeMethodInfoPtr_OptOutAds_Public_Void_0, null);
+            InvokeNative(NativeMethodInfoPtr_OptOutAds_Public_Void_0, (void**)null);
         }
         public void ResetConsentAccessData()
         {
-            InvokeNative(NativeMethodInfoPtr_ResetConsentAccessData_Private_Void_0, null);
+            InvokeNative(NativeMethodInfoPtr_ResetConsentAccessData_Private_Void_0, (void**)null);
         }
         public void ResetAdsAccessData()
         {
-            InvokeNative(NativeMethodInfoPtr_ResetAdsAccessData_Private_Void_0, null);
+            InvokeNative(NativeMethodInfoPtr_ResetAdsAccessData_Private_Void_0, (void**)null);
         }
         public bool CanShowSetAgeButton()
         {
-            return UnboxBool(InvokeNative(NativeMethodInfoPtr_CanShowSetAgeButton_Public_Boolean_0, null));
+            return UnboxBool(InvokeNative(NativeMethodInfoPtr_CanShowSetAgeButton_Public_Boolean_0, (void**)null));
         }
         public bool IsCountryGDPR()
         {
-            return UnboxBool(InvokeNative(NativeMethodInfoPtr_IsCountryGDPR_Public_Boolean_0, null));
+            return UnboxBool(InvokeNative(NativeMethodInfoPtr_IsCountryGDPR_Public_Boolean_0, (void**)null));
         }
         public bool IsCountryCCPA()
         {
-            return UnboxBool(InvokeNative(NativeMethodInfoPtr_IsCountryCCPA_Public_Boolean_0, null));
+            return UnboxBool(InvokeNative(NativeMethodInfoPtr_IsCountryCCPA_Public_Boolean_0, (void**)null));
         }
         public bool IsCountryCOPPA()
         {
-            return UnboxBool(InvokeNative(NativeMethodInfoPtr_IsCountryCOPPA_Public_Boolean_0, null));
+            return UnboxBool(InvokeNative(NativeMethodInfoPtr_IsCountryCOPPA_Public_Boolean_0, (void**)null));
         }
         public int GetCountryOverage()
         {
             // The Int32 result is boxed like the bool results and read through the unboxed
             // pointer.
-            return *(int*)IL2CPP.il2cpp_object_unbox(InvokeNative(NativeMethodInfoPtr_GetCountryOverage_Public_Int32_0, null));
+            return *(int*)IL2CPP.il2cpp_object_unbox(InvokeNative(NativeMethodInfoPtr_GetCountryOverage_Public_Int32_0, (void**)null));
         }
         public string GetCountryConsentType()
         {
             // The returned native string is converted into a new managed string.
-            return IL2CPP.Il2CppStringToManaged(InvokeNative(NativeMethodInfoPtr_GetCountryConsentType_Public_String_0, null));
+            return IL2CPP.Il2CppStringToManaged(InvokeNative(NativeMethodInfoPtr_GetCountryConsentType_Public_String_0, (void**)null));
         }
         public CountryRegulationIndexAPI.Country FindCountry(string isoCountryCode, Il2CppReferenceArray<CountryRegulationIndexAPI.Country> countries)
         {
@@ -147,15 +147,15 @@ namespace Il2CppLorsalio
         }
         public void SetupCountryData()
         {
-            InvokeNative(NativeMethodInfoPtr_SetupCountryData_Private_Void_0, null);
+            InvokeNative(NativeMethodInfoPtr_SetupCountryData_Private_Void_0, (void**)null);
         }
         public Il2CppSystem.Collections.IEnumerator CheckForPlayerAge()
         {
-            return Wrap<Il2CppSystem.Collections.IEnumerator>(InvokeNative(NativeMethodInfoPtr_CheckForPlayerAge_Private_IEnumerator_0, null));
+            return Wrap<Il2CppSystem.Collections.IEnumerator>(InvokeNative(NativeMethodInfoPtr_CheckForPlayerAge_Private_IEnumerator_0, (void**)null));
         }
         public bool CountryRequiresAgeGate()
         {
-            return UnboxBool(InvokeNative(NativeMethodInfoPtr_CountryRequiresAgeGate_Private_Boolean_0, null));
+            return UnboxBool(InvokeNative(NativeMethodInfoPtr_CountryRequiresAgeGate_Private_Boolean_0, (void**)null));
         }
         public bool ConsentIsValid(RequestAccessData data)
         {
@@ -163,7 +163,7 @@ namespace Il2CppLorsalio
         }
         public Il2CppSystem.Collections.IEnumerator CheckForConsent()
         {
-            return Wrap<Il2CppSystem.Collections.IEnumerator>(InvokeNative(NativeMethodInfoPtr_CheckForConsent_Private_IEnumerator_0, null));
+            return Wrap<Il2CppSystem.Collections.IEnumerator>(InvokeNative(NativeMethodInfoPtr_CheckForConsent_Private_IEnumerator_0, (void**)null));
         }
         public bool AdConsentIsValid(RequestAccessData data)
         {
@@ -171,44 +171,44 @@ namespace Il2CppLorsalio
         }
         public Il2CppSystem.Collections.IEnumerator CheckForAdImprovementConsent()
         {
-            return Wrap<Il2CppSystem.Collections.IEnumerator>(InvokeNative(NativeMethodInfoPtr_CheckForAdImprovementConsent_Private_IEnumerator_0, null));
+            return Wrap<Il2CppSystem.Collections.IEnumerator>(InvokeNative(NativeMethodInfoPtr_CheckForAdImprovementConsent_Private_IEnumerator_0, (void**)null));
         }
         public Il2CppSystem.Collections.IEnumerator CheckForAdImprovementConfirmation()
         {
-            return Wrap<Il2CppSystem.Collections.IEnumerator>(InvokeNative(NativeMethodInfoPtr_CheckForAdImprovementConfirmation_Private_IEnumerator_0, null));
+            return Wrap<Il2CppSystem.Collections.IEnumerator>(InvokeNative(NativeMethodInfoPtr_CheckForAdImprovementConfirmation_Private_IEnumerator_0, (void**)null));
         }
         public Il2CppSystem.Collections.IEnumerator CheckForAdType()
         {
-            return Wrap<Il2CppSystem.Collections.IEnumerator>(InvokeNative(NativeMethodInfoPtr_CheckForAdType_Private_IEnumerator_0, null));
+            return Wrap<Il2CppSystem.Collections.IEnumerator>(InvokeNative(NativeMethodInfoPtr_CheckForAdType_Private_IEnumerator_0, (void**)null));
         }
         public Il2CppSystem.Collections.IEnumerator CheckForTrackingRequestConformation()
         {
-            return Wrap<Il2CppSystem.Collections.IEnumerator>(InvokeNative(NativeMethodInfoPtr_CheckForTrackingRequestConformation_Private_IEnumerator_0, null));
+            return Wrap<Il2CppSystem.Collections.IEnumerator>(InvokeNative(NativeMethodInfoPtr_CheckForTrackingRequestConformation_Private_IEnumerator_0, (void**)null));
         }
         public bool CountryRequiresConsent()
         {
-            return UnboxBool(InvokeNative(NativeMethodInfoPtr_CountryRequiresConsent_Private_Boolean_0, null));
+            return UnboxBool(InvokeNative(NativeMethodInfoPtr_CountryRequiresConsent_Private_Boolean_0, (void**)null));
         }
         public bool CountryRequiresAdConsent()
         {
-            return UnboxBool(InvokeNative(NativeMethodInfoPtr_CountryRequiresAdConsent_Private_Boolean_0, null));
+            return UnboxBool(InvokeNative(NativeMethodInfoPtr_CountryRequiresAdConsent_Private_Boolean_0, (void**)null));
         }
         public bool RequiresImproveExperiencePrompt()
         {
-            return UnboxBool(InvokeNative(NativeMethodInfoPtr_RequiresImproveExperiencePrompt_Private_Boolean_0, null));
+            return UnboxBool(InvokeNative(NativeMethodInfoPtr_RequiresImproveExperiencePrompt_Private_Boolean_0, (void**)null));
         }
         public bool ImproveExperienceExcluded()
         {
-            return UnboxBool(InvokeNative(NativeMethodInfoPtr_ImproveExperienceExcluded_Private_Boolean_0, null));
+            return UnboxBool(InvokeNative(NativeMethodInfoPtr_ImproveExperienceExcluded_Private_Boolean_0, (void**)null));
         }
         public bool RequiresImproveExperienceConfirmation()
         {
-            return UnboxBool(InvokeNative(NativeMethodInfoPtr_RequiresImproveExperienceConfirmation_Private_Boolean_0, null));
+            return UnboxBool(InvokeNative(NativeMethodInfoPtr_RequiresImproveExperienceConfirmation_Private_Boolean_0, (void**)null));
         }
         public AgeType GetAgeType()
         {
             // The enum result is read from the unboxed value at its underlying size.
-            return *(AgeType*)IL2CPP.il2cpp_object_unbox(InvokeNative(NativeMethodInfoPtr_GetAgeType_Public_AgeType_0, null));
+            return *(AgeType*)IL2CPP.il2cpp_object_unbox(InvokeNative(NativeMethodInfoPtr_GetAgeType_Public_AgeType_0, (void**)null));
         }
     }
 }

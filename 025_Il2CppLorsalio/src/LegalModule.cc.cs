@@ -9,7 +9,7 @@ namespace Il2CppLorsalio
 {
 	public partial class LegalModule : Il2CppSystem.Object
 	{
-		public sealed partial class cc : Il2CppSystem.Object
+		public sealed partial class CheckForAdImprovementConsentClosure : Il2CppSystem.Object
 		{
 			public unsafe LegalModule owner
 			{
@@ -18,7 +18,7 @@ namespace Il2CppLorsalio
 					// Field offsets are read from the runtime on every access rather than cached,
 					// so this stays correct as long as the field handle is valid. Throws if this
 					// wrapper no longer points at a native object.
-					nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(LegalModule.cc.aej);
+					nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(LegalModule.CheckForAdImprovementConsentClosure.NativeFieldInfoPtr_owner);
 					nint value = *(IntPtr*)((void*)num);
 					LegalModule result;
 					// A zero pointer means the native field holds null, so null is returned
@@ -42,7 +42,7 @@ namespace Il2CppLorsalio
 					// garbage collector sees the new reference. A plain pointer store here could
 					// let the referenced object be collected while still in use. Assigning null
 					// stores zero.
-					IL2CPP.FieldWriteWbarrierStub(ptr, (nint)((void*)((long)ptr + (long)IL2CPP.il2cpp_field_get_offset(LegalModule.cc.aej))), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.FieldWriteWbarrierStub(ptr, (nint)((void*)((long)ptr + (long)IL2CPP.il2cpp_field_get_offset(LegalModule.CheckForAdImprovementConsentClosure.NativeFieldInfoPtr_owner))), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -50,14 +50,14 @@ namespace Il2CppLorsalio
 			{
 				get
 				{
-					nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(LegalModule.cc.NativeFieldInfoPtr_legalFlowState);
+					nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(LegalModule.CheckForAdImprovementConsentClosure.NativeFieldInfoPtr_legalFlowState);
 					// The enum is read straight from native memory, so the managed LegalFlowState
 					// must have the same underlying size as the native one.
 					return *(LegalModule.LegalFlowState*)((void*)num);
 				}
 				set
 				{
-					*(LegalModule.LegalFlowState*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(LegalModule.cc.NativeFieldInfoPtr_legalFlowState))) = value;
+					*(LegalModule.LegalFlowState*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(LegalModule.CheckForAdImprovementConsentClosure.NativeFieldInfoPtr_legalFlowState))) = value;
 				}
 			}
 
@@ -65,14 +65,14 @@ namespace Il2CppLorsalio
 			{
 				get
 				{
-					nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(LegalModule.cc.NativeFieldInfoPtr_awaitingConsent);
+					nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(LegalModule.CheckForAdImprovementConsentClosure.NativeFieldInfoPtr_awaitingConsent);
 					// The native bool occupies one byte. Any nonzero value reads as true, and the
 					// setter writes only 0 or 1.
 					return *(sbyte*)((void*)num) != 0;
 				}
 				set
 				{
-					*(sbyte*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(LegalModule.cc.NativeFieldInfoPtr_awaitingConsent))) = (sbyte)(value ? 1 : 0);
+					*(sbyte*)((void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (IntPtr)IL2CPP.il2cpp_field_get_offset(LegalModule.CheckForAdImprovementConsentClosure.NativeFieldInfoPtr_awaitingConsent))) = (sbyte)(value ? 1 : 0);
 				}
 			}
 		}

@@ -13,7 +13,7 @@ namespace Il2CppLorsalio;
 /// reach a native field or method, and is assigned once in the static constructor, so code here
 /// never writes to them.
 /// </summary>
-public class LegalModule : Il2CppSystem.Object
+public partial class LegalModule : Il2CppSystem.Object
 {
     /// <summary>
     /// Field handles are passed to the IL2CPP field accessors together with an instance pointer; a

@@ -78,4 +78,31 @@ public partial class ShowIfAttribute : Il2CppLorsalio.InspectorConditionalAttrib
     public ShowIfAttribute(System.IntPtr pointer) : base(pointer)
     {
     }
+
+    /// <summary>
+    /// The native constructor that the params overloads chain to: comparison type, values and
+    /// field names are passed as native arguments.
+    /// </summary>
+    public unsafe ShowIfAttribute(Il2CppLorsalio.InspectorConditionalAttribute.ComparisonType comparisonType, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Object> comparisonValues, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray fieldNames) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppLorsalio.ShowIfAttribute>.NativeClassPtr))
+    {
+        System.IntPtr* args = stackalloc System.IntPtr[3];
+        args[0] = (System.IntPtr)(&comparisonType);
+        args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(comparisonValues);
+        args[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fieldNames);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ComparisonType_Il2CppReferenceArray_1_Object_Il2CppStringArray_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out System.IntPtr exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    /// <summary>
+    /// The native constructor with a single comparison value.
+    /// </summary>
+    public unsafe ShowIfAttribute(Il2CppLorsalio.InspectorConditionalAttribute.ComparisonType comparisonType, Il2CppSystem.Object comparisonValue, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray fieldNames) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppLorsalio.ShowIfAttribute>.NativeClassPtr))
+    {
+        System.IntPtr* args = stackalloc System.IntPtr[3];
+        args[0] = (System.IntPtr)(&comparisonType);
+        args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(comparisonValue);
+        args[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fieldNames);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ComparisonType_Object_Il2CppStringArray_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out System.IntPtr exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
 }

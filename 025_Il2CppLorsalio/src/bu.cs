@@ -16,17 +16,17 @@ namespace Il2CppLorsalio;
 
 public sealed partial class GameCenterSaveGame : Il2CppSystem.Object
 {
-	public sealed partial class bu : Il2CppSystem.Object
+	public sealed partial class FetchSavedGamesIterator : Il2CppSystem.Object
 	{
 		/// <summary>
 		/// Reads and writes a reference field of the native object at the offset the runtime
-		/// reports for the field handle abr, so the layout is never hard-coded here.
+		/// reports for the field handle NativeFieldInfoPtr_current, so the layout is never hard-coded here.
 		/// </summary>
 		public unsafe Il2CppSystem.Object bjv
 		{
 			get
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GameCenterSaveGame.bu.abr));
+				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GameCenterSaveGame.FetchSavedGamesIterator.NativeFieldInfoPtr_current));
 				nint num2 = *(IntPtr*)(void*)num;
 				// A zero pointer maps to null; any other pointer is wrapped through the object
 				// pool rather than by a new wrapper.
@@ -37,7 +37,7 @@ public sealed partial class GameCenterSaveGame : Il2CppSystem.Object
 				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference stores go through the write-barrier stub so the native garbage
 				// collector sees the new reference; a plain pointer write would skip that.
-				IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(GameCenterSaveGame.bu.abr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(GameCenterSaveGame.FetchSavedGamesIterator.NativeFieldInfoPtr_current)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		/// <summary>
@@ -47,14 +47,14 @@ public sealed partial class GameCenterSaveGame : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GameCenterSaveGame.bu.abs));
+				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GameCenterSaveGame.FetchSavedGamesIterator.NativeFieldInfoPtr_owner));
 				nint num2 = *(IntPtr*)(void*)num;
 				return (!(num2 == 0)) ? Il2CppObjectPool.Get<GameCenterSaveGame>(num2) : null;
 			}
 			set
 			{
 				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(GameCenterSaveGame.bu.abs)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(GameCenterSaveGame.FetchSavedGamesIterator.NativeFieldInfoPtr_owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		/// <summary>
@@ -65,31 +65,31 @@ public sealed partial class GameCenterSaveGame : Il2CppSystem.Object
 		{
 			get
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GameCenterSaveGame.bu.NativeFieldInfoPtr_onFetchSavedGamesCompleted));
+				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GameCenterSaveGame.FetchSavedGamesIterator.NativeFieldInfoPtr_onFetchSavedGamesCompleted));
 				nint num2 = *(IntPtr*)(void*)num;
 				return (!(num2 == 0)) ? Il2CppObjectPool.Get<Il2CppSystem.Action<bool, Il2CppSystem.Collections.Generic.IReadOnlyList<SavedGame>>>(num2) : null;
 			}
 			set
 			{
 				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(GameCenterSaveGame.bu.NativeFieldInfoPtr_onFetchSavedGamesCompleted)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(GameCenterSaveGame.FetchSavedGamesIterator.NativeFieldInfoPtr_onFetchSavedGamesCompleted)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		/// <summary>
-		/// Reference to a nested bo object; the same null-for-zero rule applies.
+		/// Reference to a nested FetchSavedGameClosure object; the same null-for-zero rule applies.
 		/// </summary>
-		public unsafe GameCenterSaveGame.bo bjx
+		public unsafe GameCenterSaveGame.FetchSavedGameClosure bjx
 		{
 			get
 			{
-				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GameCenterSaveGame.bu.abt));
+				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GameCenterSaveGame.FetchSavedGamesIterator.NativeFieldInfoPtr_displayClass));
 				nint num2 = *(IntPtr*)(void*)num;
-				return (!(num2 == 0)) ? Il2CppObjectPool.Get<GameCenterSaveGame.bo>(num2) : null;
+				return (!(num2 == 0)) ? Il2CppObjectPool.Get<GameCenterSaveGame.FetchSavedGameClosure>(num2) : null;
 			}
 			set
 			{
 				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(GameCenterSaveGame.bu.abt)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(GameCenterSaveGame.FetchSavedGamesIterator.NativeFieldInfoPtr_displayClass)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

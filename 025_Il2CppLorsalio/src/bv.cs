@@ -228,15 +228,15 @@ public sealed partial class GameCenterSaveGame : Il2CppSystem.Object
 		}
 
 		/// <summary>
-		/// Captured-locals object of type bq shared with the routine's closures.
+		/// Captured-locals object of type LoadGameDataClosure shared with the routine's closures.
 		/// </summary>
-		public unsafe GameCenterSaveGame.bq bkd
+		public unsafe GameCenterSaveGame.LoadGameDataClosure bkd
 		{
 			get
 			{
 				nint num = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GameCenterSaveGame.bv.NativeFieldInfoPtr_locals));
 				nint num2 = *(IntPtr*)(void*)num;
-				return (!(num2 == 0)) ? Il2CppObjectPool.Get<GameCenterSaveGame.bq>(num2) : null;
+				return (!(num2 == 0)) ? Il2CppObjectPool.Get<GameCenterSaveGame.LoadGameDataClosure>(num2) : null;
 			}
 			set
 			{

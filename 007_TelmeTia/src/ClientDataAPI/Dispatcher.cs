@@ -93,7 +93,7 @@ namespace ClientDataAPI
 		
 		case StringTable.ID: {
 		    if (OnStringTable != null) {
-			var msg = new HLUnity.Networking.StringTable();
+			var msg = new ClientDataAPI.StringTable();
 			msg.decodeInto(ref buffer);
 			OnStringTable(msg);
 		    }

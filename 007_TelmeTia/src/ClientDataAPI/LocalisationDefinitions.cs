@@ -4,6 +4,8 @@ namespace ClientDataAPI {
     using HLUnity.Networking;
     using Enums;
     using Lorsalio;
+    using HLNetworking;
+    using UnityEngine;
 
     
     /// <summary>
@@ -180,11 +182,11 @@ namespace ClientDataAPI {
             result += 4;
             // A null array counts as zero elements here, but encode throws on it.
             if (m_supportedLanguages != null) {
-                result += m_supportedLanguages.Length * Enums.SupportedLanguageLengthType.FixedLength;
+                result += m_supportedLanguages.Length * (int)Enums.SupportedLanguageLengthType.FixedLength;
             }
             
             
-            result += Enums.StringTableLengthType.FixedLength;
+            result += (int)Enums.StringTableLengthType.FixedLength;
             
             return result;
         }
@@ -246,14 +248,14 @@ namespace ClientDataAPI {
                 // Reserves a fixed-size region for the table and finalises it at that size, so
                 // decode can read StringTableLengthType.FixedLength bytes.
                 int fieldIndex = buffer.lengthIndex;
-                buffer.allocateLength(Enums.StringTableLengthType.FixedLength);
+                buffer.allocateLength((int)Enums.StringTableLengthType.FixedLength);
                 int initialOffset = buffer.offset;
                 
                 
                 
                 
                 buffer.rewindSetOffset(initialOffset);
-                buffer.finialiseLength(fieldIndex, Enums.StringTableLengthType.FixedLength);
+                buffer.finialiseLength(fieldIndex, (int)Enums.StringTableLengthType.FixedLength);
                 
             }
             else {
@@ -265,7 +267,8 @@ namespace ClientDataAPI {
         public static LocalisationDefinitions decode(byte[] data) {
             LocalisationDefinitions result = new LocalisationDefinitions();
             
-            result.decodeInto(data, 0, data.Length);
+            NetworkBuffer buffer = NetworkBuffer.Get(data, 0, data.Length, false);
+            result.decodeInto(ref buffer);
             
             return result;
         }
@@ -273,7 +276,8 @@ namespace ClientDataAPI {
         public static LocalisationDefinitions decode(byte[] data, int offset, int length) {
             LocalisationDefinitions result = new LocalisationDefinitions();
             
-            result.decodeInto(data, offset, length);
+            NetworkBuffer buffer = NetworkBuffer.Get(data, offset, length, false);
+            result.decodeInto(ref buffer);
             
             return result;
         }
@@ -313,7 +317,7 @@ namespace ClientDataAPI {
             System.Collections.Generic.List<SupportedLanguage> supportedLanguages = new System.Collections.Generic.List<SupportedLanguage>();
             
             for (int i = 0; i < supportedLanguagesArrayLength; ++i) {
-                supportedLanguages.Add(ClientDataAPI.SupportedLanguage.decode(ref buffer, Enums.SupportedLanguageLengthType.FixedLength));
+                supportedLanguages.Add(ClientDataAPI.SupportedLanguage.decode(ref buffer, (int)Enums.SupportedLanguageLengthType.FixedLength));
             }
             
             // An empty array, never null, when the count is zero.
@@ -321,7 +325,7 @@ namespace ClientDataAPI {
             
             
             // field 'StringTable'
-            this.m_stringTable = HLUnity.Networking.StringTable.decode(ref buffer, Enums.StringTableLengthType.FixedLength);
+            this.m_stringTable = ClientDataAPI.StringTable.decode(ref buffer, (int)Enums.StringTableLengthType.FixedLength);
             
             
         }

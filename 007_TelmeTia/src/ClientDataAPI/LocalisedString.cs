@@ -1,6 +1,7 @@
 using com.norvono.protobuffers.online.client;
 using com.norvono.protobuffers.online.client.clientDataAPI;
 using HL.Utilities.Protobuffers;
+using HLNetworking;
 
 namespace ClientDataAPI
 {

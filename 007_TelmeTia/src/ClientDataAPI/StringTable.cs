@@ -1,6 +1,7 @@
 using com.norvono.protobuffers.online.client;
 using com.norvono.protobuffers.online.client.clientDataAPI;
 using HL.Utilities.Protobuffers;
+using HLNetworking;
 
 namespace ClientDataAPI
 {
@@ -270,6 +271,7 @@ namespace ClientDataAPI
             // replaces it.
             int length_to_read = int.MaxValue;
             int num_localise_strings = 0;
+            int strings_block_position = buffer.Position;
             
             while (buffer.Position < buffer.Length && length_to_read > 0)
             {
@@ -279,29 +281,33 @@ namespace ClientDataAPI
                 if (field_number == 1)
                 {
                     length_to_read = buffer.DecodeVarint32();
-                    int num_localise_strings_1 = length_to_read;
                     while (buffer.Position < buffer.Length && length_to_read > 0)
                     {
-                        // Each decoded value is discarded. This pass only advances the buffer, and
-                        // nothing from it is stored in m_strings.
-                        LocalisedString.decode(ref buffer);
-                        num_localise_strings += (num_localise_strings_1 - length_to_read);
-                        num_localise_strings_1 = length_to_read;
+                        // Each decoded value is discarded. This pass only counts the elements, each
+                        // taking its share of the block length as encode costs it, and nothing from
+                        // it is stored in m_strings.
+                        LocalisedString localised_string_0 = LocalisedString.decode(ref buffer);
+                        int localised_string_bytes_length_0 = localised_string_0.encodedLength();
+                        length_to_read -= (Int32Helpers.GetNumUnsetDefaultFieldsMaxBytesCount() + IntHelpers.GetVarintBytesCount(localised_string_bytes_length_0) + localised_string_bytes_length_0);
+                        num_localise_strings += 1;
                     }
                     
                     break;
                 }
                 else
                 {
-                    // Any tag other than field 1 ends the scan without reading a length.
+                    // Any tag other than field 1 ends the scan without reading a length, and the
+                    // bytes read as a tag are given back to the hash.
                     length_to_read = 0;
+                    buffer.Position = strings_block_position;
                 }
             }
             
-            // Elements are stored only when the first pass produced a positive count. Otherwise
-            // m_strings keeps its previous value.
+            // Elements are stored only when the first pass produced a positive count; the second
+            // pass reads the block again from its tag. Otherwise m_strings keeps its previous value.
             if (num_localise_strings > 0)
             {
+                buffer.Position = strings_block_position;
                 int length_to_read_0 = int.MaxValue;
                 
                 while (buffer.Position < buffer.Length && length_to_read_0 > 0)
@@ -328,6 +334,8 @@ namespace ClientDataAPI
                             m_strings[localised_string_index] = localised_string_element;
                             localised_string_element.decodeInto(ref buffer);
                         }
+                        
+                        break;
                     }
                     else
                     {

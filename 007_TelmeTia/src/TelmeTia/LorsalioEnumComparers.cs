@@ -5,6 +5,7 @@ using Newtonsoft.Json.Cutscenes;
 using Newtonsoft.Json.Matching;
 using Newtonsoft.Json.User;
 using Newtonsoft.Json.Utilities;
+using Il2CppTelmeTia;
 
 namespace TelmeTia
 {

@@ -20,6 +20,7 @@ namespace Il2CppLorsalio
         private static readonly nint NativeFieldInfoPtr_OverlayPageIdentifierEnumToString;
         private static readonly nint NativeFieldInfoPtr_SubPageIdentifierEnumToString;
         private static readonly nint NativeFieldInfoPtr_UIContainerBehaviourEnumToString;
+        private static readonly nint NativeFieldInfoPtr_UIInputTypeEnumToString;
         private static readonly nint NativeFieldInfoPtr_VibrationEventEnumToString;
         private static readonly nint NativeFieldInfoPtr_VibrationTypeEnumToString;
         /// <summary>
@@ -33,6 +34,7 @@ namespace Il2CppLorsalio
         private static readonly nint NativeMethodInfoPtr_GetString_Public_Static_String_OverlayPageIdentifier_0;
         private static readonly nint NativeMethodInfoPtr_GetString_Public_Static_String_SubPageIdentifier_0;
         private static readonly nint NativeMethodInfoPtr_GetString_Public_Static_String_UIContainerBehaviour_0;
+        private static readonly nint NativeMethodInfoPtr_GetString_Public_Static_String_UIInputType_0;
         private static readonly nint NativeMethodInfoPtr_GetString_Public_Static_String_VibrationEvent_0;
         private static readonly nint NativeMethodInfoPtr_GetString_Public_Static_String_VibrationType_0;
 
@@ -194,6 +196,30 @@ namespace Il2CppLorsalio
             }
 
             set => global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_UIContainerBehaviourEnumToString, (void*)(value == null ? IntPtr.Zero : value.Pointer));
+        }
+
+        /// <summary>
+        /// Native dictionary that maps each UIInputType to its text. Returns null when the static field
+        /// holds no reference.
+        /// </summary>
+        public unsafe static global::Il2CppSystem.Collections.Generic.Dictionary<UIInputType, string> UIInputTypeEnumToString
+        {
+            get
+            {
+                IntPtr tmp;
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_UIInputTypeEnumToString, (void*)&tmp);
+                IntPtr tmp2 = tmp;
+                global::Il2CppSystem.Collections.Generic.Dictionary<UIInputType, string> gc;
+                if (tmp2 == IntPtr.Zero)
+                    gc = null;
+                else
+                    gc = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<UIInputType, string>>(tmp2);
+                return gc;
+            }
+
+            // Replaces the shared native dictionary for every reader. A null value stores a zero
+            // pointer.
+            set => global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_UIInputTypeEnumToString, (void*)(value == null ? IntPtr.Zero : value.Pointer));
         }
 
         /// <summary>

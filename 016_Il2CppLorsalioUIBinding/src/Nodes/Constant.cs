@@ -6,7 +6,7 @@ namespace Il2CppLorsalio.UI.Binding.Nodes
     /// through Output. Each closed T gets its own native class, so all static pointers are resolved
     /// per T.
     /// </summary>
-    public class Constant<T> : global::Il2CppLorsalio.UI.Binding.Nodes.BinderNode
+    public class Constant<T> : global::Il2CppLorsalio.UI.Binding.BinderNode
     {
         private static readonly nint NativeFieldInfoPtr_Output;
 
@@ -112,7 +112,7 @@ namespace Il2CppLorsalio.UI.Binding.Nodes
         {
         }
 
-        public unsafe global::Il2CppLorsalio.UI.Binding.Nodes.Bindable<T> Output
+        public unsafe global::Il2CppLorsalio.UI.Binding.Bindable<T> Output
         {
             get
             {
@@ -127,7 +127,7 @@ namespace Il2CppLorsalio.UI.Binding.Nodes
                 // that native object.
                 return objPtrAddress == 0
                     ? null
-                    : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Nodes.Bindable<T>>(objPtrAddress);
+                    : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Bindable<T>>(objPtrAddress);
             }
             
             set

@@ -95,14 +95,14 @@ public class AnimationCurve : BinderNode
             IL2CPP.FieldWriteWbarrierStub(__fieldPtr, (IntPtr)((byte*)__fieldPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppLorsalio.UI.Binding.Nodes.AnimationCurve.NativeFieldInfoPtr_Time)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
-    public unsafe global::Il2CppLorsalio.UI.Bindable<System.Single> Output
+    public unsafe global::Il2CppLorsalio.UI.Binding.Bindable<System.Single> Output
     {
         get
         {
             var __this = (global::Il2CppLorsalio.UI.Binding.Nodes.AnimationCurve)this;
             var __fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(__this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppLorsalio.UI.Binding.Nodes.AnimationCurve.NativeFieldInfoPtr_Output));
             var ptrToValue = *(global::System.IntPtr*)__fieldPtr;
-            return ptrToValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Bindable<System.Single>>(ptrToValue);
+            return ptrToValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Bindable<System.Single>>(ptrToValue);
         }
         set
         {

@@ -126,7 +126,7 @@ public class Conditional<T> : BinderNode
     /// The Output type follows T, so it has the same element type as the value chosen by the
     /// condition.
     /// </summary>
-    public unsafe global::Il2CppLorsalio.UI.Bindable<T> Output
+    public unsafe global::Il2CppLorsalio.UI.Binding.Bindable<T> Output
     {
         get
         {
@@ -135,7 +135,7 @@ public class Conditional<T> : BinderNode
             var ptrToValue = *(global::System.IntPtr*)__fieldPtr;
             // The wrapper is built as Bindable of T. A mismatch between T and the native element
             // type would misread the object.
-            return ptrToValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Bindable<T>>(ptrToValue);
+            return ptrToValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Bindable<T>>(ptrToValue);
         }
         set
         {

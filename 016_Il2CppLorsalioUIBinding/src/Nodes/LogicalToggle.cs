@@ -107,7 +107,7 @@ public class LogicalToggle : BinderNode
     /// Compares two binding references using the native node's own equality rule; both arguments
     /// may be null.
     /// </summary>
-    public unsafe bool Equality(global::Il2CppLorsalio.UI.Binding.Core.BindReference a, global::Il2CppLorsalio.UI.Binding.Core.BindReference b)
+    public unsafe bool Equality(global::Il2CppLorsalio.UI.Binding.BindReference a, global::Il2CppLorsalio.UI.Binding.BindReference b)
     {
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         global::System.IntPtr intPtr = default(global::System.IntPtr);
@@ -182,7 +182,7 @@ public class LogicalToggle : BinderNode
     /// <summary>
     /// The reference that is compared against First to Sixth.
     /// </summary>
-    public unsafe global::Il2CppLorsalio.UI.Binding.Core.BindReference Input
+    public unsafe global::Il2CppLorsalio.UI.Binding.BindReference Input
     {
         get
         {
@@ -192,7 +192,7 @@ public class LogicalToggle : BinderNode
             global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
             // A zero native field maps to null; otherwise the object pool returns the managed
             // wrapper for that native pointer.
-            global::Il2CppLorsalio.UI.Binding.Core.BindReference result = ((!(intPtr2 == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Core.BindReference>(intPtr2) : null);
+            global::Il2CppLorsalio.UI.Binding.BindReference result = ((!(intPtr2 == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.BindReference>(intPtr2) : null);
             return result;
         }
         set
@@ -209,13 +209,13 @@ public class LogicalToggle : BinderNode
     /// First of up to six references compared with Input; its result is published through
     /// MatchFirst.
     /// </summary>
-    public unsafe global::Il2CppLorsalio.UI.Binding.Core.BindReference First
+    public unsafe global::Il2CppLorsalio.UI.Binding.BindReference First
     {
         get
         {
             global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppLorsalio.UI.Binding.Nodes.LogicalToggle.NativeFieldInfoPtr_First));
             global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
-            global::Il2CppLorsalio.UI.Binding.Core.BindReference result = ((!(intPtr2 == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Core.BindReference>(intPtr2) : null);
+            global::Il2CppLorsalio.UI.Binding.BindReference result = ((!(intPtr2 == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.BindReference>(intPtr2) : null);
             return result;
         }
         set
@@ -225,13 +225,13 @@ public class LogicalToggle : BinderNode
         }
     }
 
-    public unsafe global::Il2CppLorsalio.UI.Binding.Core.BindReference Second
+    public unsafe global::Il2CppLorsalio.UI.Binding.BindReference Second
     {
         get
         {
             global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppLorsalio.UI.Binding.Nodes.LogicalToggle.NativeFieldInfoPtr_Second));
             global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
-            global::Il2CppLorsalio.UI.Binding.Core.BindReference result = ((!(intPtr2 == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Core.BindReference>(intPtr2) : null);
+            global::Il2CppLorsalio.UI.Binding.BindReference result = ((!(intPtr2 == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.BindReference>(intPtr2) : null);
             return result;
         }
         set
@@ -241,13 +241,13 @@ public class LogicalToggle : BinderNode
         }
     }
 
-    public unsafe global::Il2CppLorsalio.UI.Binding.Core.BindReference Third
+    public unsafe global::Il2CppLorsalio.UI.Binding.BindReference Third
     {
         get
         {
             global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppLorsalio.UI.Binding.Nodes.LogicalToggle.NativeFieldInfoPtr_Third));
             global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
-            global::Il2CppLorsalio.UI.Binding.Core.BindReference result = ((!(intPtr2 == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Core.BindReference>(intPtr2) : null);
+            global::Il2CppLorsalio.UI.Binding.BindReference result = ((!(intPtr2 == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.BindReference>(intPtr2) : null);
             return result;
         }
         set
@@ -257,13 +257,13 @@ public class LogicalToggle : BinderNode
         }
     }
 
-    public unsafe global::Il2CppLorsalio.UI.Binding.Core.BindReference Fourth
+    public unsafe global::Il2CppLorsalio.UI.Binding.BindReference Fourth
     {
         get
         {
             global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppLorsalio.UI.Binding.Nodes.LogicalToggle.NativeFieldInfoPtr_Fourth));
             global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
-            global::Il2CppLorsalio.UI.Binding.Core.BindReference result = ((!(intPtr2 == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Core.BindReference>(intPtr2) : null);
+            global::Il2CppLorsalio.UI.Binding.BindReference result = ((!(intPtr2 == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.BindReference>(intPtr2) : null);
             return result;
         }
         set
@@ -273,13 +273,13 @@ public class LogicalToggle : BinderNode
         }
     }
 
-    public unsafe global::Il2CppLorsalio.UI.Binding.Core.BindReference Fifth
+    public unsafe global::Il2CppLorsalio.UI.Binding.BindReference Fifth
     {
         get
         {
             global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppLorsalio.UI.Binding.Nodes.LogicalToggle.NativeFieldInfoPtr_Fifth));
             global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
-            global::Il2CppLorsalio.UI.Binding.Core.BindReference result = ((!(intPtr2 == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Core.BindReference>(intPtr2) : null);
+            global::Il2CppLorsalio.UI.Binding.BindReference result = ((!(intPtr2 == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.BindReference>(intPtr2) : null);
             return result;
         }
         set
@@ -289,13 +289,13 @@ public class LogicalToggle : BinderNode
         }
     }
 
-    public unsafe global::Il2CppLorsalio.UI.Binding.Core.BindReference Sixth
+    public unsafe global::Il2CppLorsalio.UI.Binding.BindReference Sixth
     {
         get
         {
             global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppLorsalio.UI.Binding.Nodes.LogicalToggle.NativeFieldInfoPtr_Sixth));
             global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
-            global::Il2CppLorsalio.UI.Binding.Core.BindReference result = ((!(intPtr2 == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Core.BindReference>(intPtr2) : null);
+            global::Il2CppLorsalio.UI.Binding.BindReference result = ((!(intPtr2 == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.BindReference>(intPtr2) : null);
             return result;
         }
         set
@@ -308,13 +308,13 @@ public class LogicalToggle : BinderNode
     /// <summary>
     /// Published result that is true when Input matches any of the six references.
     /// </summary>
-    public unsafe global::Il2CppLorsalio.UI.Binding.Core.Bindable<bool> AnyMatch
+    public unsafe global::Il2CppLorsalio.UI.Binding.Bindable<bool> AnyMatch
     {
         get
         {
             global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppLorsalio.UI.Binding.Nodes.LogicalToggle.NativeFieldInfoPtr_AnyMatch));
             global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
-            global::Il2CppLorsalio.UI.Binding.Core.Bindable<bool> result = ((!(intPtr2 == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Core.Bindable<bool>>(intPtr2) : null);
+            global::Il2CppLorsalio.UI.Binding.Bindable<bool> result = ((!(intPtr2 == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Bindable<bool>>(intPtr2) : null);
             return result;
         }
         set
@@ -328,13 +328,13 @@ public class LogicalToggle : BinderNode
     /// Published result for the comparison of Input with First; MatchSecond to MatchSixth follow
     /// the same pattern for the other references.
     /// </summary>
-    public unsafe global::Il2CppLorsalio.UI.Binding.Core.Bindable<bool> MatchFirst
+    public unsafe global::Il2CppLorsalio.UI.Binding.Bindable<bool> MatchFirst
     {
         get
         {
             global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppLorsalio.UI.Binding.Nodes.LogicalToggle.NativeFieldInfoPtr_MatchFirst));
             global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
-            global::Il2CppLorsalio.UI.Binding.Core.Bindable<bool> result = ((!(intPtr2 == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Core.Bindable<bool>>(intPtr2) : null);
+            global::Il2CppLorsalio.UI.Binding.Bindable<bool> result = ((!(intPtr2 == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Bindable<bool>>(intPtr2) : null);
             return result;
         }
         set
@@ -344,13 +344,13 @@ public class LogicalToggle : BinderNode
         }
     }
 
-    public unsafe global::Il2CppLorsalio.UI.Binding.Core.Bindable<bool> MatchSecond
+    public unsafe global::Il2CppLorsalio.UI.Binding.Bindable<bool> MatchSecond
     {
         get
         {
             global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppLorsalio.UI.Binding.Nodes.LogicalToggle.NativeFieldInfoPtr_MatchSecond));
             global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
-            global::Il2CppLorsalio.UI.Binding.Core.Bindable<bool> result = ((!(intPtr2 == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Core.Bindable<bool>>(intPtr2) : null);
+            global::Il2CppLorsalio.UI.Binding.Bindable<bool> result = ((!(intPtr2 == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Bindable<bool>>(intPtr2) : null);
             return result;
         }
         set
@@ -360,13 +360,13 @@ public class LogicalToggle : BinderNode
         }
     }
 
-    public unsafe global::Il2CppLorsalio.UI.Binding.Core.Bindable<bool> MatchThird
+    public unsafe global::Il2CppLorsalio.UI.Binding.Bindable<bool> MatchThird
     {
         get
         {
             global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppLorsalio.UI.Binding.Nodes.LogicalToggle.NativeFieldInfoPtr_MatchThird));
             global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
-            global::Il2CppLorsalio.UI.Binding.Core.Bindable<bool> result = ((!(intPtr2 == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Core.Bindable<bool>>(intPtr2) : null);
+            global::Il2CppLorsalio.UI.Binding.Bindable<bool> result = ((!(intPtr2 == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Bindable<bool>>(intPtr2) : null);
             return result;
         }
         set
@@ -376,13 +376,13 @@ public class LogicalToggle : BinderNode
         }
     }
 
-    public unsafe global::Il2CppLorsalio.UI.Binding.Core.Bindable<bool> MatchFourth
+    public unsafe global::Il2CppLorsalio.UI.Binding.Bindable<bool> MatchFourth
     {
         get
         {
             global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppLorsalio.UI.Binding.Nodes.LogicalToggle.NativeFieldInfoPtr_MatchFourth));
             global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
-            global::Il2CppLorsalio.UI.Binding.Core.Bindable<bool> result = ((!(intPtr2 == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Core.Bindable<bool>>(intPtr2) : null);
+            global::Il2CppLorsalio.UI.Binding.Bindable<bool> result = ((!(intPtr2 == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Bindable<bool>>(intPtr2) : null);
             return result;
         }
         set
@@ -392,13 +392,13 @@ public class LogicalToggle : BinderNode
         }
     }
 
-    public unsafe global::Il2CppLorsalio.UI.Binding.Core.Bindable<bool> MatchFifth
+    public unsafe global::Il2CppLorsalio.UI.Binding.Bindable<bool> MatchFifth
     {
         get
         {
             global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppLorsalio.UI.Binding.Nodes.LogicalToggle.NativeFieldInfoPtr_MatchFifth));
             global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
-            global::Il2CppLorsalio.UI.Binding.Core.Bindable<bool> result = ((!(intPtr2 == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Core.Bindable<bool>>(intPtr2) : null);
+            global::Il2CppLorsalio.UI.Binding.Bindable<bool> result = ((!(intPtr2 == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Bindable<bool>>(intPtr2) : null);
             return result;
         }
         set
@@ -408,13 +408,13 @@ public class LogicalToggle : BinderNode
         }
     }
 
-    public unsafe global::Il2CppLorsalio.UI.Binding.Core.Bindable<bool> MatchSixth
+    public unsafe global::Il2CppLorsalio.UI.Binding.Bindable<bool> MatchSixth
     {
         get
         {
             global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppLorsalio.UI.Binding.Nodes.LogicalToggle.NativeFieldInfoPtr_MatchSixth));
             global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
-            global::Il2CppLorsalio.UI.Binding.Core.Bindable<bool> result = ((!(intPtr2 == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Core.Bindable<bool>>(intPtr2) : null);
+            global::Il2CppLorsalio.UI.Binding.Bindable<bool> result = ((!(intPtr2 == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Bindable<bool>>(intPtr2) : null);
             return result;
         }
         set
@@ -428,13 +428,13 @@ public class LogicalToggle : BinderNode
     /// Collection of the boolean outputs; SetupBinderOutputs is the native method expected to fill
     /// it.
     /// </summary>
-    public unsafe global::Il2CppSystem.Collections.Generic.List<global::Il2CppLorsalio.UI.Binding.Core.Bindable<bool>> bindOutputs
+    public unsafe global::Il2CppSystem.Collections.Generic.List<global::Il2CppLorsalio.UI.Binding.Bindable<bool>> bindOutputs
     {
         get
         {
             global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Il2CppLorsalio.UI.Binding.Nodes.LogicalToggle.NativeFieldInfoPtr_bindOutputs));
             global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)intPtr;
-            global::Il2CppSystem.Collections.Generic.List<global::Il2CppLorsalio.UI.Binding.Core.Bindable<bool>> result = ((!(intPtr2 == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Il2CppLorsalio.UI.Binding.Core.Bindable<bool>>>(intPtr2) : null);
+            global::Il2CppSystem.Collections.Generic.List<global::Il2CppLorsalio.UI.Binding.Bindable<bool>> result = ((!(intPtr2 == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Il2CppLorsalio.UI.Binding.Bindable<bool>>>(intPtr2) : null);
             return result;
         }
         set

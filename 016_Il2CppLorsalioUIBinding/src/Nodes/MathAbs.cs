@@ -1,5 +1,4 @@
 using System;
-using Il2CppLorsalio.UI.Core;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 

@@ -9,7 +9,7 @@ namespace Il2CppLorsalio.UI.Binding.Nodes
 	/// X, Y, Z and W inputs. Each property reads or writes the native field directly, and nothing
 	/// is cached on the managed side.
 	/// </summary>
-	public class VectorBuilder : global::Il2CppLorsalio.UI.Binding.Nodes.BinderNode
+	public class VectorBuilder : global::Il2CppLorsalio.UI.Binding.BinderNode
 	{
 		private static readonly nint NativeFieldInfoPtr_X;
 
@@ -61,7 +61,7 @@ namespace Il2CppLorsalio.UI.Binding.Nodes
 		/// <summary>
 		/// Bound input for the first vector component. A null value clears the reference natively.
 		/// </summary>
-		public unsafe global::Il2CppLorsalio.UI.Binding.Nodes.BindReference X
+		public unsafe global::Il2CppLorsalio.UI.Binding.BindReference X
 		{
 			get
 			{
@@ -73,7 +73,7 @@ namespace Il2CppLorsalio.UI.Binding.Nodes
 				// A zero pointer means the native field is empty and maps to null; a nonzero
 				// pointer goes through the object pool, so repeated reads of the same native
 				// object can reuse one wrapper.
-				return fieldValue != 0 ? Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Nodes.BindReference>(fieldValue) : null;
+				return fieldValue != 0 ? Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.BindReference>(fieldValue) : null;
 			}
 			set
 			{
@@ -85,13 +85,13 @@ namespace Il2CppLorsalio.UI.Binding.Nodes
 			}
 		}
 
-		public unsafe global::Il2CppLorsalio.UI.Binding.Nodes.BindReference Y
+		public unsafe global::Il2CppLorsalio.UI.Binding.BindReference Y
 		{
 			get
 			{
 				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(global::Il2CppLorsalio.UI.Binding.Nodes.VectorBuilder.NativeFieldInfoPtr_Y);
 				nint fieldValue = *(nint*)fieldAddress;
-				return fieldValue != 0 ? Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Nodes.BindReference>(fieldValue) : null;
+				return fieldValue != 0 ? Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.BindReference>(fieldValue) : null;
 			}
 			set
 			{
@@ -100,13 +100,13 @@ namespace Il2CppLorsalio.UI.Binding.Nodes
 			}
 		}
 
-		public unsafe global::Il2CppLorsalio.UI.Binding.Nodes.BindReference Z
+		public unsafe global::Il2CppLorsalio.UI.Binding.BindReference Z
 		{
 			get
 			{
 				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(global::Il2CppLorsalio.UI.Binding.Nodes.VectorBuilder.NativeFieldInfoPtr_Z);
 				nint fieldValue = *(nint*)fieldAddress;
-				return fieldValue != 0 ? Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Nodes.BindReference>(fieldValue) : null;
+				return fieldValue != 0 ? Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.BindReference>(fieldValue) : null;
 			}
 			set
 			{
@@ -115,13 +115,13 @@ namespace Il2CppLorsalio.UI.Binding.Nodes
 			}
 		}
 
-		public unsafe global::Il2CppLorsalio.UI.Binding.Nodes.BindReference W
+		public unsafe global::Il2CppLorsalio.UI.Binding.BindReference W
 		{
 			get
 			{
 				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(global::Il2CppLorsalio.UI.Binding.Nodes.VectorBuilder.NativeFieldInfoPtr_W);
 				nint fieldValue = *(nint*)fieldAddress;
-				return fieldValue != 0 ? Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Nodes.BindReference>(fieldValue) : null;
+				return fieldValue != 0 ? Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.BindReference>(fieldValue) : null;
 			}
 			set
 			{
@@ -134,13 +134,13 @@ namespace Il2CppLorsalio.UI.Binding.Nodes
 		/// Output that holds the built two-component vector; the three- and four-component outputs
 		/// below follow the same pattern for their sizes.
 		/// </summary>
-		public unsafe global::Il2CppLorsalio.UI.Binding.Nodes.Bindable<UnityEngine.Vector2> Vector2Output
+		public unsafe global::Il2CppLorsalio.UI.Binding.Bindable<UnityEngine.Vector2> Vector2Output
 		{
 			get
 			{
 				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(global::Il2CppLorsalio.UI.Binding.Nodes.VectorBuilder.NativeFieldInfoPtr_Vector2Output);
 				nint fieldValue = *(nint*)fieldAddress;
-				return fieldValue != 0 ? Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Nodes.Bindable<UnityEngine.Vector2>>(fieldValue) : null;
+				return fieldValue != 0 ? Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Bindable<UnityEngine.Vector2>>(fieldValue) : null;
 			}
 			set
 			{
@@ -149,13 +149,13 @@ namespace Il2CppLorsalio.UI.Binding.Nodes
 			}
 		}
 
-		public unsafe global::Il2CppLorsalio.UI.Binding.Nodes.Bindable<UnityEngine.Vector3> Vector3Output
+		public unsafe global::Il2CppLorsalio.UI.Binding.Bindable<UnityEngine.Vector3> Vector3Output
 		{
 			get
 			{
 				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(global::Il2CppLorsalio.UI.Binding.Nodes.VectorBuilder.NativeFieldInfoPtr_Vector3Output);
 				nint fieldValue = *(nint*)fieldAddress;
-				return fieldValue != 0 ? Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Nodes.Bindable<UnityEngine.Vector3>>(fieldValue) : null;
+				return fieldValue != 0 ? Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Bindable<UnityEngine.Vector3>>(fieldValue) : null;
 			}
 			set
 			{
@@ -164,13 +164,13 @@ namespace Il2CppLorsalio.UI.Binding.Nodes
 			}
 		}
 
-		public unsafe global::Il2CppLorsalio.UI.Binding.Nodes.Bindable<UnityEngine.Vector4> Vector4Output
+		public unsafe global::Il2CppLorsalio.UI.Binding.Bindable<UnityEngine.Vector4> Vector4Output
 		{
 			get
 			{
 				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(global::Il2CppLorsalio.UI.Binding.Nodes.VectorBuilder.NativeFieldInfoPtr_Vector4Output);
 				nint fieldValue = *(nint*)fieldAddress;
-				return fieldValue != 0 ? Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Nodes.Bindable<UnityEngine.Vector4>>(fieldValue) : null;
+				return fieldValue != 0 ? Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Bindable<UnityEngine.Vector4>>(fieldValue) : null;
 			}
 			set
 			{
@@ -237,7 +237,7 @@ namespace Il2CppLorsalio.UI.Binding.Nodes
 	/// Managed proxy for the native node that puts the distance between two bound vectors into
 	/// Distance. Its layout and calling pattern match VectorBuilder.
 	/// </summary>
-	public class VectorDistance : global::Il2CppLorsalio.UI.Binding.Nodes.BinderNode
+	public class VectorDistance : global::Il2CppLorsalio.UI.Binding.BinderNode
 	{
 		private static readonly nint NativeFieldInfoPtr_First;
 
@@ -270,13 +270,13 @@ namespace Il2CppLorsalio.UI.Binding.Nodes
 		/// <summary>
 		/// Bound reference to the first vector; a zero native pointer reads back as null.
 		/// </summary>
-		public unsafe global::Il2CppLorsalio.UI.Binding.Nodes.BindReference First
+		public unsafe global::Il2CppLorsalio.UI.Binding.BindReference First
 		{
 			get
 			{
 				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(global::Il2CppLorsalio.UI.Binding.Nodes.VectorDistance.NativeFieldInfoPtr_First);
 				nint fieldValue = *(nint*)fieldAddress;
-				return fieldValue != 0 ? Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Nodes.BindReference>(fieldValue) : null;
+				return fieldValue != 0 ? Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.BindReference>(fieldValue) : null;
 			}
 			set
 			{
@@ -285,13 +285,13 @@ namespace Il2CppLorsalio.UI.Binding.Nodes
 			}
 		}
 
-		public unsafe global::Il2CppLorsalio.UI.Binding.Nodes.BindReference Second
+		public unsafe global::Il2CppLorsalio.UI.Binding.BindReference Second
 		{
 			get
 			{
 				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(global::Il2CppLorsalio.UI.Binding.Nodes.VectorDistance.NativeFieldInfoPtr_Second);
 				nint fieldValue = *(nint*)fieldAddress;
-				return fieldValue != 0 ? Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Nodes.BindReference>(fieldValue) : null;
+				return fieldValue != 0 ? Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.BindReference>(fieldValue) : null;
 			}
 			set
 			{
@@ -303,13 +303,13 @@ namespace Il2CppLorsalio.UI.Binding.Nodes
 		/// <summary>
 		/// Bindable float output that receives the computed distance.
 		/// </summary>
-		public unsafe global::Il2CppLorsalio.UI.Binding.Nodes.Bindable<float> Distance
+		public unsafe global::Il2CppLorsalio.UI.Binding.Bindable<float> Distance
 		{
 			get
 			{
 				nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(global::Il2CppLorsalio.UI.Binding.Nodes.VectorDistance.NativeFieldInfoPtr_Distance);
 				nint fieldValue = *(nint*)fieldAddress;
-				return fieldValue != 0 ? Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Nodes.Bindable<float>>(fieldValue) : null;
+				return fieldValue != 0 ? Il2CppObjectPool.Get<global::Il2CppLorsalio.UI.Binding.Bindable<float>>(fieldValue) : null;
 			}
 			set
 			{

@@ -1,4 +1,5 @@
 using MiroTec.InstanceControl;
+using Il2CppLorsalio;
 using UnityEngine;
 
 namespace Lorsalio

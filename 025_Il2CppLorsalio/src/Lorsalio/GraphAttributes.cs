@@ -1,4 +1,5 @@
 using System;
+using Il2CppLorsalio;
 
 namespace Lorsalio;
 

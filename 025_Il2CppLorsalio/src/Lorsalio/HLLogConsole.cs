@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
+using Il2CppLorsalio;
 using Debug = UnityEngine.Debug;
 using Exception = System.Exception;
 #pragma warning disable 618
@@ -220,7 +221,7 @@ namespace Lorsalio
 		#endregion
 
 		#region Public static variables
-		public static readonly SupportedLogTypes AllLogTypes = SupportedLogTypes.Log | SupportedLogTypes.LogWarning | SupportedLogTypes.LogAssert | SupportedLogTypes.Exception | SupportedLogTypes.Error;
+		public static readonly SupportedLogTypes AllLogTypes = SupportedLogTypes.Log | SupportedLogTypes.Warning | SupportedLogTypes.Assert | SupportedLogTypes.Exception | SupportedLogTypes.Error;
 		#endregion
 
 		#region Public events
@@ -339,17 +340,17 @@ namespace Lorsalio
 		/// <summary>
 		/// Flag for which log type should be displayed
 		/// </summary>
-		public SupportedLogTypes m_logTypeToDisplay = SupportedLogTypes.All;
+		public SupportedLogTypes m_logTypeToDisplay = AllLogTypes;
 
 		/// <summary>
 		/// Flag for which log type should be extracted and set into exclusion list once Apply() method is invoked
 		/// </summary>
-		public SupportedLogTypes m_logTypeToExtractFromHandler = SupportedLogTypes.None;
+		public SupportedLogTypes m_logTypeToExtractFromHandler = (SupportedLogTypes)0;
 
 		/// <summary>
 		/// Flag for temporarily holder of user chosen log types
 		/// </summary>
-		public SupportedLogTypes m_temporaryLogTypeToExtractFromHandler = SupportedLogTypes.None;
+		public SupportedLogTypes m_temporaryLogTypeToExtractFromHandler = (SupportedLogTypes)0;
 
 		/// <summary>
 		/// Scroll position for eaach log entry
@@ -745,7 +746,7 @@ namespace Lorsalio
 				{
 					if ( m_currentSortedFilteredLogMessageList.Count > 0 )
 					{
-						GUILayout.Label( LabelTextTruncate( m_currentSortedFilteredLogMessageList[ m_currentSortedFilteredLogMessageList.Keys[ m_currentSortedFilteredLogMessageList.Count - 1 ] ].m_logMessage.message ), LeftButtonStyle, GUILayout.Height( LogFontSize * m_headerLabelFontSizeDifference ) );
+						GUILayout.Label( LabelTextTruncate( m_currentSortedFilteredLogMessageList[ m_currentSortedFilteredLogMessageList.Keys[ m_currentSortedFilteredLogMessageList.Count - 1 ] ].m_logMessage.Message ), LeftButtonStyle, GUILayout.Height( LogFontSize * m_headerLabelFontSizeDifference ) );
 					}
 					else if ( m_currentSortedFilteredLogMessageList.Count == 0 )
 					{
@@ -785,7 +786,7 @@ namespace Lorsalio
 				{
 					if ( m_currentSortedFilteredLogMessageList.Count > 0 )
 					{
-						GUILayout.Label( LabelTextTruncate( m_currentSortedFilteredLogMessageList[ m_currentSortedFilteredLogMessageList.Keys[ m_currentSortedFilteredLogMessageList.Count - 1 ] ].m_logMessage.message ), LeftButtonStyle, GUILayout.Height( LogFontSize * m_headerLabelFontSizeDifference ) );
+						GUILayout.Label( LabelTextTruncate( m_currentSortedFilteredLogMessageList[ m_currentSortedFilteredLogMessageList.Keys[ m_currentSortedFilteredLogMessageList.Count - 1 ] ].m_logMessage.Message ), LeftButtonStyle, GUILayout.Height( LogFontSize * m_headerLabelFontSizeDifference ) );
 					}
 					else if( m_currentSortedFilteredLogMessageList.Count == 0 )
 					{
@@ -824,13 +825,13 @@ namespace Lorsalio
 			GUILayout.BeginHorizontal();
 			// for assigning to custom styles that holds the GUIStyles used in the console, not default ones
 			// from the Unity Engine.
-			m_customStyles.TryGetValue( m_detailPanelCachedMessage.m_logMessage.messageType.ToString(), out style );
+			m_customStyles.TryGetValue( m_detailPanelCachedMessage.m_logMessage.Type.ToString(), out style );
 
 			// Display the detailed log message 
-			GUILayout.TextArea( m_detailPanelCachedMessage.m_logMessage.message, style ?? GUI.skin.textArea, GUILayout.ExpandWidth( true ) );
+			GUILayout.TextArea( m_detailPanelCachedMessage.m_logMessage.Message, style ?? GUI.skin.textArea, GUILayout.ExpandWidth( true ) );
 
 			// Custom Icon per type if it's specified, or not
-			if ( ( m_logIconPerType != null ) && ( m_logIconPerType.TryGetValue( m_detailPanelCachedMessage.m_logMessage.messageType, out Texture2D icon ) ) )
+			if ( ( m_logIconPerType != null ) && ( m_logIconPerType.TryGetValue( m_detailPanelCachedMessage.m_logMessage.Type, out Texture2D icon ) ) )
 			{
 				GUILayout.Box( icon, GUILayout.Width( LogFontSize ), GUILayout.Height( LogFontSize ) );
 			}
@@ -852,7 +853,7 @@ namespace Lorsalio
 				{
 					// The copied text joins the label, message, label and stack trace with no
 					// separators between them.
-					GUIUtility.systemCopyBuffer = DetailModeActionButtonGetText( false ) + m_detailPanelCachedMessage.m_logMessage.message + DetailModeActionButtonGetText( true ) + m_detailPanelCachedMessage.m_logMessage.stackTrace;
+					GUIUtility.systemCopyBuffer = DetailModeActionButtonGetText( false ) + m_detailPanelCachedMessage.m_logMessage.Message + DetailModeActionButtonGetText( true ) + m_detailPanelCachedMessage.m_logMessage.StackTrace;
 				}
 			}
 			else
@@ -860,15 +861,15 @@ namespace Lorsalio
 				{
 					if ( GUILayout.Button( DetailModeActionButtonGetText( false ), GUILayout.Height( LogFontSize * m_headerLabelFontSizeDifference ) ) )
 					{
-						GUIUtility.systemCopyBuffer = DetailModeActionButtonGetText( false ) + m_detailPanelCachedMessage.m_logMessage.message;
+						GUIUtility.systemCopyBuffer = DetailModeActionButtonGetText( false ) + m_detailPanelCachedMessage.m_logMessage.Message;
 					}
 
 					// The separate stack-trace copy button appears only when a trace exists.
-					if ( !string.IsNullOrEmpty( m_detailPanelCachedMessage.m_logMessage.stackTrace ) )
+					if ( !string.IsNullOrEmpty( m_detailPanelCachedMessage.m_logMessage.StackTrace ) )
 					{
 						if ( GUILayout.Button( DetailModeActionButtonGetText( true ), GUILayout.Height( LogFontSize * m_headerLabelFontSizeDifference ) ) )
 						{
-							GUIUtility.systemCopyBuffer = DetailModeActionButtonGetText( true ) + m_detailPanelCachedMessage.m_logMessage.stackTrace;
+							GUIUtility.systemCopyBuffer = DetailModeActionButtonGetText( true ) + m_detailPanelCachedMessage.m_logMessage.StackTrace;
 						}
 					}
 
@@ -893,7 +894,7 @@ namespace Lorsalio
 
 			// In the message-body mode, Error and Exception entries show the stack trace instead
 			// of the message text.
-			GUILayout.TextArea( ( shouldDisplayMessageBody ) ? ( ( m_detailPanelCachedMessage.m_logMessage.messageType == LogType.Error || m_detailPanelCachedMessage.m_logMessage.messageType == LogType.Exception ) ? m_detailPanelCachedMessage.m_logMessage.stackTrace : m_detailPanelCachedMessage.m_logMessage.message ) : m_detailPanelCachedMessage.m_logMessage.stackTrace, m_detailPanelCurrentStyle ?? GUI.skin.textArea, GUILayout.ExpandWidth( true ) );
+			GUILayout.TextArea( ( shouldDisplayMessageBody ) ? ( ( m_detailPanelCachedMessage.m_logMessage.Type == LogType.Error || m_detailPanelCachedMessage.m_logMessage.Type == LogType.Exception ) ? m_detailPanelCachedMessage.m_logMessage.StackTrace : m_detailPanelCachedMessage.m_logMessage.Message ) : m_detailPanelCachedMessage.m_logMessage.StackTrace, m_detailPanelCurrentStyle ?? GUI.skin.textArea, GUILayout.ExpandWidth( true ) );
 
 			GUILayout.Space( 1.5f * LogFontSize );
 
@@ -1064,10 +1065,10 @@ namespace Lorsalio
 				_ = LogTypeFilterElementDraw( SupportedLogTypes.Error, m_logConsoleAsset.Error_Icon );
 				LogTypeFilterElementDraw( SupportedLogTypes.Exception, m_logConsoleAsset.Exception_Icon );
 				LogTypeFilterElementDraw( SupportedLogTypes.Log, m_logConsoleAsset.Log_Icon );
-				LogTypeFilterElementDraw( SupportedLogTypes.LogWarning, m_logConsoleAsset.Warning_Icon );
+				LogTypeFilterElementDraw( SupportedLogTypes.Warning, m_logConsoleAsset.Warning_Icon );
 
 		#pragma warning disable 162
-				LogTypeFilterElementDraw( SupportedLogTypes.LogAssert, m_logConsoleAsset.Verbose_Icon );
+				LogTypeFilterElementDraw( SupportedLogTypes.Assert, m_logConsoleAsset.Verbose_Icon );
 		#pragma warning restore 162
 			}
 
@@ -1091,7 +1092,7 @@ namespace Lorsalio
 			{
 				if ( m_currentSortedFilteredLogMessageList.Count > 0 )
 				{
-					GUILayout.Label( LabelTextTruncate( m_currentSortedFilteredLogMessageList[ m_currentSortedFilteredLogMessageList.Keys[ m_currentSortedFilteredLogMessageList.Count - 1 ] ].m_logMessage.message ), LeftButtonStyle );
+					GUILayout.Label( LabelTextTruncate( m_currentSortedFilteredLogMessageList[ m_currentSortedFilteredLogMessageList.Keys[ m_currentSortedFilteredLogMessageList.Count - 1 ] ].m_logMessage.Message ), LeftButtonStyle );
 				}
 				else if ( m_currentSortedFilteredLogMessageList.Count == 0 )
 				{
@@ -1170,7 +1171,7 @@ namespace Lorsalio
 			}
 
 			// Finally, Log Message UI Is Displayed Depending On Which CustomStyle & Log Message Type We're Looking For
-			if ( GUILayout.Button( LabelTextTruncate( messageToDraw.m_logMessage.message ), styleToApply, GUILayout.ExpandWidth( true ) ) )
+			if ( GUILayout.Button( LabelTextTruncate( messageToDraw.m_logMessage.Message ), styleToApply, GUILayout.ExpandWidth( true ) ) )
 			{
 				// When the user clicks the log message element, it is cached and shown in the detail panel
 				m_detailPanelCachedMessage = messageToDraw;
@@ -1181,7 +1182,7 @@ namespace Lorsalio
 			}
 			
 			// Custom Icons Per LogMessage Type
-			if ( ( m_logIconPerType != null ) && ( m_logIconPerType.TryGetValue( messageToDraw.m_logMessage.messageType, out Texture2D  icon )  ) )
+			if ( ( m_logIconPerType != null ) && ( m_logIconPerType.TryGetValue( messageToDraw.m_logMessage.Type, out Texture2D  icon )  ) )
 			{
 				GUILayout.Space( LogFontSize );
 				GUILayout.Box( icon, GUILayout.Width( LogFontSize + 4 ), GUILayout.Height( LogFontSize + 4 ) );
@@ -1545,10 +1546,10 @@ namespace Lorsalio
 
 			GUILayout.BeginVertical();
 
-			LogTypeElementToExtractDraw( SupportedLogTypes.LogWarning, m_logConsoleAsset.Warning_Icon );
+			LogTypeElementToExtractDraw( SupportedLogTypes.Warning, m_logConsoleAsset.Warning_Icon );
 			#pragma warning disable 162
-			LogTypeElementToExtractDraw( SupportedLogTypes.LogAssert, m_logConsoleAsset.Verbose_Icon );
-			LogTypeElementToExtractDraw( SupportedLogTypes.None, m_logConsoleAsset.DebugData_Icon );
+			LogTypeElementToExtractDraw( SupportedLogTypes.Assert, m_logConsoleAsset.Verbose_Icon );
+			LogTypeElementToExtractDraw( (SupportedLogTypes)0, m_logConsoleAsset.DebugData_Icon );
 			#pragma warning restore 162
 			GUILayout.EndVertical();
 
@@ -1668,15 +1669,15 @@ namespace Lorsalio
 			{
 				// The incoming text is normalised before comparison, but the stored messages are
 				// compared as they were stored, raw.
-				var messageNormalized = logMessage.message.Standarlize();
-				var messagesOfType = m_logMessagesPerType[ logMessage.messageType ];
+				var messageNormalized = logMessage.Message.Standarlize();
+				var messagesOfType = m_logMessagesPerType[ logMessage.Type ];
 				var isRepeated = false;
 
 				// Comparison with the log messages of the same type that currently exist
 				for ( int i = 0; i < messagesOfType.Count; i++ )
 				{
 					// If signature match is fouund,
-					if ( messagesOfType[ i ].m_logMessage.message.CompareTo( messageNormalized ) == 0 )
+					if ( messagesOfType[ i ].m_logMessage.Message.CompareTo( messageNormalized ) == 0 )
 					{
 						// Increase the log occurrence count
 						messagesOfType[ i ].NumberOfTimesLogged++;
@@ -1759,7 +1760,7 @@ namespace Lorsalio
 		void CollapseExcludedLogMessages( ConsoleLogMessage message )
 		{
 			// Insert New LogMessage At Last Known Message Index
-			m_logMessagesPerType[ message.LogMessage.messageType ].Add( message );
+			m_logMessagesPerType[ message.LogMessage.Type ].Add( message );
 			ImportantMessageCheck();
 		}
 
@@ -1771,7 +1772,7 @@ namespace Lorsalio
 		public bool IsExcludedLogMessage( HLLogMessage message )
 		{
 			// If message is found, it is a message type included in the handler exclusion warning
-			return m_dynamicLogExclusionList.FirstOrDefault( x => x.m_logMessage.message.Equals( message.message ) ) != null ? true : false;
+			return m_dynamicLogExclusionList.FirstOrDefault( x => x.m_logMessage.Message.Equals( message.Message ) ) != null ? true : false;
 		}
 
 		/// <summary>

@@ -7,46 +7,6 @@ namespace Il2CppLorsalio.Utils
 {
     public partial class CoroutineUtils : MonoBehaviour
     {
-        public sealed partial class ea : Il2CppSystem.Object
-        {
-            public unsafe global::Il2CppSystem.Object captured
-            {
-                get
-                {
-                    // The field offset is looked up from `awg` on every access rather than cached,
-                    // so `awg` must be resolved before this property is first used.
-                    var pointer = (nint*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(awg));
-                    // The field slot holds a raw native object pointer; zero means a null
-                    // reference, so the getter returns null rather than wrapping address zero.
-                    var objectPointer = *pointer;
-                    return objectPointer == 0 ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Object>(objectPointer);
-                }
-                set
-                {
-                    var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    // Object fields are written through the write-barrier stub instead of a plain
-                    // store so the native garbage collector sees the new reference; a null value
-                    // stores zero.
-                    IL2CPP.FieldWriteWbarrierStub(pointer, (nint)((long)pointer + (int)IL2CPP.il2cpp_field_get_offset(awg)), IL2CPP.Il2CppObjectBaseToPtr(value));
-                }
-            }
-
-            public unsafe global::Il2CppSystem.Action action
-            {
-                get
-                {
-                    var pointer = (nint*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_action));
-                    var objectPointer = *pointer;
-                    return objectPointer == 0 ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Action>(objectPointer);
-                }
-                set
-                {
-                    var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.FieldWriteWbarrierStub(pointer, (nint)((long)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_action)), IL2CPP.Il2CppObjectBaseToPtr(value));
-                }
-            }
-        }
-
         public sealed class IntervalCoroutineState : Il2CppSystem.Object
         {
             private static readonly nint NativeFieldInfoPtr_state;

@@ -54,11 +54,11 @@ public partial class CoroutineUtils : MonoBehaviour
 				// Reads the iterator's state as a raw int at the native field offset, so it does
 				// not call into the runtime and raises no managed exception. Writing it changes
 				// where the native MoveNext resumes.
-				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(el.azf));
+				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(el.NativeFieldInfoPtr_state));
 			}
 			set
 			{
-				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(el.azf)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(el.NativeFieldInfoPtr_state)) = value;
 			}
 		}
 
@@ -68,7 +68,7 @@ public partial class CoroutineUtils : MonoBehaviour
 			{
 				// A zero pointer maps to null. Otherwise the pool returns a managed wrapper for
 				// the native object.
-				nint intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(el.azg));
+				nint intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(el.NativeFieldInfoPtr_current));
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 			}
 			set
@@ -77,7 +77,7 @@ public partial class CoroutineUtils : MonoBehaviour
 				// Stores through the write-barrier stub instead of a raw pointer write, so the
 				// native garbage collector sees the new reference. A null value stores a zero
 				// pointer.
-				IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(el.azg), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(el.NativeFieldInfoPtr_current), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -117,11 +117,11 @@ public partial class CoroutineUtils : MonoBehaviour
 			{
 				// Plain int field at a native offset looked up on each access, so each read or
 				// write costs one offset lookup.
-				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(el.azh));
+				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(el.NativeFieldInfoPtr_frameCount));
 			}
 			set
 			{
-				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(el.azh)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(el.NativeFieldInfoPtr_frameCount)) = value;
 			}
 		}
 	}

@@ -128,6 +128,13 @@ namespace Il2CppLorsalio.Utils
             SetLayerRecursively(gameObject, LayerMask.NameToLayer(layerName));
         }
 
+        public static void SetLayerRecursively(GameObject gameObject, int layer)
+        {
+            gameObject.layer = layer;
+            for (int i = 0; i < gameObject.transform.childCount; i++)
+                SetLayerRecursively(gameObject.transform.GetChild(i).gameObject, layer);
+        }
+
         public static void DestroyChildren(GameObject gameObject)
         {
             if (gameObject.transform.childCount > 0)

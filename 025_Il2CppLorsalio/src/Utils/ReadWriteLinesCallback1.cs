@@ -2,6 +2,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
+using IntPtr = System.IntPtr;
 
 namespace Il2CppLorsalio.Utils;
 

@@ -485,4 +485,16 @@ public sealed partial class Version : global::Il2CppSystem.ValueType
             *(bool*) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2CppLorsalio.Utils.Version.NativeFieldInfoPtr_m_isParsed)) = value;
         }
     }
+
+    /// <summary>
+    /// The native constructor that the params overload chains to; the value is built in the boxed
+    /// native copy.
+    /// </summary>
+    public unsafe Version(global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<uint> numericIdentifiers) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppLorsalio.Utils.Version>.NativeClassPtr))
+    {
+        void** args = stackalloc void*[1];
+        args[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(numericIdentifiers);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppLorsalio.Utils.Version.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_UInt32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out global::System.IntPtr exception);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
 }

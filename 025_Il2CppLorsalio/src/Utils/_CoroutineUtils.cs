@@ -6,6 +6,15 @@ public partial class CoroutineUtils : MonoBehaviour
 {
 	public sealed partial class ej : Il2CppSystem.Object
 	{
+		private static readonly nint ayt;
+		private static readonly nint ayu;
+		private static readonly nint NativeFieldInfoPtr_time;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 		public unsafe void Dispose()
 		{
 			// Throws for a wrapper with no native object before anything is invoked. The same

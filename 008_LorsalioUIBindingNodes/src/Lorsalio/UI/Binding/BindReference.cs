@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Reflection;
 using Lorsalio.Utils;
 using UnityEngine;
+using UnityEngine.Events;
 
 namespace Lorsalio.UI.Binding
 {
@@ -128,6 +129,95 @@ namespace Lorsalio.UI.Binding
 		}
 
 		/// <summary>
+		/// An input of a binder node: a change of the bound value refreshes that node, unless
+		/// refreshBinder is false.
+		/// </summary>
+		public BindReference(BinderNode binder, bool refreshBinder = true)
+		{
+			this.MyBinder = binder;
+			this.refreshBinder = refreshBinder;
+		}
+
+		public object ReadOnlyValue
+		{
+			get
+			{
+				return this.GetValue();
+			}
+		}
+
+		public object Value
+		{
+			get
+			{
+				return this.GetValue();
+			}
+		}
+
+		/// <summary>
+		/// True when no target is bound.
+		/// </summary>
+		public bool isDefault
+		{
+			get
+			{
+				return !this.IsConnected;
+			}
+		}
+
+		public bool IsConnected
+		{
+			get
+			{
+				return this.target != null;
+			}
+		}
+
+		public object GetValueAsBoxed()
+		{
+			return this.GetValue();
+		}
+
+		public T? GetValueAsMaybe<T>() where T : struct
+		{
+			object value = this.GetValue();
+			return (value is T) ? new T?((T)value) : null;
+		}
+
+		/// <summary>
+		/// Gives the value when it is a T.
+		/// </summary>
+		public bool GetIfR<T>(out T value)
+		{
+			object obj = this.GetValue();
+			if (obj is T)
+			{
+				value = (T)obj;
+				return true;
+			}
+			value = default(T);
+			return false;
+		}
+
+		public bool GetIfR(out string value)
+		{
+			return this.GetIfR<string>(out value);
+		}
+
+		public object Execute()
+		{
+			return this.GetValue();
+		}
+
+		/// <summary>
+		/// Casts the value without checking it.
+		/// </summary>
+		public T UnsafeExecute<T>()
+		{
+			return (T)this.GetValue();
+		}
+
+		/// <summary>
 		/// Clears every cache but not the listening flag. A handler added earlier stays on the old
 		/// bindable and StopListening will not find it, so stop listening before resetting.
 		/// </summary>
@@ -150,6 +240,11 @@ namespace Lorsalio.UI.Binding
 			if (onValueChanged != null)
 			{
 				onValueChanged();
+			}
+			this.OnChanged.Invoke();
+			if (this.MyBinder != null && this.refreshBinder)
+			{
+				this.MyBinder.Refresh();
 			}
 		}
 
@@ -420,5 +515,11 @@ namespace Lorsalio.UI.Binding
 		private bool isSet;
 
 		private bool haveCheckedIfSet;
+
+		public BinderNode MyBinder;
+
+		private bool refreshBinder = true;
+
+		public UnityEvent OnChanged = new UnityEvent();
 	}
 }

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using Lorsalio.Properties;
 using Lorsalio.Utils;
 using UnityEngine;
 

@@ -29,5 +29,9 @@ namespace Lorsalio.UI.Binding
 		/// Reports the value's type, which a caller can check before using GetValue.
 		/// </summary>
 		Type GetBindableType();
+
+		object Value { get; }
+
+		Action OnValueChanged { get; set; }
 	}
 }

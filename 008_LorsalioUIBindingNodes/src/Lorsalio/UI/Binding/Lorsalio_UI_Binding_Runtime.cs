@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using UnityEngine;
 using UnityEngine.Serialization;
 
@@ -53,6 +55,11 @@ public class AdvancedBinder : MonoBehaviour
 
 	protected virtual void OnEnable()
 	{
+		cachedNodes = GetComponents<BinderNode>().ToArray();
+		foreach (BinderNode node in cachedNodes)
+		{
+			node.Refresh();
+		}
 	}
 
 	protected virtual void OnDisable()
@@ -68,14 +75,17 @@ public class BinderInput : BinderNode
 
 	protected override void OnEnable()
 	{
+		base.OnEnable();
 	}
 
 	protected override void OnDisable()
 	{
+		base.OnDisable();
 	}
 
 	protected override void SetUpBindReferenceFields()
 	{
+		Bindable = FindChildOfType<BindReference>(nameof(Bindable));
 	}
 }
 [ExecuteInEditMode]
@@ -107,8 +117,33 @@ public abstract class BinderNode : MonoBehaviour, ISerializationCallbackReceiver
 	{
 	}
 
+	/// <summary>
+	/// Fills the empty BindReference and Bindable fields (as Unity's serializer does for the
+	/// serialized ones; readonly outputs are never serialized), sets up the inputs, then
+	/// collects every BindReference of the node.
+	/// </summary>
 	protected virtual void Awake()
 	{
+		foreach (FieldInfo field in NodeFields())
+		{
+			if ((field.FieldType == typeof(BindReference) || typeof(IBindable).IsAssignableFrom(field.FieldType)) && !field.FieldType.IsAbstract && field.GetValue(this) == null)
+			{
+				field.SetValue(this, Activator.CreateInstance(field.FieldType));
+			}
+		}
+		SetUpBindReferenceFields();
+		bindReferences = new List<BindReference>();
+		foreach (FieldInfo field in NodeFields())
+		{
+			if (field.GetValue(this) is BindReference bindReference)
+			{
+				bindReferences.Add(bindReference);
+			}
+			else if (field.GetValue(this) is IEnumerable<BindReference> list)
+			{
+				bindReferences.AddRange(list.Where(r => r != null));
+			}
+		}
 	}
 
 	protected virtual void SetUpBindReferenceFields()
@@ -117,10 +152,85 @@ public abstract class BinderNode : MonoBehaviour, ISerializationCallbackReceiver
 
 	protected virtual void OnEnable()
 	{
+		if (bindReferences == null)
+		{
+			return;
+		}
+		foreach (BindReference bindReference in bindReferences)
+		{
+			bindReference.StartListening();
+		}
+		listening = true;
+		Refresh();
 	}
 
 	protected virtual void OnDisable()
 	{
+		if (!listening)
+		{
+			return;
+		}
+		foreach (BindReference bindReference in bindReferences)
+		{
+			bindReference.StopListening();
+		}
+		listening = false;
+	}
+
+	private IEnumerable<FieldInfo> NodeFields()
+	{
+		for (Type type = GetType(); type != typeof(BinderNode); type = type.BaseType)
+		{
+			foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+			{
+				yield return field;
+			}
+		}
+	}
+
+	/// <summary>
+	/// The node's member called name when it holds a T, else a new T (a BindReference made for
+	/// this node). A BindReference found is pointed at this node.
+	/// </summary>
+	protected T FindChildOfType<T>(string name) where T : class
+	{
+		FieldInfo field = NodeFields().FirstOrDefault(f => f.Name == name);
+		T child = field?.GetValue(this) as T;
+		if (child == null)
+		{
+			child = typeof(T) == typeof(BindReference) ? (T)(object)new BindReference(this) : Activator.CreateInstance<T>();
+		}
+		if (child is BindReference bindReference)
+		{
+			bindReference.MyBinder = this;
+		}
+		return child;
+	}
+
+	/// <summary>
+	/// FindChildOfType for every T member whose name starts with name, in declaration order.
+	/// </summary>
+	protected List<T> FindChildOfTypeAll<T>(string name) where T : class
+	{
+		return NodeFields().Where(f => f.Name.StartsWith(name) && typeof(T).IsAssignableFrom(f.FieldType)).Select(f => FindChildOfType<T>(f.Name)).ToList();
+	}
+
+	protected void SetupBindReference(out BindReference bindReference, string name)
+	{
+		bindReference = FindChildOfType<BindReference>(name);
+	}
+
+	/// <summary>
+	/// True when every BindReference member of the node is set.
+	/// </summary>
+	protected bool DataHasNoNullFields()
+	{
+		return NodeFields().Where(f => f.FieldType == typeof(BindReference)).All(f => f.GetValue(this) != null);
+	}
+
+	protected static bool IsType<T>(Type type)
+	{
+		return type != null && typeof(T).IsAssignableFrom(type);
 	}
 
 	protected void SetInspectorVisibility(bool visible)
@@ -156,10 +266,13 @@ public class BinderOutput : BinderNode
 
 	public override void Refresh()
 	{
+		Target.SetValue(Source.GetValue());
 	}
 
 	protected override void SetUpBindReferenceFields()
 	{
+		Source = FindChildOfType<BindReference>(nameof(Source));
+		Target = Target ?? new BindTarget();
 	}
 }
 public class DictValueBinder<K, V> : MonoBehaviour
@@ -170,6 +283,7 @@ public class DictValueBinder<K, V> : MonoBehaviour
 	{
 		set
 		{
+			Output.SetListValue(value.Values.ToList());
 		}
 	}
 }
@@ -186,11 +300,14 @@ public class SimpleBinder : BinderOutput
 
 	public override void Refresh()
 	{
+		object value = Source.GetValue();
+		Target.SetValue((invertIfBool && value is bool flag) ? !flag : value);
 	}
 }
 public static class BindableExtn
 {
 	public static void SetListValue<ValueT>(this Bindable<List<ValueT>> source, List<ValueT> value)
 	{
+		source.Value = value;
 	}
 }

@@ -3,6 +3,7 @@ using UnityEngine;
 using System.Runtime.CompilerServices;
 using UnityEngine.Video;
 using UnityEngine.Events;
+using UnityEngine.SceneManagement;
 using RalvoTra.Arcade.SplashScreen.Interfaces;
 
 namespace RalvoTra.Arcade.SplashScreen
@@ -50,13 +51,25 @@ namespace RalvoTra.Arcade.SplashScreen
 
             _videoPlayer.sendFrameReadyEvents = true;
             _videoPlayer.frameReady += OnVideoPlayerReady;
+            _videoPlayer.loopPointReached += OnLoopPointReached;
             // Playback does not start here, because playOnAwake is off and Prepare only loads the
             // clip.
             _videoPlayer.Prepare();
         }
 
+        private void OnVideoPlayerReady(VideoPlayer source, long frameidx)
+        {
+            _videoPlayer.frameReady -= OnVideoPlayerReady;
+            _videoPlayer.frame = 0;
+            // Play then Pause shows frame 0 and leaves the video paused.
+            _videoPlayer.Play();
+            _videoPlayer.Pause();
+        }
+
         public void Action_OnVideoCompleted()
         {
+            // Additive loading keeps this splash scene loaded under the gameplay level.
+            SceneManager.LoadScene("GameplayLevel", LoadSceneMode.Additive);
         }
 
         private void OnLoopPointReached(VideoPlayer source)

@@ -1,0 +1,17 @@
+namespace HLNetworking
+{
+    /// <summary>
+    /// A message that writes itself to bytes (HLNetworking.Runtime's EncodableMessage; its wrapper
+    /// is Il2Cpp.EncodableMessage in 022_Il2Cpp).
+    /// </summary>
+    public interface EncodableMessage
+    {
+        int MessageId { get; }
+
+        int encodedLength();
+
+        byte[] encode();
+
+        void encode(ref NetworkBuffer buffer);
+    }
+}

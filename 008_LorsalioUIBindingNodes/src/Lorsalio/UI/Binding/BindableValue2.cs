@@ -1,0 +1,6 @@
+namespace Lorsalio.UI.Binding
+{
+	public class BindableValue<T, TOwner> : BindableValue<T>
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Lorsalio.UI.Binding
+{
+	public interface IBindableContainer
+	{
+	}
+}

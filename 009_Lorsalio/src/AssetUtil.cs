@@ -1,0 +1,28 @@
+using System.IO;
+using UnityEngine;
+
+namespace Lorsalio
+{
+    /// <summary>
+    /// Stores downloaded image files and loads them back as sprites. A relative path is taken under
+    /// Application.persistentDataPath.
+    /// </summary>
+    public static class AssetUtil
+    {
+        public static void SaveAsset(byte[] data, string path)
+        {
+            File.WriteAllBytes(Path.Combine(Application.persistentDataPath, path), data);
+        }
+
+        public static Sprite LoadAsset(string path)
+        {
+            var tex = new Texture2D(4, 4, TextureFormat.ARGB32, false);
+            if (!tex.LoadImage(File.ReadAllBytes(Path.Combine(Application.persistentDataPath, path))))
+            {
+                return null;
+            }
+
+            return Sprite.Create(tex, new Rect(0, 0, tex.width, tex.height), new Vector2(0.5f, 0.5f));
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Lorsalio
+{
+    /// <summary>
+    /// A game system the process manager can hold; the cross-promo interface extends it.
+    /// </summary>
+    public interface ISystem
+    {
+    }
+}

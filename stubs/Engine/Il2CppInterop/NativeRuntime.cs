@@ -1,0 +1,237 @@
+// Stand-in for the game's native il2cpp runtime (GameAssembly): not the real runtime. It keeps game
+// objects in native memory so that the Il2CppInterop wrappers run for real: classes, fields and
+// methods get stable handles, objects get zeroed memory with a 16-byte header that records their
+// class, and field offsets never overlap within a class hierarchy. No game method runs here.
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Il2CppInterop.Runtime.Runtime
+{
+    internal sealed class NativeClass
+    {
+        public IntPtr Handle;
+        public IntPtr TypeHandle;
+        public string Assembly, Namespace, Name;
+        public Type Managed;
+        public NativeClass GenericDefinition;
+        public NativeClass[] GenericArguments;
+        public NativeClass DeclaringClass;
+        public readonly List<string> Fields = new List<string>();
+        public int BaseFieldCount = -1;
+        public string FullName => string.IsNullOrEmpty(Namespace) ? Name : Namespace + "." + Name;
+    }
+
+    internal sealed class NativeField
+    {
+        public IntPtr Handle;
+        public NativeClass Class;
+        public string Name;
+        public int Index;
+    }
+
+    /// <summary>Handle tables of the native runtime stand-in; thread-safe.</summary>
+    internal static unsafe class NativeRuntime
+    {
+        public const int HeaderSize = 16;
+        public const int SlotSize = 64;
+        static readonly object Gate = new object();
+        static readonly Dictionary<string, NativeClass> ClassesByKey = new Dictionary<string, NativeClass>();
+        static readonly Dictionary<IntPtr, NativeClass> ClassesByHandle = new Dictionary<IntPtr, NativeClass>();
+        static readonly Dictionary<IntPtr, NativeClass> ClassesByTypeHandle = new Dictionary<IntPtr, NativeClass>();
+        static readonly Dictionary<Type, NativeClass> ClassesByManaged = new Dictionary<Type, NativeClass>();
+        static readonly Dictionary<(IntPtr, string), NativeField> FieldsByKey = new Dictionary<(IntPtr, string), NativeField>();
+        static readonly Dictionary<IntPtr, NativeField> FieldsByHandle = new Dictionary<IntPtr, NativeField>();
+        static readonly Dictionary<(IntPtr, string), IntPtr> Methods = new Dictionary<(IntPtr, string), IntPtr>();
+        static readonly ConcurrentDictionary<IntPtr, object> Reflection = new ConcurrentDictionary<IntPtr, object>();
+
+        static IntPtr NewHandle() => (IntPtr)NativeMemory.AllocZeroed(16);
+
+        public static NativeClass Class(string assembly, string ns, string name)
+        {
+            var key = (ns ?? "") + "|" + name;
+            lock (Gate)
+            {
+                if (!ClassesByKey.TryGetValue(key, out var c))
+                {
+                    c = new NativeClass { Handle = NewHandle(), TypeHandle = NewHandle(), Assembly = assembly, Namespace = ns ?? "", Name = name };
+                    ClassesByKey[key] = c;
+                    ClassesByHandle[c.Handle] = c;
+                    ClassesByTypeHandle[c.TypeHandle] = c;
+                }
+                return c;
+            }
+        }
+
+        public static NativeClass ClassOf(IntPtr handle)
+        {
+            if (handle == IntPtr.Zero) return null;
+            lock (Gate) return ClassesByHandle.TryGetValue(handle, out var c) ? c : null;
+        }
+
+        public static NativeClass ClassOfType(IntPtr typeHandle)
+        {
+            if (typeHandle == IntPtr.Zero) return null;
+            lock (Gate) return ClassesByTypeHandle.TryGetValue(typeHandle, out var c) ? c : null;
+        }
+
+        public static NativeClass ClassOfManaged(Type type)
+        {
+            lock (Gate) return ClassesByManaged.TryGetValue(type, out var c) ? c : null;
+        }
+
+        public static NativeClass Nested(IntPtr outer, string name)
+        {
+            var o = ClassOf(outer);
+            var c = Class(o?.Assembly ?? "", (o == null ? "?" : o.FullName) + "/", name);
+            c.DeclaringClass = o;
+            return c;
+        }
+
+        public static NativeClass Generic(NativeClass definition, NativeClass[] arguments)
+        {
+            var name = definition.Name + "[" + string.Join(",", Array.ConvertAll(arguments, a => a == null ? "?" : a.Assembly + ":" + a.FullName)) + "]";
+            var c = Class(definition.Assembly, definition.Namespace, name);
+            c.GenericDefinition = definition;
+            c.GenericArguments = arguments;
+            return c;
+        }
+
+        /// <summary>Records the managed wrapper type of a class, so that its base types are known.</summary>
+        public static void Bind(IntPtr handle, Type managed)
+        {
+            var c = ClassOf(handle);
+            if (c == null) return;
+            lock (Gate)
+            {
+                if (c.Managed == null || c.Managed.IsAssignableFrom(managed)) c.Managed = managed;
+                if (!ClassesByManaged.ContainsKey(managed)) ClassesByManaged[managed] = c;
+            }
+        }
+
+        /// <summary>A class for a managed type that no wrapper registered (primitives, stand-ins).</summary>
+        public static IntPtr ForManaged(Type type)
+        {
+            var known = ClassOfManaged(type);
+            if (known != null) return known.Handle;
+            NativeClass c;
+            if (type.IsGenericType && !type.IsGenericTypeDefinition)
+            {
+                var def = Class(type.Assembly.GetName().Name + ".dll", type.Namespace, type.Name);
+                c = Generic(def, Array.ConvertAll(type.GetGenericArguments(), a => ClassOf(ForManaged(a))));
+            }
+            else
+            {
+                c = Class(type.Assembly.GetName().Name + ".dll", type.Namespace ?? "", type.FullName ?? type.Name);
+            }
+            Bind(c.Handle, type);
+            return c.Handle;
+        }
+
+        public static IntPtr Field(IntPtr klass, string name)
+        {
+            var c = ClassOf(klass);
+            lock (Gate)
+            {
+                if (FieldsByKey.TryGetValue((klass, name), out var f)) return f.Handle;
+                f = new NativeField { Handle = NewHandle(), Class = c, Name = name };
+                if (c != null) { f.Index = c.Fields.Count; c.Fields.Add(name); }
+                FieldsByKey[(klass, name)] = f;
+                FieldsByHandle[f.Handle] = f;
+                return f.Handle;
+            }
+        }
+
+        public static NativeField FieldOf(IntPtr handle)
+        {
+            if (handle == IntPtr.Zero) return null;
+            lock (Gate) return FieldsByHandle.TryGetValue(handle, out var f) ? f : null;
+        }
+
+        public static IntPtr Method(IntPtr klass, string key)
+        {
+            lock (Gate)
+            {
+                if (!Methods.TryGetValue((klass, key), out var m)) Methods[(klass, key)] = m = NewHandle();
+                return m;
+            }
+        }
+
+        public static IntPtr ReflectionObject(IntPtr method)
+        {
+            return (IntPtr)Reflection.GetOrAdd(method, m =>
+            {
+                var o = ObjectNew(ForManaged(typeof(Il2CppSystem.Object)), 1);
+                *(IntPtr*)((byte*)o + HeaderSize) = m;
+                return o;
+            });
+        }
+
+        public static IntPtr MethodFromReflection(IntPtr reflectionObject)
+            => reflectionObject == IntPtr.Zero ? IntPtr.Zero : *(IntPtr*)((byte*)reflectionObject + HeaderSize);
+
+        /// <summary>Number of field slots the managed base types of a class use.</summary>
+        public static int BaseSlots(NativeClass c)
+        {
+            if (c == null) return 0;
+            if (c.BaseFieldCount >= 0) return c.BaseFieldCount;
+            int count = 0;
+            var t = c.Managed?.BaseType;
+            while (t != null && t != typeof(object))
+            {
+                var b = ClassOf(ClassPtrOf(t));
+                if (b != null && b != c) count += b.Fields.Count;
+                t = t.BaseType;
+            }
+            if (c.Managed != null) c.BaseFieldCount = count;
+            return count;
+        }
+
+        public static int Slots(NativeClass c) => c == null ? 0 : BaseSlots(c) + c.Fields.Count;
+
+        static readonly ConcurrentDictionary<Type, Func<IntPtr>> StoreReaders = new ConcurrentDictionary<Type, Func<IntPtr>>();
+
+        /// <summary>Il2CppClassPointerStore&lt;T&gt;.NativeClassPtr for a managed type known only at run time.</summary>
+        public static IntPtr ClassPtrOf(Type t)
+        {
+            if (t.ContainsGenericParameters) return IntPtr.Zero;
+            var read = StoreReaders.GetOrAdd(t, type =>
+            {
+                var prop = typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetProperty("NativeClassPtr");
+                return () => (IntPtr)prop.GetValue(null);
+            });
+            return read();
+        }
+
+        public static IntPtr ObjectNew(IntPtr klass, int slots)
+        {
+            int size = HeaderSize + SlotSize * (slots + 2);
+            if (size < 256) size = 256;
+            var p = (IntPtr)NativeMemory.AlignedAlloc((nuint)size, 16);
+            NativeMemory.Clear((void*)p, (nuint)size);
+            *(IntPtr*)p = klass;
+            return p;
+        }
+
+        public static IntPtr ObjectNew(IntPtr klass)
+        {
+            var c = ClassOf(klass);
+            if (c?.Managed != null)
+                for (var t = c.Managed; t != null && t != typeof(object); t = t.BaseType)
+                    if (!t.ContainsGenericParameters) RuntimeHelpers.RunClassConstructor(t.TypeHandle);
+            return ObjectNew(klass, Slots(c));
+        }
+
+        public static bool IsAssignable(IntPtr objectClass, Type target)
+        {
+            var c = ClassOf(objectClass);
+            if (c == null) return true;
+            if (c.Managed != null) return target.IsAssignableFrom(c.Managed);
+            var tc = ClassOfManaged(target);
+            return tc == null || tc == c;
+        }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for Il2CppSystem's IDictionary<TKey, TValue> interface wrapper (Il2CppInterop generates interfaces as classes
+// over Il2CppObjectBase; an object is viewed through it with Cast/TryCast).
+using System;
+using Il2CppInterop.Runtime.InteropTypes;
+
+namespace Il2CppSystem.Collections.Generic
+{
+    public class IDictionary<TKey, TValue> : Il2CppObjectBase
+    {
+        public IDictionary(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for Il2CppSystem's IReadOnlyDictionary<TKey, TValue> interface wrapper (Il2CppInterop generates interfaces as classes
+// over Il2CppObjectBase; an object is viewed through it with Cast/TryCast).
+using System;
+using Il2CppInterop.Runtime.InteropTypes;
+
+namespace Il2CppSystem.Collections.Generic
+{
+    public class IReadOnlyDictionary<TKey, TValue> : Il2CppObjectBase
+    {
+        public IReadOnlyDictionary(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for Il2CppSystem.IO.Stream as Il2CppInterop wraps it.
+using System;
+
+namespace Il2CppSystem.IO
+{
+    public abstract class Stream : Object
+    {
+        public Stream(IntPtr pointer) : base(pointer) { }
+    }
+}

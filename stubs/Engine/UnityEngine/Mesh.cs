@@ -1,0 +1,11 @@
+// Stand-in for UnityEngine.Mesh (UnityEngine.CoreModule): a mesh asset; geometry is not kept.
+using System;
+
+namespace UnityEngine
+{
+    public sealed class Mesh : Object
+    {
+        public Mesh(IntPtr pointer) : base(pointer) { }
+        public Mesh() : base() { }
+    }
+}

@@ -1,0 +1,20 @@
+// Stands in for UnityEngine.Sprite (UnityEngine.CoreModule): an image asset; no pixels are kept.
+using System;
+
+namespace UnityEngine
+{
+    public sealed class Sprite : Object
+    {
+        public Sprite(IntPtr pointer) : base(pointer) { }
+        public Sprite() : base() { }
+
+        public Texture2D texture { get; private set; }
+        public Rect rect { get; private set; }
+        /// <summary>In pixels from the rect's bottom-left corner.</summary>
+        public Vector2 pivot { get; private set; }
+
+        /// <summary>The pivot argument is normalised (0..1 across the rect).</summary>
+        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot)
+            => new Sprite { texture = texture, rect = rect, pivot = new Vector2(pivot.x * rect.width, pivot.y * rect.height) };
+    }
+}

@@ -1,0 +1,5 @@
+// Stand-in for UnityEngine.TextAnchor (UnityEngine.TextRenderingModule).
+namespace UnityEngine
+{
+    public enum TextAnchor { UpperLeft, UpperCenter, UpperRight, MiddleLeft, MiddleCenter, MiddleRight, LowerLeft, LowerCenter, LowerRight }
+}

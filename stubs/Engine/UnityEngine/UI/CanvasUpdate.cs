@@ -1,0 +1,5 @@
+// Stand-in for UnityEngine.UI.CanvasUpdate (com.unity.ugui).
+namespace UnityEngine.UI
+{
+    public enum CanvasUpdate { Prelayout = 0, Layout = 1, PostLayout = 2, PreRender = 3, LatePreRender = 4, MaxUpdateValue = 5 }
+}

@@ -1,0 +1,9 @@
+// Stand-in for UnityEngine.UI.ILayoutController (com.unity.ugui).
+namespace UnityEngine.UI
+{
+    public interface ILayoutController
+    {
+        void SetLayoutHorizontal();
+        void SetLayoutVertical();
+    }
+}

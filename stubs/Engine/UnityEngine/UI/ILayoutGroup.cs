@@ -1,0 +1,5 @@
+// Stand-in for UnityEngine.UI.ILayoutGroup (com.unity.ugui).
+namespace UnityEngine.UI
+{
+    public interface ILayoutGroup : ILayoutController { }
+}

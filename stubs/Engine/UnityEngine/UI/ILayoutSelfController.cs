@@ -1,0 +1,5 @@
+// Stand-in for UnityEngine.UI.ILayoutSelfController (com.unity.ugui).
+namespace UnityEngine.UI
+{
+    public interface ILayoutSelfController : ILayoutController { }
+}

@@ -1,0 +1,5 @@
+// Stands in for UnityEngine.Video.VideoAudioOutputMode (UnityEngine.VideoModule).
+namespace UnityEngine.Video
+{
+    public enum VideoAudioOutputMode { None, AudioSource, Direct, APIOnly }
+}

@@ -1,0 +1,204 @@
+using System;
+using System.Collections.Generic;
+using Lorsalio.UI.Binding;
+using Lorsalio.UI.Binding.Nodes;
+using UnityEngine;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>A scene object with one bindable value, the input the nodes bind to.</summary>
+    public class UIBindingSource : MonoBehaviour
+    {
+        public Bindable<object> Value = new Bindable<object>();
+    }
+
+    public class UIBindingTests
+    {
+        static BindReference In(object value)
+        {
+            var source = new GameObject("source").AddComponent<UIBindingSource>();
+            source.Value.Value = value;
+            return new BindReference(source, "Value");
+        }
+
+        /// <summary>Adds the node to an inactive object, wires its inputs, then wakes it as the scene does.</summary>
+        static T Node<T>(Action<T> wire = null) where T : BinderNode
+        {
+            var go = new GameObject(typeof(T).Name);
+            go.SetActive(false);
+            var node = go.AddComponent<T>();
+            wire?.Invoke(node);
+            go.SetActive(true);
+            return node;
+        }
+
+        [Fact]
+        public void BinderRecomputesItsOutputWhenAnInputChanges()
+        {
+            var a = new GameObject("a").AddComponent<ConstantInt>();
+            var b = new GameObject("b").AddComponent<ConstantInt>();
+            a.Value = 2;
+            b.Value = 3;
+            var go = new GameObject("binder");
+            go.SetActive(false);
+            var add = go.AddComponent<MathAdd>();
+            add.First = new BindReference(a, "Output");
+            add.Second = new BindReference(b, "Output");
+            var text = go.AddComponent<IntToString>();
+            text.Input = new BindReference(add, "Output");
+            go.AddComponent<AdvancedBinder>();
+            go.SetActive(true);
+            Assert.Equal("5", text.Output.Value);
+
+            a.Value = 10;
+            Assert.Equal(13, add.Output.Value);
+            Assert.Equal("13", text.Output.Value);
+        }
+
+        [Fact]
+        public void SimpleBinderWritesItsSourceIntoItsTarget()
+        {
+            var target = new GameObject("target").AddComponent<ConstantString>();
+            var binder = Node<SimpleBinder>(n =>
+            {
+                n.Source = In("hello");
+                n.Target = new BindTarget();
+                n.Target.SetTarget(target, "Value");
+            });
+            Assert.Equal("hello", target.Value);
+            Assert.Equal("hello", target.Output.Value);
+        }
+
+        [Fact]
+        public void MathNodes()
+        {
+            Assert.Equal(5, Node<MathAdd>(n => { n.First = In(2); n.Second = In(3); }).Output.Value);
+            Assert.Equal(7, Node<MathAdd>(n => n.First = In(7)).Output.Value);
+            Assert.Equal(0, Node<MathAdd>(n => n.Second = In(7)).Output.Value);
+            Assert.Equal(4.5f, Node<MathSubtractFloat>(n => { n.First = In(7); n.Second = In(2.5); }).Output.Value);
+            Assert.Equal(3L, Node<MathSubtractLong>(n => { n.First = In(5L); n.Second = In(2); }).Output.Value);
+            Assert.Equal(3.5f, Node<MathDivide>(n => { n.Numerator = In(7); n.Denominator = In(2); }).Output.Value);
+            Assert.Equal(0f, Node<MathDivide>(n => n.Numerator = In(7)).Output.Value);
+            Assert.Equal(0f, Node<MathDivideLong>(n => { n.Numerator = In(7L); n.Denominator = In(0L); }).Output.Value);
+            Assert.Equal(4, Node<MathAbs>(n => n.Input = In(-4)).Output.Value);
+            Assert.Equal(0, Node<MathAbs>().Output.Value);
+            Assert.Equal(-3, Node<MathFloor>(n => n.First = In(-2.5f)).Output.Value);
+            Assert.Equal(-2, Node<MathFloor>(n => n.First = In(-2.5)).Output.Value);
+        }
+
+        [Fact]
+        public void LogicNodes()
+        {
+            Assert.True(Node<LogicalNot>(n => n.Input = In(false)).Output.Value);
+            Assert.False(Node<LogicalNot>(n => n.Input = In(1)).Output.Value);
+            Assert.True(Node<LogicalOr>(n => { n.First = In(false); n.Second = In(true); }).Output.Value);
+            Assert.False(Node<LogicalOr>(n => n.First = In(true)).Output.Value);
+            Assert.False(Node<LogicalAnd>(n => { n.First = In(true); n.Second = In(false); }).Output.Value);
+            Assert.True(Node<LogicalAnyOf3>(n => { n.First = In(false); n.Second = In(false); n.Third = In(true); }).Output.Value);
+            Assert.False(Node<LogicalAnyOf3>(n => { n.First = In(true); n.Second = In(true); }).Output.Value);
+            Assert.True(Node<LogicalAnyOf>(n =>
+            {
+                n.First = In(false); n.Second = In(false); n.Third = In(false);
+                n.Fourth = In(false); n.Fifth = In(false); n.Sixth = In(false); n.Seventh = In(true);
+            }).Output.Value);
+            Assert.False(Node<LogicalAndMultiple>(n =>
+            {
+                n.First = In(true); n.Second = In(true); n.Third = In(true);
+                n.Fourth = In(true); n.Fifth = In(false); n.Sixth = In(true);
+            }).Output.Value);
+            Assert.True(Node<LogicalInSet>(n => { n.Item = In("b"); n.SetItem1 = In("a"); n.SetItem3 = In("b"); }).Output.Value);
+            Assert.False(Node<LogicalInSet>(n => { n.Item = In("c"); n.SetItem1 = In("a"); n.SetItem2 = In("b"); n.SetItem3 = In("a"); n.SetItem4 = In("b"); }).Output.Value);
+        }
+
+        [Fact]
+        public void ComparisonNodes()
+        {
+            Assert.True(Node<LogicalGreaterThan>(n => { n.First = In(3); n.Second = In(2); }).Output.Value);
+            Assert.False(Node<LogicalGreaterThan>(n => { n.First = In(2); n.Second = In(2); }).Output.Value);
+            Assert.True(Node<LogicalGreaterOrEqual>(n => { n.First = In(2); n.Second = In(2); }).Output.Value);
+            Assert.True(Node<LogicalLessThan>(n => { n.First = In(1); n.Second = In(1.5f); }).Output.Value);
+            Assert.False(Node<LogicalLessThan>(n => n.Second = In(1.5f)).Output.Value);
+            Assert.True(Node<Equality>(n => { n.First = In("x"); n.Second = In("x"); }).Output.Value);
+            Assert.True(Node<Equality>().Output.Value);
+            Assert.True(Node<EnumIntEquality>(n => { n.First = In(DayOfWeek.Tuesday); n.Second = In(2); }).Output.Value);
+        }
+
+        [Fact]
+        public void SwitchAndToggleNodesPickTheMatchingCase()
+        {
+            var sw = Node<LogicalSwitchSprite>(n => { n.Input = In(5); n.First = In(4); n.Second = In(5); });
+            Assert.NotNull(sw.Output.Value);
+            Assert.Same(sw.Output.Value, sw.AnyMatchOutput.Value);
+            Assert.Null(Node<LogicalSwitchSprite>(n => { n.Input = In(5L); n.First = In(5); }).Output.Value);
+
+            Assert.True(Node<LogicalToggle3>(n => { n.Input = In(5); n.First = In(5); }).AnyMatch.Value);
+            Assert.False(Node<LogicalToggle3>(n => { n.Input = In(5); n.First = In(4); }).AnyMatch.Value);
+
+            var toggle = Node<LogicalToggle>(n => { n.Input = In(true); n.Second = In(true); n.Third = In(false); });
+            Assert.True(toggle.MatchFirst.Value);
+            Assert.False(toggle.MatchSecond.Value);
+            Assert.False(Node<LogicalToggle>(n => { n.Input = In(""); n.First = In(true); }).AnyMatch.Value);
+        }
+
+        [Fact]
+        public void ConversionNodes()
+        {
+            Assert.Equal(2, Node<EnumToInt>(n => n.Input = In(DayOfWeek.Tuesday)).Output.Value);
+            Assert.Equal(0, Node<EnumToInt>(n => n.Input = In(2)).Output.Value);
+            Assert.Equal("Tuesday", Node<EnumToString>(n => n.First = In(DayOfWeek.Tuesday)).Output.Value);
+            Assert.Null(Node<EnumToString>().Output.Value);
+            Assert.Equal(7f, Node<IntToSingle>(n => n.Input = In(7)).Output.Value);
+            Assert.Equal("-12", Node<IntToString>(n => n.Input = In(-12)).Output.Value);
+            Assert.Null(Node<IntToString>(n => n.Input = In(1.5f)).Output.Value);
+            Assert.Equal(new TimeSpan(0, 1, 30), Node<IntToTimeSpan>(n => n.Input = In(90)).Output.Value);
+        }
+
+        [Fact]
+        public void NullEmptyAndListLengthNodes()
+        {
+            Assert.True(Node<IsNull>().Output.Value);
+            Assert.False(Node<IsNull>(n => n.Input = In(0)).Output.Value);
+            Assert.True(Node<IsStringNullOrEmpty>(n => n.Input = In("")).Output.Value);
+            Assert.True(Node<IsStringNullOrEmpty>(n => n.Input = In(5)).Output.Value);
+            Assert.False(Node<IsStringNullOrEmpty>(n => n.Input = In("a")).Output.Value);
+            Assert.Equal(3, Node<ListLength>(n => n.InputList = In(new List<int> { 1, 2, 3 })).Length.Value);
+            Assert.Equal(0, Node<ListLength>(n => n.InputList = In("abc")).Length.Value);
+        }
+
+        [Fact]
+        public void DateNodes()
+        {
+            var day = new DateTime(2024, 3, 5, 12, 0, 0);
+            Assert.Equal(day.AddDays(-2), Node<DateOffset>(n => { n.Input = In(day); n.Offset = In(TimeSpan.FromDays(2)); }).Output.Value);
+            Assert.Equal(default(DateTime), Node<DateOffset>(n => { n.Input = In(DateTime.MinValue.AddDays(2)); n.Offset = In(TimeSpan.FromDays(3)); }).Output.Value);
+            Assert.Equal(day.AddHours(1), Node<AddToDateTime>(n => { n.DateTimeToAddTo = In(day); n.TimeSpanToAdd = In(TimeSpan.FromHours(1)); }).Output.Value);
+            Assert.Equal(default(DateTime), Node<AddToDateTime>(n => n.DateTimeToAddTo = In(day)).Output.Value);
+
+            Assert.Equal("05", Node<DateStringFormatter>(n => { n.String = In("|DD"); n.dateTime1 = In("2024-03-05"); }).Output.Value);
+            Assert.Equal("None", Node<DateStringFormatter>(n => n.String = In("|DD")).Output.Value);
+            Assert.Null(Node<DateStringFormatter>().Output.Value);
+        }
+
+        [Fact]
+        public void FormatterNodes()
+        {
+            Assert.Equal("1.5 KB", Node<MemoryFormatter>(n => n.Input = In(1536)).Output.Value);
+            Assert.Equal("0 B", Node<MemoryFormatter>().Output.Value);
+
+            var format = Node<FormatString>(n => { n.Input1 = In(3); n.Input2 = In("apples"); });
+            format.Template.Value = "{0} {1}";
+            format.Refresh();
+            Assert.Equal("3 apples", format.Output.Value);
+
+            var error = Node<ErrorForBool>(n => n.Input = In(false));
+            error.Message.Value = "missing";
+            error.Refresh();
+            Assert.Equal(" missing", error.Output.Value);
+            error.Template.Value = "[{0}]";
+            error.Input.SetTarget(In(true));
+            error.Refresh();
+            Assert.Equal("[]", error.Output.Value);
+        }
+    }
+}
