@@ -148,7 +148,6 @@ namespace Lorsalio
             metaData = new CrossPromoMetaData
             {
                 IsSystemEnabled = isDefaultActive,
-                PressToPlayString = FindPressToPlayString(dataRoot, defaultLanguage),
             };
 
             return true;

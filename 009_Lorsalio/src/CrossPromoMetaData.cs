@@ -1,3 +1,4 @@
+using System;
 using System.Diagnostics.CodeAnalysis;
 using UnityEngine;
 
@@ -15,16 +16,17 @@ namespace Lorsalio
         public string PressToPlayString;
 
         /// <summary>
-        /// Always returns 0, so the first shown ad is the first array entry whatever FirstAd holds.
+        /// The index of the ad named FirstAd, or 0 when no ad has that name.
         /// </summary>
         public int GetFirstAdIndex()
         {
-            return 0;
+            var index = Array.FindIndex(Ads, FindFirstAdIndex);
+            return index < 0 ? 0 : index;
         }
         
         private bool FindFirstAdIndex(CrossPromoAd ad)
         {
-            return false;
+            return ad.Name == FirstAd;
         }
     }
 }

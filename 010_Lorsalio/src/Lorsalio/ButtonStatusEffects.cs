@@ -2,6 +2,7 @@ using RTLTMPro;
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.UI;
+using HLCurveAnimatedGraphic = Il2CppLorsalio.HLCurveAnimatedGraphic;
 
 namespace Lorsalio
 {

@@ -1,3 +1,5 @@
+using GuiPageTransition = Il2CppLorsalio.GuiPageTransition;
+
 namespace Lorsalio
 {
 	public class DialogPage : GuiPage

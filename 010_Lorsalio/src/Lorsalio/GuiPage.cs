@@ -5,6 +5,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Events;
 using Object = UnityEngine.Object;
+using GuiPageTransition = Il2CppLorsalio.GuiPageTransition;
 
 namespace Lorsalio
 {

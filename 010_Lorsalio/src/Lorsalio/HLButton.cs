@@ -6,6 +6,7 @@ using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using UnityEngine.Serialization;
 using Lorsalio.Utils;
+using HLCurveAnimatedGraphic = Il2CppLorsalio.HLCurveAnimatedGraphic;
 
 namespace Lorsalio
 {

@@ -5,6 +5,7 @@ using Lorsalio.Utils;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
+using UIInputType = Il2CppLorsalio.UIInputType;
 
 namespace Lorsalio
 {

@@ -2,6 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.EventSystems;
+using ScrollEventData = Il2Cpp.ScrollEventData;
 
 namespace Lorsalio
 {

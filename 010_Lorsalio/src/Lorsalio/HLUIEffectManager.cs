@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using UnityEngine;
 using TMPro;
 using Lorsalio.Utils;
+using UIOrientation = Il2CppLorsalio.UIOrientation;
+using UIInputTypeEqualityComparer = Il2CppLorsalio.UIInputTypeEqualityComparer;
 
 namespace Lorsalio
 {

@@ -1,4 +1,5 @@
 using UnityEngine;
+using GuiPageTransition = Il2CppLorsalio.GuiPageTransition;
 
 namespace Lorsalio
 {

@@ -2,6 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.EventSystems;
+using HLCurveAnimatedGraphicCurveCollection = Il2CppLorsalio.HLCurveAnimatedGraphicCurveCollection;
 
 namespace Lorsalio {
     public class UIClickable : UISelectable, IPointerClickHandler, ISubmitHandler {

@@ -7,6 +7,7 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using UnityEngine.Events;
+using VibrationManager = Il2CppLorsalio.VibrationManager;
 
 namespace Lorsalio
 {

@@ -9,6 +9,8 @@ using UnityEngine.SceneManagement;
 using Lorsalio.Utils;
 using UnityEngine.Events;
 using Audio;
+using UIInputType = Il2CppLorsalio.UIInputType;
+using EaseUtilities = Il2CppLorsalio.EaseUtilities;
 
 namespace Lorsalio {
     //Holds an array of buttons in your app, the location of a potential button highlighter and

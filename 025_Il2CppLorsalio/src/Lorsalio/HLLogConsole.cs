@@ -643,6 +643,8 @@ namespace Lorsalio
 			{
 				return;
 			}
+
+			Application.logMessageReceived += UnityLogMessageReceived;
 		}
 
 		/// <summary>
@@ -1632,6 +1634,8 @@ namespace Lorsalio
 			{
 				return;
 			}
+
+			Application.logMessageReceived -= UnityLogMessageReceived;
 		}
 
 		/// <summary>
@@ -1642,6 +1646,14 @@ namespace Lorsalio
 			// Release any event callbacks
 			OnConsoleOpen = null;
 			OnConsoleClose = null;
+		}
+
+		/// <summary>
+		/// Receives the engine's log messages (Debug.Log and the like) while the console is enabled.
+		/// </summary>
+		void UnityLogMessageReceived( string condition, string stackTrace, LogType type )
+		{
+			LogMessageReceived( new HLLogMessage { Message = condition, StackTrace = stackTrace, Type = type } );
 		}
 
 		/// <summary>
