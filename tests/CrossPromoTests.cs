@@ -18,10 +18,18 @@ using CrossPromoConfig = Il2CppLorsalio.CrossPromoConfig;
 
 namespace Tests
 {
+    /// <summary>Tests that pump the engine loop and change the engine's global state run alone.</summary>
+    [CollectionDefinition("Engine loop, run alone", DisableParallelization = true)]
+    public class EngineLoopCollection { }
+
     /// <summary>The plain cross-promotion code of 009: ad data, download and cache, full-screen view.</summary>
-    [Collection("EngineLoop")]
-    public class CrossPromoTests
+    [Collection("Engine loop, run alone")]
+    public class CrossPromoTests : IDisposable
     {
+        readonly string persistentDataPath = Application.persistentDataPath;
+
+        public void Dispose() => Application.persistentDataPath = persistentDataPath;
+
         public class CoroutineHost : MonoBehaviour, ICoroutineHandler { }
 
         /// <summary>Serves fixed files on a free 127.0.0.1 port and counts the requests.</summary>
@@ -230,7 +238,9 @@ namespace Tests
         [Fact]
         public void FullScreenViewPagesThroughTheAdsAndOpensTheShownAdsStoreLink()
         {
-            var view = new GameObject("fullscreen").AddComponent<CrossPromoFullScreenView>();
+            var root = new GameObject("fullscreen");
+            root.SetActive(false);
+            var view = root.AddComponent<CrossPromoFullScreenView>();
             CrossPromoPage Page(string name)
             {
                 var go = new GameObject(name);
@@ -243,6 +253,7 @@ namespace Tests
             SetField(view, "m_pageBasePrev", Page("prev"));
             SetField(view, "m_pageBaseCurrent", Page("current"));
             SetField(view, "m_pageBaseNext", Page("next"));
+            root.SetActive(true);
 
             var crossPromo = new RecordingCrossPromo();
             var meta = new CrossPromoMetaData

@@ -5,6 +5,7 @@ using Lorsalio;
 using Lorsalio.Utils;
 using UnityEngine;
 using Xunit;
+using HLLogConsole = Lorsalio.HLLogConsole;
 
 namespace Tests
 {

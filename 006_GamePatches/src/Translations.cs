@@ -1,7 +1,6 @@
 using HarmonyLib;
 using System;
 using System.Collections.Generic;
-using Il2CppLorsalio.Binders;
 using Il2CppLorsalio.Localisation;
 using UnityEngine;
 

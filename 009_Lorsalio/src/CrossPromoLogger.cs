@@ -16,7 +16,7 @@ namespace Lorsalio
 
         public static void LogVerbose(CrossPromoConfig config, string message)
         {
-            if (config != null && config.Debug)
+            if (config.Debug)
             {
                 Debug.Log(message);
             }

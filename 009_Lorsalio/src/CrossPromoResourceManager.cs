@@ -112,7 +112,7 @@ namespace Lorsalio
         /// <summary>
         /// A null ads array deletes nothing. An empty array deletes every file in the folder, and a
         /// non-empty one deletes files matching no ad. In both cases no file is deleted when either
-        /// texture dimension equals its default.
+        /// screen dimension equals its default.
         /// </summary>
         private void DeleteObsoleteFiles(string[] localFiles, CrossPromoAd[] ads)
         {

@@ -34,7 +34,7 @@ public class TriangleGradient : Graphic
 
 	private List<UIVertex> m_verts;
 
-	protected override void OnPopulateMesh(VertexHelper vertexHelper)
+	public override void OnPopulateMesh(VertexHelper vertexHelper)
 	{
 	}
 

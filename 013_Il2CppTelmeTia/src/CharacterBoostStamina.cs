@@ -48,6 +48,20 @@ public  class CharacterBoostStamina : CharacterStamina
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
     
+    /// <summary>
+    /// Whether collecting this type of collectable feeds the boost stamina; resolved virtually on the
+    /// native object.
+    /// </summary>
+    public virtual unsafe bool IsCollectableType(CollectableType collectableType)
+    {
+        var il2cppException = default(nint);
+        var __args = stackalloc nint[1];
+        __args[0] = (nint)(&collectableType);
+        var __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_IsCollectableType_Public_Virtual_Boolean_CollectableType_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out il2cppException);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
+        return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__retval);
+    }
+
     public unsafe void SetSwitchStamina()
     {
         var @this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -448,6 +448,29 @@ public class CharacterTracker : Il2CppSystem.Object
 	/// Reports the current look-ahead state held natively. It does not recompute anything on this
 	/// side.
 	/// </summary>
+	/// <summary>
+	/// Moves the tracker along a jump: from the given position, rotation and velocity over deltaTime;
+	/// true when the jump is being tracked.
+	/// </summary>
+	public unsafe bool UpdateJumpTracker(float deltaTime, ref Vector3 position, ref Quaternion rotation, ref Vector3 velocity, bool grounded)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		var ex = default(nint);
+		var args = stackalloc nint[5];
+		fixed (Vector3* positionPtr = &position)
+		fixed (Quaternion* rotationPtr = &rotation)
+		fixed (Vector3* velocityPtr = &velocity)
+		{
+			args[0] = (nint)(&deltaTime);
+			args[1] = (nint)positionPtr;
+			args[2] = (nint)rotationPtr;
+			args[3] = (nint)velocityPtr;
+			args[4] = (nint)(&grounded);
+			var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateJumpTracker_Public_Boolean_Single_byref_Vector3_byref_Quaternion_byref_Vector3_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+			Il2CppException.RaiseExceptionIfNecessary(ex);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+		}
+	}
 	public unsafe bool LookAheadIsOnTracker()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -251,6 +251,14 @@ namespace Il2CppTelmeTia
             var __0_intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CancelAllNotifications_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default, out var __1_exception); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1_exception);
         }
 
+        // System.Boolean TelmeTia.NotificationManager::CanRequestNotification(TelmeTia.NotificationType)
+        public unsafe bool CanRequestNotification(NotificationType notificationType)
+        {
+            var __0_args = stackalloc IntPtr[1] { (IntPtr)(&notificationType) };
+            var __0_intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanRequestNotification_Public_Boolean_NotificationType_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__0_args, out var __1_exception); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__1_exception);
+            return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__0_intPtr);
+        }
+
         // System.Boolean TelmeTia.NotificationManager::AreChallengesUnlocked()
         public bool AreChallengesUnlocked()
         {

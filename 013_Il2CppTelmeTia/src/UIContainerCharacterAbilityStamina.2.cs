@@ -94,6 +94,22 @@ namespace Il2CppTelmeTia
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
+        /// <summary>
+        /// Places the meter by its character and refreshes its bound values for this frame.
+        /// </summary>
+        public unsafe void UpdatePositionAndBinders(bool show, bool forceShow, float staminaValue, float timeoutPercentage)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            void** parameters = stackalloc void*[4];
+            parameters[0] = &show;
+            parameters[1] = &forceShow;
+            parameters[2] = &staminaValue;
+            parameters[3] = &timeoutPercentage;
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(UIContainerCharacterAbilityStamina.NativeMethodInfoPtr_UpdatePositionAndBinders_Protected_Void_Boolean_Boolean_Single_Single_0, this.Pointer, parameters, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
         public UIContainerCharacterAbilityStamina(IntPtr pointer) : base(pointer) { }
         /// <summary>
         /// Allocates the native object before running its native constructor; skipping the second

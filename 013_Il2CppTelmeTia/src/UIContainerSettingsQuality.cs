@@ -182,6 +182,32 @@ namespace Il2CppTelmeTia
         }
 
         /// <summary>
+        /// Handler of the quality slider: applies the quality level the slider moved to.
+        /// </summary>
+        public unsafe void Action_OnQualitySliderUpdated(float value)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint exc = default;
+            nint* ptr = stackalloc nint[1];
+            *ptr = (nint)(&value);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Action_OnQualitySliderUpdated_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        /// <summary>
+        /// Stores the resolution scale and applies it to the render pipeline.
+        /// </summary>
+        public unsafe void SetResolutionScale(float scale)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint exc = default;
+            nint* ptr = stackalloc nint[1];
+            *ptr = (nint)(&scale);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetResolutionScale_Private_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        /// <summary>
         /// Returns the pipeline asset that the quality and MSAA changes are applied to, or null
         /// when none is available.
         /// </summary>

@@ -110,7 +110,7 @@ namespace Il2CppLorsalio
             }
         }
 
-        protected override unsafe void OnDestroy()
+        public override unsafe void OnDestroy()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr arg;
@@ -125,7 +125,7 @@ namespace Il2CppLorsalio
         /// Unity calls this when the component is enabled. The work is done entirely by the native
         /// implementation.
         /// </summary>
-        protected override unsafe void OnEnable()
+        public override unsafe void OnEnable()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr arg;
@@ -134,7 +134,7 @@ namespace Il2CppLorsalio
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(arg);
         }
 
-        protected override unsafe void OnDisable()
+        public override unsafe void OnDisable()
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr arg;

@@ -16,6 +16,7 @@ public class FSMTransition : Il2CppSystem.Object
         NativeMethodInfoPtr_DoOnEnter_Public_Virtual_Void_IGraphUser_FSMStateChangeAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FSMTransition>.NativeClassPtr, false, "DoOnEnter", "System.Void", "Lorsalio.IGraphUser", "Lorsalio.FSMStateChangeAction");
         NativeMethodInfoPtr_DoOnLeave_Public_Virtual_Void_IGraphUser_FSMStateChangeAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FSMTransition>.NativeClassPtr, false, "DoOnLeave", "System.Void", "Lorsalio.IGraphUser", "Lorsalio.FSMStateChangeAction");
         NativeMethodInfoPtr_SerialiseRuntimeToJSON_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FSMTransition>.NativeClassPtr, false, "SerialiseRuntimeToJSON", "System.String");
+        NativeMethodInfoPtr_DoUpdate_Public_Virtual_Boolean_IGraphUser_FSMUpdateContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FSMTransition>.NativeClassPtr, false, "DoUpdate", "System.Boolean", "Lorsalio.IGraphUser", "Lorsalio.FSMUpdateContext");
     }
 
     public FSMTransition(IntPtr pointer) : base(pointer)
@@ -27,6 +28,8 @@ public class FSMTransition : Il2CppSystem.Object
     private static readonly IntPtr NativeMethodInfoPtr_DoOnLeave_Public_Virtual_Void_IGraphUser_FSMStateChangeAction_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_SerialiseRuntimeToJSON_Public_Virtual_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_DoUpdate_Public_Virtual_Boolean_IGraphUser_FSMUpdateContext_0;
 
     public virtual unsafe void DoOnEnter(IGraphUser user, FSMStateChangeAction action)
     {
@@ -45,6 +48,20 @@ public class FSMTransition : Il2CppSystem.Object
         __args[1] = IL2CPP.Il2CppObjectBaseToPtr(action);
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_DoOnLeave_Public_Virtual_Void_IGraphUser_FSMStateChangeAction_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    /// <summary>
+    /// Checks the transition for this update; true when it fires. The context is passed as a pointer
+    /// to its value.
+    /// </summary>
+    public virtual unsafe bool DoUpdate(IGraphUser user, FSMUpdateContext updateContext)
+    {
+        var __args = stackalloc IntPtr[2];
+        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(user);
+        __args[1] = (IntPtr)(&updateContext);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_DoUpdate_Public_Virtual_Boolean_IGraphUser_FSMUpdateContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
     }
 
     public virtual unsafe string SerialiseRuntimeToJSON()

@@ -744,6 +744,22 @@ namespace Il2CppLorsalio {
     }
 
     /// <summary>
+    /// The registered system of type T (by name when one is given); the flag asks the native side to
+    /// report a missing system.
+    /// </summary>
+    public static T GetSystem<T>(System.String systemName=null, System.Boolean logError=true) where T : class {
+      
+      unsafe {
+        var __params = stackalloc IntPtr[2];
+        __params[0] = IL2CPP.ManagedStringToIl2Cpp(systemName);
+        __params[1] = (IntPtr)(&logError);
+        var __result = IL2CPP.il2cpp_runtime_invoke((IntPtr)ProcessManager.MethodInfoStoreGeneric_GetSystem_Public_Static_T_String_Boolean_0<T>.Pointer, IntPtr.Zero, (void**)__params, out var __exception);
+        Il2CppException.RaiseExceptionIfNecessary(__exception);
+        return IL2CPP.PointerToValueGeneric<T>(__result,false, true);
+      }
+    }
+
+    /// <summary>
     /// The new() constraint matches a native method that may construct T when no instance is
     /// registered. The name is optional and defaults to null.
     /// </summary>

@@ -14,6 +14,7 @@ public class SystemRef<T> : Il2CppSystem.Object
         // The closed class is the open native generic instantiated over each argument's native class.
         Il2CppClassPointerStore<SystemRef<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("MiroTec.Runtime.dll", "Lorsalio", "SystemRef`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SystemRef<T>>.NativeClassPtr);
+        NativeFieldInfoPtr_m_system = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SystemRef<T>>.NativeClassPtr, "m_system");
         NativeMethodInfoPtr_IsValid_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SystemRef<T>>.NativeClassPtr, false, "IsValid", "System.Boolean");
         NativeMethodInfoPtr_get_Value_Public_get_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SystemRef<T>>.NativeClassPtr, false, "get_Value", "T");
         NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SystemRef<T>>.NativeClassPtr, false, "Dispose", "System.Void");
@@ -23,11 +24,22 @@ public class SystemRef<T> : Il2CppSystem.Object
     {
     }
 
+    private static readonly IntPtr NativeFieldInfoPtr_m_system;
+
     private static readonly IntPtr NativeMethodInfoPtr_IsValid_Public_Boolean_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_get_Value_Public_get_T_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+
+    /// <summary>
+    /// The system once resolved; null until then.
+    /// </summary>
+    public unsafe T m_system
+    {
+        get => IL2CPP.PointerToValueGeneric<T>((IntPtr)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_system)), true, false);
+        set => IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_system)), IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase));
+    }
 
     public unsafe bool IsValid()
     {

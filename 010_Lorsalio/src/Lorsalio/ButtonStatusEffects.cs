@@ -1,4 +1,4 @@
-using RTLTMPro;
+using Il2CppRTLTMPro;
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.UI;

@@ -1,4 +1,3 @@
-using Lorsalio.Localization;
 using TMPro;
 using UnityEngine;
 using UnityEngine.Events;
@@ -45,7 +44,7 @@ namespace Lorsalio
 
         #region Lifecycle
 
-        protected override void OnEnable()
+        public override void OnEnable()
         {
             base.OnEnable();
             // Snaps to Normal or Disabled on enable so the visuals match interactable state right
@@ -54,7 +53,7 @@ namespace Lorsalio
                 DoStateTransition(interactable ? SelectionState.Normal : SelectionState.Disabled, true);
         }
 
-        protected override void OnDisable()
+        public override void OnDisable()
         {
             StopAllCoroutines();
             // Selectables don't call OnDisable.

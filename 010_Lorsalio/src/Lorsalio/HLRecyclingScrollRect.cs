@@ -134,7 +134,7 @@ namespace Lorsalio
 
         #region Unity Methods
 
-        protected override void OnEnable()
+        public override void OnEnable()
         {
             base.OnEnable();
 
@@ -153,7 +153,7 @@ namespace Lorsalio
             MarkDirty();
         }
 
-        protected override void OnDisable()
+        public override void OnDisable()
         {
             m_scrollRect.onValueChanged.RemoveListener(PositionChanged);
 
@@ -163,7 +163,7 @@ namespace Lorsalio
             m_isDirty = false;
         }
 
-        protected override void OnRectTransformDimensionsChange() => MarkDirty();
+        public override void OnRectTransformDimensionsChange() => MarkDirty();
 
         #endregion
 

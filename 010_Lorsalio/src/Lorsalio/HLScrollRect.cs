@@ -22,5 +22,9 @@ namespace Lorsalio
 
         protected RectTransform m_content => content;
         protected Vector2 m_velocity { get => velocity; set => velocity = value; }
+
+        protected virtual void LateUpdate()
+        {
+        }
     }
 }

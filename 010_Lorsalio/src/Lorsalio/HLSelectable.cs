@@ -170,7 +170,7 @@ namespace Lorsalio
             }
         }
 
-        protected override void Awake()
+        public override void Awake()
         {
             base.Awake();
 
@@ -232,7 +232,7 @@ namespace Lorsalio
             }
         }
 
-        protected override void OnCanvasGroupChanged()
+        public override void OnCanvasGroupChanged()
 {
             // Figure out if parent groups allow interaction
             // If no interaction is alowed - no change to interactable state.
@@ -276,7 +276,7 @@ namespace Lorsalio
             return m_interactable && m_groupsAllowInteraction;
         }
 
-        protected override void OnDidApplyAnimationProperties()
+        public override void OnDidApplyAnimationProperties()
         {
             if (Application.isPlaying)
             {
@@ -303,7 +303,7 @@ namespace Lorsalio
             }
         }
 
-        protected override void OnEnable()
+        public override void OnEnable()
         {
             base.OnEnable();
 
@@ -435,7 +435,7 @@ namespace Lorsalio
             }
         }
 
-        protected override void OnDisable()
+        public override void OnDisable()
         {
             base.OnDisable();
 
@@ -844,7 +844,7 @@ namespace Lorsalio
             m_onNavigateTowardEvent.AddListener(addToEvent);
         }
 
-        protected override void OnDestroy() 
+        public override void OnDestroy() 
         {
             if (EventSystem.current != null) 
             {

@@ -60,9 +60,9 @@ namespace Lorsalio
             /// <summary>
             /// String to be shown in the overlay.
             /// </summary>
-            [HashEnum(typeof(Enums.Strings))]
+            [HashEnum(typeof(Il2CppLorsalio.Enums.Strings))]
             [Tooltip("String to be shown in the overlay.")]
-            public Enums.Strings m_stringID = Enums.Strings.MenuButtonBack;
+            public Il2CppLorsalio.Enums.Strings m_stringID = Il2CppLorsalio.Enums.Strings.MenuButtonBack;
             
             /// <summary>
             /// Preferred Input post LPI
@@ -81,7 +81,7 @@ namespace Lorsalio
                         return m_provider.Text;
 
                     // Unknown gives an empty string instead of a string-table lookup.
-                    if (m_stringID == Enums.Strings.Unknown)
+                    if (m_stringID == Il2CppLorsalio.Enums.Strings.Unknown)
                         return "";
                     return StringManager.GetString((int) m_stringID);
                 }

@@ -77,7 +77,7 @@ namespace Lorsalio
         /// <summary>
         /// Unity calls this method when an animator is updated. This method makes sure that the effect is updated if one of its properties is maniuplated from animations
         /// </summary>
-        protected override void OnDidApplyAnimationProperties()
+        public override void OnDidApplyAnimationProperties()
         {
             // Animated changes to the serialized rotation field would not otherwise rebuild the
             // mesh.

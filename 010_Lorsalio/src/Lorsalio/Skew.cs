@@ -53,7 +53,7 @@ namespace Lorsalio {
         /// <summary>
         /// Called when the object is enabled.
         /// </summary>
-        protected override void OnEnable()
+        public override void OnEnable()
         {
             // Plays the skew animation each time the object is enabled, not just on first load.
             if (m_lerpFromZeroOnEnable)

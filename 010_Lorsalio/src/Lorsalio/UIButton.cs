@@ -44,11 +44,11 @@ namespace Lorsalio {
     // "Logic" variables
     private bool m_wasPointerDownAndInside; // Yes, it relies on this for a lot of stuff :(
 
-    protected override void OnEnable() {
+    public override void OnEnable() {
       base.OnEnable();
     }
 
-    protected override void OnDisable() {
+    public override void OnDisable() {
       base.OnDisable();
       // Dropping the flag stops a press cut off by disabling from clicking or raising up events
       // after re-enable.

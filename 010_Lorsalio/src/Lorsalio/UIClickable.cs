@@ -59,13 +59,13 @@ namespace Lorsalio {
             }
         }
 
-        protected override void Awake() {
+        public override void Awake() {
         }
 
-        protected override void OnEnable() {
+        public override void OnEnable() {
         }
 
-        protected override void OnDisable() {
+        public override void OnDisable() {
         }
 
         private void CacheLocalTransform() {
@@ -90,7 +90,7 @@ namespace Lorsalio {
         protected override void DoStateTransition(SelectionState state, bool instant) {
         }
 
-        protected override void OnRectTransformDimensionsChange() {
+        public override void OnRectTransformDimensionsChange() {
         }
 
         protected IEnumerator AnimateOnPress(bool instant = false) {

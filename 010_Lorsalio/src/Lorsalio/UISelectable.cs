@@ -393,7 +393,7 @@ namespace Lorsalio
          * Like when the object becomes interactable or non-interactable. A list is cached at awake, 
          * then updated when a graphic is added/removed wherever that is executed.
          */
-        protected override void Awake()
+        public override void Awake()
         {
             m_selectableController = UISelectableController.Instance;
             m_inputBridge = InputBridge.Instance;
@@ -444,7 +444,7 @@ namespace Lorsalio
         /// Re-evaluates whether the cached parent CanvasGroups allow interaction. On first call, caches all CanvasGroups
         /// parenting this object and registers this selectable with each of them.
         /// </summary>
-        protected override void OnCanvasGroupChanged()
+        public override void OnCanvasGroupChanged()
         {
             // Figure out if parent groups allow interaction
             // If no interaction is alowed - then we need
@@ -498,7 +498,7 @@ namespace Lorsalio
             return m_groupsAllowInteraction && Interactable;
         }
         
-        protected override void OnDidApplyAnimationProperties()
+        public override void OnDidApplyAnimationProperties()
         {
             m_highlightEnabled = IsHighlighted(null) && m_groupsAllowInteraction;
 
@@ -518,7 +518,7 @@ namespace Lorsalio
             }
         }
 
-        protected override void OnEnable()
+        public override void OnEnable()
         {
             var navigation = m_navigation;
             if (navigation.mode == UnityEngine.UI.Navigation.Mode.Automatic)
@@ -559,7 +559,7 @@ namespace Lorsalio
             
         }
 
-        protected override void OnDisable()
+        public override void OnDisable()
         {
             if(Debugging.UI.LogSailorBearHighlight)
                 Debug.Log(isActiveAndEnabled ? $"{name}'s (UISelectable) enable state is: [Enabled]" : $"{name}'s (UISelectable) enable state is: [Disabled]", this);
@@ -982,7 +982,7 @@ namespace Lorsalio
             Navigation.selectAction.AddListener(addToEvent);
         }
 
-        protected override void OnDestroy() {
+        public override void OnDestroy() {
             if (HighlightParentTransform == null || this is UIMosaicSelectable)
                 return;
             

@@ -4,11 +4,9 @@ using System.Collections.Generic;
 using UnityEngine.Serialization;
 using UnityEngine;
 using UnityEngine.UI;
-using UI;
 using UnityEngine.SceneManagement;
 using Lorsalio.Utils;
 using UnityEngine.Events;
-using Audio;
 using UIInputType = Il2CppLorsalio.UIInputType;
 using EaseUtilities = Il2CppLorsalio.EaseUtilities;
 

@@ -453,6 +453,13 @@ namespace Lorsalio
 		public bool m_initialized;
 		#endregion
 
+		public HLLogConsole() { }
+
+		/// <summary>
+		/// Over an existing native console object, for the game's own console component that derives from this one.
+		/// </summary>
+		public HLLogConsole( IntPtr pointer ) : base( pointer ) { }
+
 		#region Private functions
 		/// <summary>
 		/// initial call for setting up console and initializing window constraints for console

@@ -1,4 +1,3 @@
-using Il2CppLorsalio.Input;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

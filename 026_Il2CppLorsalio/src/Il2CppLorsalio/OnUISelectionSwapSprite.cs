@@ -49,7 +49,7 @@ public unsafe class OnUISelectionSwapSprite : ModifiedOnUISelection
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    public override void OnActivate(HLButtonHighlightCustomisations.ButtonHighlightChangeSource source)
+    public override void OnActivate(Il2Cpp.HLButtonHighlightCustomisations.ButtonHighlightChangeSource source)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
@@ -63,7 +63,7 @@ public unsafe class OnUISelectionSwapSprite : ModifiedOnUISelection
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    public override void OnHighlightBegin(HLButtonHighlightCustomisations.ButtonHighlightChangeSource previousSource, HLButtonHighlightCustomisations.ButtonHighlightChangeSource currentSource)
+    public override void OnHighlightBegin(Il2Cpp.HLButtonHighlightCustomisations.ButtonHighlightChangeSource previousSource, Il2Cpp.HLButtonHighlightCustomisations.ButtonHighlightChangeSource currentSource)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);

@@ -183,32 +183,4 @@ namespace Il2CppLorsalio
     public UIInputTypeEqualityComparer(IntPtr pointer) : base(pointer) {
     }
   }
-  
-  /// <summary>
-  /// Static native data for UIInputType. Values live in the native static field, so all callers
-  /// share one instance.
-  /// </summary>
-  public static class LorsalioEnumExtensions
-  {
-    private static readonly System.IntPtr NativeFieldInfoPtr_UIInputTypeEnumToString;
-    private static readonly System.IntPtr NativeMethodInfoPtr_GetString_Public_Static_String_UIInputType_0;
-    
-    /// <summary>
-    /// Native dictionary that maps each UIInputType to its text. Returns null when the static field
-    /// holds no reference.
-    /// </summary>
-    public static unsafe Il2CppSystem.Collections.Generic.Dictionary<Il2CppLorsalio.UIInputType, System.String> UIInputTypeEnumToString {
-      get {
-        System.IntPtr ptr;
-        // The static value is copied out of the native field into ptr, whose address is passed.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(LorsalioEnumExtensions.NativeFieldInfoPtr_UIInputTypeEnumToString, &ptr);
-        return ptr == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<Il2CppLorsalio.UIInputType, System.String>>(ptr);
-      }
-      set {
-        // Replaces the shared native dictionary for every reader. A null value stores a zero
-        // pointer.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(LorsalioEnumExtensions.NativeFieldInfoPtr_UIInputTypeEnumToString, (void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
-      }
-    }
-  }
 }

@@ -68,6 +68,9 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr il2cpp_value_box(IntPtr klass, void* data) => il2cpp_value_box(klass, (IntPtr)data);
 
+        /// <summary>Size of a value type's data: one slot, as il2cpp_value_box copies.</summary>
+        public static int il2cpp_class_value_size(IntPtr klass, ref uint align) { align = 8; return NativeRuntime.SlotSize; }
+
         public static void FieldWriteWbarrierStub(IntPtr obj, IntPtr fieldPtr, IntPtr value) => *(IntPtr*)fieldPtr = value;
 
         public static void FieldWriteWbarrierStub(IntPtr obj, IntPtr offset, IntPtr value, byte unused = 0) => *(IntPtr*)offset = value;

@@ -12,7 +12,7 @@ namespace Il2CppInterop.Runtime
     public static class Il2CppClassPointerStore<T>
     {
         static IntPtr nativeClassPtr;
-        static bool resolving;
+        [ThreadStatic] static bool resolving;
 
         /// <summary>The native class of T. Setting it records T as that class's managed type; a type
         /// that no wrapper registers (a primitive, a stand-in) gets a class of its own on first use.</summary>

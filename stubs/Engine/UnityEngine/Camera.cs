@@ -30,6 +30,7 @@ namespace UnityEngine
         public bool allowHDR { get; set; } = true;
         public bool allowMSAA { get; set; } = true;
         public DepthTextureMode depthTextureMode { get; set; }
+        public CameraType cameraType { get; set; } = CameraType.Game;
         public int pixelWidth => Screen.width;
         public int pixelHeight => Screen.height;
         public Matrix4x4 projectionMatrix { get; set; } = Matrix4x4.identity;

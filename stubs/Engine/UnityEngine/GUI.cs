@@ -47,6 +47,25 @@ namespace UnityEngine
         public static void DragWindow() { }
         public static void Label(Rect position, string text) => Record(text);
         public static void Label(Rect position, string text, GUIStyle style) => Record(text);
+        public static void Label(Rect position, GUIContent content, GUIStyle style) { Record(content?.text); RecordPosition(position, content?.text); }
+
+        static readonly List<(Rect Position, string Text)> placed = new List<(Rect, string)>();
+        static int placedFrame = -1;
+
+        /// <summary>Labels drawn during the current frame with their screen rectangles (top-left origin), in drawing order.</summary>
+        public static IReadOnlyList<(Rect Position, string Text)> DrawnLabels
+        {
+            get { lock (placed) { if (placedFrame != Time.frameCount) placed.Clear(); return placed.ToArray(); } }
+        }
+
+        static void RecordPosition(Rect position, string text)
+        {
+            lock (placed)
+            {
+                if (placedFrame != Time.frameCount) { placed.Clear(); placedFrame = Time.frameCount; }
+                placed.Add((position, text ?? ""));
+            }
+        }
         public static bool Button(Rect position, string text) { Record(text); return false; }
         public static bool Button(Rect position, string text, GUIStyle style) { Record(text); return false; }
         public static void Box(Rect position, string text) => Record(text);

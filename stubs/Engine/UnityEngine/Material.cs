@@ -9,6 +9,9 @@ namespace UnityEngine
     {
         public Shader(IntPtr pointer) : base(pointer) { }
         internal Shader(string name) : base() { this.name = name; }
+        internal Shader() : base() { }
+
+        public int passCount { get; internal set; } = 1;
 
         static readonly Dictionary<string, int> Ids = new Dictionary<string, int>();
         static readonly Dictionary<string, Shader> Known = new Dictionary<string, Shader>();
@@ -76,6 +79,10 @@ namespace UnityEngine
         public void EnableKeyword(string keyword) => keywords.Add(keyword);
         public void DisableKeyword(string keyword) => keywords.Remove(keyword);
         public bool IsKeywordEnabled(string keyword) => keywords.Contains(keyword);
+        public int passCount => shader ? shader.passCount : 0;
+        readonly HashSet<string> disabledPasses = new HashSet<string>();
+        public void SetShaderPassEnabled(string passName, bool enabled) { if (enabled) disabledPasses.Remove(passName); else disabledPasses.Add(passName); }
+        public bool GetShaderPassEnabled(string passName) => !disabledPasses.Contains(passName);
     }
 
     public class Texture : Object

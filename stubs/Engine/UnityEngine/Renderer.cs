@@ -18,6 +18,7 @@ namespace UnityEngine
         public bool receiveShadows { get; set; } = true;
         public int sortingOrder { get; set; }
         public Bounds bounds { get; set; }
+        public MotionVectorGenerationMode motionVectorGenerationMode { get; set; } = MotionVectorGenerationMode.Object;
     }
 
     public class MeshRenderer : Renderer

@@ -16,5 +16,17 @@ namespace UnityEngine
         /// <summary>The pivot argument is normalised (0..1 across the rect).</summary>
         public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot)
             => new Sprite { texture = texture, rect = rect, pivot = new Vector2(pivot.x * rect.width, pivot.y * rect.height) };
+
+        /// <summary>Left, bottom, right, top, in pixels: the edges a sliced image keeps unscaled.</summary>
+        public Vector4 border { get; private set; }
+        public float pixelsPerUnit { get; private set; } = 100f;
+
+        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot, float pixelsPerUnit, uint extrude, SpriteMeshType meshType, Vector4 border)
+        {
+            var sprite = Create(texture, rect, pivot);
+            sprite.pixelsPerUnit = pixelsPerUnit;
+            sprite.border = border;
+            return sprite;
+        }
     }
 }

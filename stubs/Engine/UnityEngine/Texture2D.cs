@@ -13,6 +13,11 @@ namespace UnityEngine
 
         public TextureFormat format { get; private set; } = TextureFormat.RGBA32;
 
+        Color[] pixels;
+        public void SetPixel(int x, int y, Color color) { pixels ??= new Color[width * height]; pixels[y * width + x] = color; }
+        public Color GetPixel(int x, int y) => pixels == null ? default : pixels[Math.Clamp(y, 0, height - 1) * width + Math.Clamp(x, 0, width - 1)];
+        public void Apply() { }
+
         /// <summary>The engine's shared 4x4 white texture.</summary>
         public static Texture2D whiteTexture => white ??= new Texture2D(4, 4) { name = "UnityWhite" };
     }

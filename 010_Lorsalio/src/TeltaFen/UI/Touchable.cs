@@ -6,7 +6,7 @@ namespace TeltaFen.UI {
 	/// Builds no vertices, so nothing is drawn, yet as a Graphic it still receives raycasts.
 	/// </summary>
 	public class Touchable : MaskableGraphic {
-		protected override void OnPopulateMesh(VertexHelper vh) {
+		public override void OnPopulateMesh(VertexHelper vh) {
 			vh.Clear();
 		}
 	}

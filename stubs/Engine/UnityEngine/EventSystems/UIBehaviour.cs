@@ -9,20 +9,20 @@ namespace UnityEngine.EventSystems
         public UIBehaviour(IntPtr pointer) : base(pointer) { }
         protected UIBehaviour() : base() { }
 
-        protected virtual void Awake() { }
-        protected virtual void OnEnable() { }
-        protected virtual void Start() { }
-        protected virtual void OnDisable() { }
-        protected virtual void OnDestroy() { }
+        public virtual void Awake() { }
+        public virtual void OnEnable() { }
+        public virtual void Start() { }
+        public virtual void OnDisable() { }
+        public virtual void OnDestroy() { }
         public virtual bool IsActive() => isActiveAndEnabled;
-        protected virtual void OnValidate() { }
-        protected virtual void Reset() { }
-        protected virtual void OnRectTransformDimensionsChange() { }
-        protected virtual void OnBeforeTransformParentChanged() { }
-        protected virtual void OnTransformParentChanged() { }
-        protected virtual void OnDidApplyAnimationProperties() { }
-        protected virtual void OnCanvasGroupChanged() { }
-        protected virtual void OnCanvasHierarchyChanged() { }
+        public virtual void OnValidate() { }
+        public virtual void Reset() { }
+        public virtual void OnRectTransformDimensionsChange() { }
+        public virtual void OnBeforeTransformParentChanged() { }
+        public virtual void OnTransformParentChanged() { }
+        public virtual void OnDidApplyAnimationProperties() { }
+        public virtual void OnCanvasGroupChanged() { }
+        public virtual void OnCanvasHierarchyChanged() { }
         public bool IsDestroyed() => !IsAlive;
     }
 }

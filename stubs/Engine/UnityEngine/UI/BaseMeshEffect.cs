@@ -12,9 +12,9 @@ namespace UnityEngine.UI
         Graphic m_Graphic;
         protected Graphic graphic => m_Graphic ??= GetComponent<Graphic>();
 
-        protected override void OnEnable() { if (graphic != null) graphic.SetVerticesDirty(); }
-        protected override void OnDisable() { if (graphic != null) graphic.SetVerticesDirty(); }
-        protected override void OnDidApplyAnimationProperties() { if (graphic != null) graphic.SetVerticesDirty(); }
+        public override void OnEnable() { if (graphic != null) graphic.SetVerticesDirty(); }
+        public override void OnDisable() { if (graphic != null) graphic.SetVerticesDirty(); }
+        public override void OnDidApplyAnimationProperties() { if (graphic != null) graphic.SetVerticesDirty(); }
         public abstract void ModifyMesh(VertexHelper vh);
     }
 }

@@ -52,7 +52,7 @@ namespace UnityEngine.UI
             materialDirty = false; layoutDirty = false;
         }
 
-        protected virtual void OnPopulateMesh(VertexHelper vh)
+        public virtual void OnPopulateMesh(VertexHelper vh)
         {
             var r = GetPixelAdjustedRect();
             var c = color;

@@ -115,7 +115,7 @@ namespace UnityEngine.UI
         }
 
         protected void SetDirty() { }
-        protected override void OnRectTransformDimensionsChange() { }
-        protected override void OnTransformParentChanged() { }
+        public override void OnRectTransformDimensionsChange() { }
+        public override void OnTransformParentChanged() { }
     }
 }

@@ -47,11 +47,13 @@ namespace UnityEngine.Video
         public bool isPaused { get; private set; }
 
         bool preparing;
+        int prepareFrame;
 
         public void Prepare()
         {
             if (isPrepared || clip == null) return;
             preparing = true;
+            prepareFrame = Time.frameCount;
             lock (Active) if (!Active.Contains(this)) Active.Add(this);
         }
 
@@ -81,6 +83,7 @@ namespace UnityEngine.Video
         {
             if (preparing)
             {
+                if (Time.frameCount <= prepareFrame) return;
                 preparing = false;
                 isPrepared = true;
                 prepareCompleted?.Invoke(this);

@@ -236,7 +236,7 @@ namespace UnityEngine.UI.Extensions {
                 SetChildAlongAxis(rectChildren[i], 1, padding.top + posOffset, height);
             }
         }
-        protected override void OnEnable() {
+        public override void OnEnable() {
             base.OnEnable();
         }
     }

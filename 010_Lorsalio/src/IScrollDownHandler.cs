@@ -1,0 +1,7 @@
+using UnityEngine.EventSystems;
+using ScrollEventData = Il2Cpp.ScrollEventData;
+
+public interface IScrollDownHandler : IEventSystemHandler
+{
+    void OnScrollDown(ScrollEventData eventData);
+}

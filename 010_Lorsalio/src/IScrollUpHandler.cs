@@ -1,0 +1,7 @@
+using UnityEngine.EventSystems;
+using ScrollEventData = Il2Cpp.ScrollEventData;
+
+public interface IScrollUpHandler : IEventSystemHandler
+{
+    void OnScrollUp(ScrollEventData eventData);
+}

@@ -1,0 +1,2 @@
+// Makes the namespace Il2CppHLHaptics.Runtime exist: a `using` in this folder names it and no type of the tree is in it.
+namespace Il2CppHLHaptics.Runtime { internal static class NamespaceAnchor { } }

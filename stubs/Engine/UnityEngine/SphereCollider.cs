@@ -1,0 +1,13 @@
+// Stand-in for UnityEngine.SphereCollider (UnityEngine.PhysicsModule): a sphere-shaped collider.
+using System;
+
+namespace UnityEngine
+{
+    public class SphereCollider : Collider
+    {
+        public SphereCollider(IntPtr pointer) : base(pointer) { }
+        public SphereCollider() : base() { }
+        public Vector3 center { get; set; }
+        public float radius { get; set; } = 0.5f;
+    }
+}
