@@ -92,7 +92,7 @@ internal static class AchievementMenu
         // and the button-press patch call Open.
         if (open || now - openedAt < 400 || !Build()) return;
         openedAt = now;
-        Sound(HLAudioClipIdentifier.SFX_SCREEN_SCROLL);
+        Sound(HLAudioClipIdentifier.ui_slide);
         Fill();
         root.SetActive(true);
         selected = 0;
@@ -111,7 +111,7 @@ internal static class AchievementMenu
         // closed the list, so it does not also act on the menu underneath.
         closedFrame = Time.frameCount;
         root.SetActive(false);
-        Sound(HLAudioClipIdentifier.SFX_FF_SCREEN_DOWN);
+        Sound(HLAudioClipIdentifier.ui_back);
         var tileNavigation = tile ? tile.GetComponent<UIWidgetNavigation>() : null;
         var navigation = Navigation();
         if (navigation is null) return;
@@ -130,7 +130,7 @@ internal static class AchievementMenu
             // silently.
             if (ProcessManager.IsSystemValid<AudioManager>())
                 ProcessManager.GetSystem<AudioManager>()?.PlayOneShotAtSource(clip,
-                    HLAudioSourceIdentifier.SFX_UI, 0, 1);
+                    HLAudioSourceIdentifier.Ui, 0, 1);
         }
         catch (System.Exception) { }
     }
@@ -251,7 +251,7 @@ internal static class AchievementMenu
     {
         if (cards.Count == 0 || scroll == null || !scroll) return;
         index = System.Math.Clamp(index, 0, cards.Count - 1);
-        if (open && index != selected) Sound(HLAudioClipIdentifier.SFX_SCREEN_SCROLL);
+        if (open && index != selected) Sound(HLAudioClipIdentifier.ui_slide);
         selected = index;
         for (var i = 0; i < borders.Count; i++) borders[i].SetActive(i == selected);
 

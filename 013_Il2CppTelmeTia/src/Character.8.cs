@@ -160,54 +160,6 @@ namespace Il2CppTelmeTia
 			}
 		}
 
-		public unsafe CharacterBoostStamina BoostStamina
-		{
-			get
-			{
-				return Il2CppObjectPool.Get<CharacterBoostStamina>(*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Character.bqy)));
-			}
-			set
-			{
-				IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Character.bqy)), (!(value != null)) ? (IntPtr.Zero) : value.Pointer);
-			}
-		}
-
-		public unsafe CharacterChaosStamina ChaosStamina
-		{
-			get
-			{
-				return Il2CppObjectPool.Get<CharacterChaosStamina>(*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Character.bqz)));
-			}
-			set
-			{
-				IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Character.bqz)), (!(value != null)) ? (IntPtr.Zero) : value.Pointer);
-			}
-		}
-
-		public unsafe CharacterHomingPool HomingPool
-		{
-			get
-			{
-				return Il2CppObjectPool.Get<CharacterHomingPool>(*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Character.bra)));
-			}
-			set
-			{
-				IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Character.bra)), (!(value != null)) ? (IntPtr.Zero) : value.Pointer);
-			}
-		}
-
-		public unsafe CharacterSpinDashRoll SpinDashRoll
-		{
-			get
-			{
-				return Il2CppObjectPool.Get<CharacterSpinDashRoll>(*(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Character.brb)));
-			}
-			set
-			{
-				IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Character.brb)), (!(value != null)) ? (IntPtr.Zero) : value.Pointer);
-			}
-		}
-
 		/// <summary>
 		/// Assigning a delegate here replaces whatever is stored in the native field. To add a
 		/// listener instead of replacing existing ones, combine it with the current value first.

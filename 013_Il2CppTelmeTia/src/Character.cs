@@ -450,13 +450,6 @@ namespace Il2CppTelmeTia
         }
         
         /// <summary>
-        /// Wraps an existing native object pointer and allocates nothing. The pointer must refer to
-        /// a live native Character, or a subclass of one, for the later field and method handles to
-        /// be valid on it.
-        /// </summary>
-        public Character(IntPtr pointer) : base(pointer) { }
-        
-        /// <summary>
         /// Field handle caches, one per native field. Each is assigned once in the static
         /// constructor and is read-only afterwards.
         /// </summary>

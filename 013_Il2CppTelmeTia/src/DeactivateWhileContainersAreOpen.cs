@@ -25,7 +25,6 @@ using Il2CppLorsalio.UI.Settings;
 using Il2CppLorsalio.UI.UITransition;
 using Il2CppLorsalio.Universe;
 using Il2CppLorsalio.Localisation;
-using Il2CppLorsalio.Unity.Core;
 using Il2CppLorsalio.Universe.Zones;
 
 namespace Il2CppTelmeTia

@@ -49,6 +49,14 @@ namespace Il2CppTelmeTia
         }
 
         static readonly IntPtr NativeMethodInfoPtr_GetElementKey_Protected_Abstract_Virtual_New_TKey_TData_0;
+        public virtual unsafe TKey GetElementKey(TData data)
+        {
+            var args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetElementKey_Protected_Abstract_Virtual_New_TKey_TData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return IL2CPP.PointerToValueGeneric<TKey>(ret, false, true);
+        }
         
         static readonly IntPtr NativeMethodInfoPtr_GetKeyComparer_Protected_Abstract_Virtual_New_IEqualityComparer_1_TKey_0;
         public virtual unsafe Il2CppSystem.Collections.Generic.IEqualityComparer<TKey> GetKeyComparer()

@@ -1,3 +1,4 @@
+using System;
 using Il2CppLorsalio;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;

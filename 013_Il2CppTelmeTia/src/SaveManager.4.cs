@@ -89,32 +89,28 @@ namespace Il2CppTelmeTia
 
         public static bool PreventSaveDowngrade => ReadStatic<bool>(NativeFieldInfoPtr_PreventSaveDowngrade);
 
-        /// <summary>
-        /// The fields for this and the other instance accessors that pass ewz, exa, exb, exc or exd
-        /// are looked up through those members rather than through a NativeFieldInfoPtr field.
-        /// </summary>
         public int m_currentSaveIndex
         {
-            get => ReadValue<int>(ewz);
-            set => WriteValue(ewz, value);
+            get => ReadValue<int>(NativeFieldInfoPtr_m_currentSaveIndex);
+            set => WriteValue(NativeFieldInfoPtr_m_currentSaveIndex, value);
         }
 
         public Il2CppSystem.DateTime m_saveRequestTime
         {
-            get => ReadValue<Il2CppSystem.DateTime>(exa);
-            set => WriteValue(exa, value);
+            get => ReadValue<Il2CppSystem.DateTime>(NativeFieldInfoPtr_m_saveRequestTime);
+            set => WriteValue(NativeFieldInfoPtr_m_saveRequestTime, value);
         }
 
         public bool m_saveRequested
         {
-            get => ReadValue<bool>(exb);
-            set => WriteValue(exb, value);
+            get => ReadValue<bool>(NativeFieldInfoPtr_m_saveRequested);
+            set => WriteValue(NativeFieldInfoPtr_m_saveRequested, value);
         }
 
         public bool m_saveInProgress
         {
-            get => ReadValue<bool>(exc);
-            set => WriteValue(exc, value);
+            get => ReadValue<bool>(NativeFieldInfoPtr_m_saveInProgress);
+            set => WriteValue(NativeFieldInfoPtr_m_saveInProgress, value);
         }
 
         /// <summary>
@@ -147,8 +143,8 @@ namespace Il2CppTelmeTia
 
         public bool m_loadCompleted
         {
-            get => ReadValue<bool>(exd);
-            set => WriteValue(exd, value);
+            get => ReadValue<bool>(NativeFieldInfoPtr_m_loadCompleted);
+            set => WriteValue(NativeFieldInfoPtr_m_loadCompleted, value);
         }
 
         /// <summary>

@@ -8,19 +8,6 @@ namespace Il2CppTelmeTia
     public partial class SaveManager : Il2CppSystem.Object
     {
         #region Properties
-        /// <summary>
-        /// A plain value field: the bool is read and written in place in native memory, with no
-        /// barrier needed because it holds no reference.
-        /// </summary>
-        public unsafe bool m_saveRequested
-        {
-            // Every access looks up the field offset at runtime and adds it to the native object
-            // address, so it reads live native memory. It throws when the wrapper's native object
-            // is null.
-            get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_saveRequested));
-            set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_saveRequested)) = value;
-        }
-
         public unsafe UnityEngine.WaitForSeconds m_saveRequestDelay
         {
             // A zero native pointer maps to null; any other value is wrapped through the object
@@ -90,12 +77,6 @@ namespace Il2CppTelmeTia
         {
             get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hlPropertyStoreReady));
             set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hlPropertyStoreReady)) = value;
-        }
-
-        public unsafe bool m_loadCompleted
-        {
-            get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_loadCompleted));
-            set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_loadCompleted)) = value;
         }
 
         public unsafe bool m_hasUnresolvedConflicts

@@ -80,7 +80,10 @@ public partial class SaveManager : Il2CppSystem.Object
 		SaveManager.NativeFieldInfoPtr_m_saveAnalytics = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveManager>.NativeClassPtr, "m_saveAnalytics");
 		SaveManager.NativeFieldInfoPtr_m_rawSaveNotifications = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveManager>.NativeClassPtr, "m_rawSaveNotifications");
 		SaveManager.NativeFieldInfoPtr_m_saveDataNotifications = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveManager>.NativeClassPtr, "m_saveDataNotifications");
+		SaveManager.NativeFieldInfoPtr_m_currentSaveIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveManager>.NativeClassPtr, "m_currentSaveIndex");
+		SaveManager.NativeFieldInfoPtr_m_saveRequestTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveManager>.NativeClassPtr, "m_saveRequestTime");
 		SaveManager.NativeFieldInfoPtr_m_saveRequested = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveManager>.NativeClassPtr, "m_saveRequested");
+		SaveManager.NativeFieldInfoPtr_m_saveInProgress = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveManager>.NativeClassPtr, "m_saveInProgress");
 		SaveManager.NativeFieldInfoPtr_m_saveRequestDelay = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveManager>.NativeClassPtr, "m_saveRequestDelay");
 		SaveManager.NativeFieldInfoPtr_m_saveCoroutine = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveManager>.NativeClassPtr, "m_saveCoroutine");
 		// There are two listener lists. The dependant list has its own add and remove methods on

@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using Object = Il2CppSystem.Object;
+using Enums = Il2CppLorsalio.Enums;
 
 namespace Il2CppTelmeTia
 {

@@ -1,6 +1,5 @@
 using System;
 using Il2CppLorsalio;
-using Il2CppLorsalio.Camera;
 using Il2CppLorsalio.Effects;
 using Il2CppLorsalio.Enums;
 using Il2CppLorsalio.Localisation;

@@ -337,12 +337,12 @@ namespace Il2CppTelmeTia
             }
         }
 
-        public unsafe global::HLAudioSfxComponent m_sfxComponent
+        public unsafe global::Il2CppTelmeTia.HLAudioSfxComponent m_sfxComponent
         {
             get
             {
                 IntPtr fieldValue = global::System.Runtime.CompilerServices.Unsafe.Read<IntPtr>((void*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_sfxComponent)));
-                return fieldValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::HLAudioSfxComponent>(fieldValue);
+                return fieldValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppTelmeTia.HLAudioSfxComponent>(fieldValue);
             }
 
             set
@@ -394,12 +394,12 @@ namespace Il2CppTelmeTia
         /// <summary>
         /// A null value is written as a zero pointer and clears the stored definition.
         /// </summary>
-        public unsafe global::OrnamentDefinition m_definition
+        public unsafe global::Il2CppTelmeTia.OrnamentDefinition m_definition
         {
             get
             {
                 IntPtr fieldValue = global::System.Runtime.CompilerServices.Unsafe.Read<IntPtr>((void*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_definition)));
-                return fieldValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::OrnamentDefinition>(fieldValue);
+                return fieldValue == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppTelmeTia.OrnamentDefinition>(fieldValue);
             }
 
             set

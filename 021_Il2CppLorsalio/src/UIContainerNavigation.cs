@@ -18,12 +18,12 @@ public class UIContainerNavigation : UnityEngine.MonoBehaviour
         NativeFieldInfoPtr_m_navigableWidgets = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UIContainerNavigation>.NativeClassPtr, "m_navigableWidgets");
     }
 
-    public unsafe Il2CppSystem.Collections.Generic.List<UIWidgetNavigation> m_navigableWidgets
+    public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UIWidgetNavigation> m_navigableWidgets
     {
         get
         {
             IntPtr value = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_navigableWidgets));
-            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UIWidgetNavigation>>(value);
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<UIWidgetNavigation>>(value);
         }
         set
         {

@@ -20,10 +20,10 @@ namespace MelonLoader
         {
             var frames = args.Length > 0 && int.TryParse(args[0], out var count) && count >= 0 ? count : 120;
             var mod = Assembly.LoadFrom(Path.Combine(AppContext.BaseDirectory, "GamePatches.dll"));
-            var keys = new BlockingCollection<string>();
+            var keys = new ConcurrentQueue<string>();
             var reader = new Thread(() =>
             {
-                try { for (string line; (line = Console.In.ReadLine()) != null;) keys.Add(line); }
+                try { for (string line; (line = Console.In.ReadLine()) != null;) keys.Enqueue(line); }
                 catch (IOException) { }
             }) { IsBackground = true };
             reader.Start();

@@ -32,13 +32,39 @@ namespace Lorsalio
         {
             if (flipHorizontal && flipVertical)
             {
+                Mirror(verts, true, true);
             }
             else if (flipVertical)
             {
+                Mirror(verts, false, true);
             }
             else if (flipHorizontal)
             {
+                Mirror(verts, true, false);
+            }
+        }
 
+        /// <summary>
+        /// Mirrors the vertex positions across the centre of the mesh's bounds.
+        /// </summary>
+        private static void Mirror(List<UIVertex> verts, bool horizontal, bool vertical)
+        {
+            if (verts.Count == 0)
+                return;
+            Vector2 min = verts[0].position, max = verts[0].position;
+            foreach (UIVertex v in verts)
+            {
+                min = Vector2.Min(min, v.position);
+                max = Vector2.Max(max, v.position);
+            }
+            for (int i = 0; i < verts.Count; i++)
+            {
+                UIVertex v = verts[i];
+                if (horizontal)
+                    v.position.x = min.x + max.x - v.position.x;
+                if (vertical)
+                    v.position.y = min.y + max.y - v.position.y;
+                verts[i] = v;
             }
         }
 

@@ -173,7 +173,7 @@ namespace Lorsalio {
 			// A NaN from a broken curve or bad targets is rejected here before it reaches the
 			// RectTransform.
 			if(float.IsNaN(clamped) || float.IsNaN(stretched)) {
-				hlDebug.LogError("ANCHOR MOTION TARGETS MIGHT BE INVALID", "uir");
+				HLDebug.LogError("ANCHOR MOTION TARGETS MIGHT BE INVALID", "uir");
 				throw new ArgumentOutOfRangeException();
 			}
 

@@ -23,8 +23,7 @@ namespace Lorsalio
 
         protected override void SetChildPosition(ref T1 child, float position)
         {
-            // Top and Bottom keep the row's own height; Stretch and Center use ViewportSize
-            // instead.
+            // Top and Bottom keep the row's own height; Center uses ViewportSize instead.
             float height;
             if (m_childAlignment == VerticalAlignment.Top || m_childAlignment == VerticalAlignment.Bottom) {
                 height = child.RectTransform.rect.height;
@@ -40,7 +39,6 @@ namespace Lorsalio
 
             var offset = m_childAlignment switch {
                 VerticalAlignment.Top => (m_content.rect.height - height) * child.RectTransform.pivot.y,
-                VerticalAlignment.Stretch => (m_content.rect.height - height) * child.RectTransform.pivot.y,
                 VerticalAlignment.Center => m_content.rect.height / 2 - height * (0.5f - child.RectTransform.pivot.y),
                 VerticalAlignment.Bottom => (height - m_content.rect.height) * (0.5f - child.RectTransform.pivot.y),
                 _ => 0

@@ -40,7 +40,7 @@ namespace Lorsalio {
 		}
 
 		public override void ForceFinishAnimation() {
-			float finalScale = hlScale.GetGlobalScale();
+			float finalScale = HLScale.GetGlobalScale();
 
 			if(m_playingAnimationIn) {
 				// Finishing in uses the curves at m_animationTime, not at the end of the post
@@ -83,8 +83,8 @@ namespace Lorsalio {
 		}
 
 		private void AnimationIteration(float currentTime, float endTime) {
-			float xEvaluated = hlScale.GetGlobalScale() * m_xCurve.Evaluate(currentTime, endTime);
-			float yEvaluated = hlScale.GetGlobalScale() * m_yCurve.Evaluate(currentTime, endTime);
+			float xEvaluated = HLScale.GetGlobalScale() * m_xCurve.Evaluate(currentTime, endTime);
+			float yEvaluated = HLScale.GetGlobalScale() * m_yCurve.Evaluate(currentTime, endTime);
 
 			m_targetTransform.localScale = new Vector3(xEvaluated, yEvaluated, xEvaluated);
 		}
@@ -95,7 +95,7 @@ namespace Lorsalio {
 				m_targetTransform.localScale = Vector3.one * 0.0001f; //invisible but not scale 0
 			} else {
 				//animating in from invisible to visible
-				m_targetTransform.localScale = Vector3.one * hlScale.GetGlobalScale();
+				m_targetTransform.localScale = Vector3.one * HLScale.GetGlobalScale();
 			}
 		}
 	}

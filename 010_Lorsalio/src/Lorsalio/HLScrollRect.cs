@@ -13,8 +13,6 @@ namespace Lorsalio
         public UnityEvent<float> onDragUpdate = new UnityEvent<float>();
         public UnityEvent onDragEnd = new UnityEvent();
 
-        public float m_lerpCancelTimeForChild = 0.2f;
-
         protected bool m_dragging;
         protected bool m_scroll_started;
         protected Vector2 m_PointerStartLocalCursor;
@@ -25,6 +23,23 @@ namespace Lorsalio
 
         protected virtual void LateUpdate()
         {
+        }
+
+        /// <summary>Moves the content by delta at once, as a scroll step.</summary>
+        public void InertiaScroll(Vector2 delta)
+        {
+            SetContentAnchoredPosition(content.anchoredPosition + delta);
+        }
+
+        /// <summary>The content's bounds in the view's local space.</summary>
+        protected Bounds GetBounds()
+        {
+            var corners = new Vector3[4];
+            content.GetWorldCorners(corners);
+            var bounds = new Bounds(viewRect.InverseTransformPoint(corners[0]), Vector3.zero);
+            for (int i = 1; i < 4; i++)
+                bounds.Encapsulate(viewRect.InverseTransformPoint(corners[i]));
+            return bounds;
         }
     }
 }

@@ -77,6 +77,15 @@ namespace Lorsalio
 
         protected float m_normalisedInOutProgress = 0f;
 
+        [SerializeField]
+        protected Transform m_animationTarget;
+        [SerializeField]
+        protected float m_animationTime;
+        [SerializeField]
+        protected float m_postAnimationDelay;
+        protected bool m_playingAnimationIn;
+        protected bool m_isAnimating;
+
         public AnimState CurrentState
         {
             get { return m_currentState; }
@@ -180,11 +189,34 @@ namespace Lorsalio
             yield break;
         }
 
-        public abstract void AnimateIn();
+        public virtual void AnimateIn() { Play(true); }
 
-        public abstract void AnimateOut();
+        public virtual void AnimateOut() { Play(false); }
 
-        public abstract void ForceFinishAnimation();
+        public virtual void ForceFinishAnimation()
+        {
+            if (m_trackedAnimation != null)
+                StopCoroutine(m_trackedAnimation);
+            m_trackedAnimation = null;
+            m_isAnimating = false;
+        }
+
+        private void Play(bool animatingIn)
+        {
+            if (m_trackedAnimation != null)
+                StopCoroutine(m_trackedAnimation);
+            if (animatingIn && m_forceActivateGameObjectBeforeAnimation)
+                gameObject.SetActive(true);
+            m_playingAnimationIn = animatingIn;
+            m_isAnimating = true;
+            m_trackedAnimation = StartCoroutine(RunAnimation());
+        }
+
+        protected void PerformFinalTransformation()
+        {
+            SetFinalState(m_playingAnimationIn);
+            m_isAnimating = false;
+        }
 
         protected abstract IEnumerator RunAnimation();
 

@@ -17,15 +17,15 @@ namespace Lorsalio
         /// <summary>
         /// Writing changes only the content height through sizeDelta and keeps its width.
         /// </summary>
-        protected override float ContentSize { get => content.rect.height; set => content.sizeDelta =
-                new Vector2(content.sizeDelta.x, value); }
+        protected override float ContentSize { get => m_content.rect.height; set => m_content.sizeDelta =
+                new Vector2(m_content.sizeDelta.x, value); }
 
-        protected override float ViewportSize => viewRect.rect.height;
+        protected override float ViewportSize => m_scrollRect.viewport.rect.height;
 
         /// <summary>
         /// Every row is assumed to be as tall as the prefab's rect.
         /// </summary>
-        protected override float ElementSize => ((RectTransform)m_elementPrefab.transform).rect.height;
+        protected override float ElementSize => ((RectTransform)m_listEntryPrefab.transform).rect.height;
 
         /// <summary>
         /// In Unity's ScrollRect, 1 is the top of the content and 0 the bottom.
@@ -41,22 +41,22 @@ namespace Lorsalio
         protected override void SetChildPosition(ref T1 child, float position) {
             switch(m_childAlignment) {
                 case HorizontalAlignment.Left:
-                    child.rectTransform.anchoredPosition = new Vector2(0, position);
-                    child.rectTransform.anchorMin = new Vector2(0, 1);
-                    child.rectTransform.anchorMax = new Vector2(0, 1);
-                    child.rectTransform.pivot = new Vector2(0, 1);
+                    child.RectTransform.anchoredPosition = new Vector2(0, position);
+                    child.RectTransform.anchorMin = new Vector2(0, 1);
+                    child.RectTransform.anchorMax = new Vector2(0, 1);
+                    child.RectTransform.pivot = new Vector2(0, 1);
                     break;
                 case HorizontalAlignment.Center:
-                    child.rectTransform.anchoredPosition = new Vector2(child.rectTransform.rect.width / 2, position);
-                    child.rectTransform.anchorMin = new Vector2(0.5f, 1);
-                    child.rectTransform.anchorMax = new Vector2(0.5f, 1);
-                    child.rectTransform.pivot = new Vector2(0.5f, 1);
+                    child.RectTransform.anchoredPosition = new Vector2(child.RectTransform.rect.width / 2, position);
+                    child.RectTransform.anchorMin = new Vector2(0.5f, 1);
+                    child.RectTransform.anchorMax = new Vector2(0.5f, 1);
+                    child.RectTransform.pivot = new Vector2(0.5f, 1);
                     break;
                 case HorizontalAlignment.Right:
-                    child.rectTransform.anchoredPosition = new Vector2(child.rectTransform.rect.width, position);
-                    child.rectTransform.anchorMin = new Vector2(1, 1);
-                    child.rectTransform.anchorMax = new Vector2(1, 1);
-                    child.rectTransform.pivot = new Vector2(1, 1);
+                    child.RectTransform.anchoredPosition = new Vector2(child.RectTransform.rect.width, position);
+                    child.RectTransform.anchorMin = new Vector2(1, 1);
+                    child.RectTransform.anchorMax = new Vector2(1, 1);
+                    child.RectTransform.pivot = new Vector2(1, 1);
                     break;
             }
         }

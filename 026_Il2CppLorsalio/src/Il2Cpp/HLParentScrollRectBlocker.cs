@@ -201,7 +201,7 @@ namespace Il2Cpp {
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint ppException;
 				void** ptr = stackalloc void*[1] {
-					(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(parent)
+					(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)parent)
 				};
 				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnInitializePotentialDrag_b__0_Internal_Void_IInitializePotentialDragHandler_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ppException);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ppException);

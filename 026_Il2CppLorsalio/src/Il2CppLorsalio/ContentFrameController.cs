@@ -83,7 +83,7 @@ namespace Il2CppLorsalio
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
-		public unsafe void SetOverride(ContentFrameControllerOverride contentFrameControllerOverride)
+		public unsafe void SetOverride(Il2Cpp.ContentFrameControllerOverride contentFrameControllerOverride)
 		{
 			IntPtr intPtr;
 			// The address of a single local pointer serves as a one-element argument array for the
@@ -311,13 +311,13 @@ namespace Il2CppLorsalio
 			set { *(float*)GetFieldAddress(NativeFieldInfoPtr_m_landscapeBottomMarginRatio) = value; }
 		}
 
-		public unsafe ContentFrameControllerOverride m_contentFrameControllerOverride
+		public unsafe Il2Cpp.ContentFrameControllerOverride m_contentFrameControllerOverride
 		{
 			get
 			{
 				IntPtr value = *(IntPtr*)GetFieldAddress(NativeFieldInfoPtr_m_contentFrameControllerOverride);
 				// As with m_contentRoot, no override set on the native side reads back as null.
-				return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<ContentFrameControllerOverride>(value);
+				return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2Cpp.ContentFrameControllerOverride>(value);
 			}
 			set
 			{

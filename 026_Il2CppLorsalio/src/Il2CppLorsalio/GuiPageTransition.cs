@@ -49,8 +49,8 @@ public class GuiPageTransition : MonoBehaviour
 		// first, then callback. Reordering them would mix up the arguments with no type check.
 		void** ptr = stackalloc void*[2]
 		{
-			IL2CPP.Il2CppObjectBaseToPtr(page),
-			IL2CPP.Il2CppObjectBaseToPtr(callback)
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(page),
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(callback)
 		};
 		// A native exception comes back through exc rather than being thrown, and the next line
 		// turns it into a managed exception; without that check, failures would pass silently.
@@ -68,8 +68,8 @@ public class GuiPageTransition : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[2]
 		{
-			IL2CPP.Il2CppObjectBaseToPtr(page),
-			IL2CPP.Il2CppObjectBaseToPtr(callback)
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(page),
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(callback)
 		};
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartTransitionIn_Public_Void_GuiPage_OnTranstionInFinished_0, intPtr2, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -86,8 +86,8 @@ public class GuiPageTransition : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[2]
 		{
-			IL2CPP.Il2CppObjectBaseToPtr(page),
-			IL2CPP.Il2CppObjectBaseToPtr(callback)
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(page),
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(callback)
 		};
 		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartTransitionOutCoroutine_Private_IEnumerator_GuiPage_OnTranstionOutFinished_0, intPtr2, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -113,8 +113,8 @@ public class GuiPageTransition : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[2]
 		{
-			IL2CPP.Il2CppObjectBaseToPtr(page),
-			IL2CPP.Il2CppObjectBaseToPtr(callback)
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(page),
+			(void*)IL2CPP.Il2CppObjectBaseToPtr(callback)
 		};
 		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartTransitionInCoroutine_Private_IEnumerator_GuiPage_OnTranstionInFinished_0, intPtr2, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -135,7 +135,7 @@ public class GuiPageTransition : MonoBehaviour
 	{
 		IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = stackalloc void*[1] { IL2CPP.Il2CppObjectBaseToPtr(page) };
+		void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(page) };
 		// The method is resolved against the runtime type of this object before it is invoked, so
 		// a subclass override of the abstract native method runs; invoking the base handle
 		// directly would not dispatch to the subclass.
@@ -158,7 +158,7 @@ public class GuiPageTransition : MonoBehaviour
 	{
 		IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		void** ptr = stackalloc void*[1] { IL2CPP.Il2CppObjectBaseToPtr(page) };
+		void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(page) };
 		// Same virtual lookup as ProcessTransitionOut: the override on the actual subclass is the
 		// one called.
 		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ProcessTransitionIn_Protected_Abstract_Virtual_New_IEnumerator_GuiPage_0), intPtr2, (void**)ptr, out exc);
@@ -244,8 +244,8 @@ public class GuiPageTransition : MonoBehaviour
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[2]
 			{
-				IL2CPP.Il2CppObjectBaseToPtr(callback),
-				IL2CPP.Il2CppObjectBaseToPtr(@object)
+				(void*)IL2CPP.Il2CppObjectBaseToPtr(callback),
+				(void*)IL2CPP.Il2CppObjectBaseToPtr(@object)
 			};
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, intPtr2, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -262,7 +262,7 @@ public class GuiPageTransition : MonoBehaviour
 		{
 			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** ptr = stackalloc void*[1] { IL2CPP.Il2CppObjectBaseToPtr(result) };
+			void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(result) };
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, intPtr2, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -336,8 +336,8 @@ public class GuiPageTransition : MonoBehaviour
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[2]
 			{
-				IL2CPP.Il2CppObjectBaseToPtr(callback),
-				IL2CPP.Il2CppObjectBaseToPtr(@object)
+				(void*)IL2CPP.Il2CppObjectBaseToPtr(callback),
+				(void*)IL2CPP.Il2CppObjectBaseToPtr(@object)
 			};
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, intPtr2, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -354,7 +354,7 @@ public class GuiPageTransition : MonoBehaviour
 		{
 			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			void** ptr = stackalloc void*[1] { IL2CPP.Il2CppObjectBaseToPtr(result) };
+			void** ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(result) };
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, intPtr2, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}

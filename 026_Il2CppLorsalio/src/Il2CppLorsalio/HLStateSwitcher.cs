@@ -89,12 +89,12 @@ namespace Il2CppLorsalio
         public unsafe bool m_enabled { get { return *(bool*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enabled)); } set { (*(bool*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_enabled))) = value; } }
         public unsafe UnityEvent m_onEnabled { get
             {
-                IntPtr field = *(IntPtr*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_onEnabled));
+                IntPtr @field = *(IntPtr*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_onEnabled));
                 // A zero pointer means the native field is unset, so null is returned instead of a
                 // wrapper.
-                if (field == IntPtr.Zero)
+                if (@field == IntPtr.Zero)
                     return null;
-                return Il2CppObjectPool.Get<UnityEvent>(field);
+                return Il2CppObjectPool.Get<UnityEvent>(@field);
             } set {
                 // Reference fields are written through the write barrier so the native garbage
                 // collector sees the new reference; a plain pointer store could let the event be
@@ -106,10 +106,10 @@ namespace Il2CppLorsalio
         {
             get
             {
-                IntPtr field = *(IntPtr*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_onDisabled));
-                if (field == IntPtr.Zero)
+                IntPtr @field = *(IntPtr*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_onDisabled));
+                if (@field == IntPtr.Zero)
                     return null;
-                return Il2CppObjectPool.Get<UnityEvent>(field);
+                return Il2CppObjectPool.Get<UnityEvent>(@field);
             }
             set
             {

@@ -133,10 +133,10 @@ namespace Il2CppLorsalio
         /// Raw access to the same event OnTap exposes, without running the native accessors.
         /// </summary>
         public unsafe HLTappable.TappedEvent m_onTap { get {
-                IntPtr field = *(IntPtr*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_onTap));
-                if (field == IntPtr.Zero)
+                IntPtr @field = *(IntPtr*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_onTap));
+                if (@field == IntPtr.Zero)
                     return null;
-                return Il2CppObjectPool.Get<TappedEvent>(field);
+                return Il2CppObjectPool.Get<TappedEvent>(@field);
             }
             set {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -137,11 +137,11 @@ public unsafe class OrientationAndNotchSpecificRectTransformModifier : global::I
     {
         get
         {
-            var field = default(global::System.IntPtr);
+            var @field = default(global::System.IntPtr);
             // The static field is read by value into a local; a zero pointer means no evaluator
             // has been set, and that comes back as null rather than a wrapper.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IsNotchEnabled, ((void*) (&field)));
-            return (global::System.IntPtr.Zero == field) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Func<bool>>(field);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IsNotchEnabled, ((void*) (&@field)));
+            return (global::System.IntPtr.Zero == @field) ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Func<bool>>(@field);
         }
 
         set

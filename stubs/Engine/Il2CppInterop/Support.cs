@@ -71,6 +71,8 @@ namespace Il2CppInterop.Common.Attributes
     public class CachedScanResultsAttribute : Attribute
     {
         public int RefRangeStart, RefRangeEnd, XrefRangeStart, XrefRangeEnd, MetadataToken;
+        public int XrefRefs;
+        public byte[] XrefTypes, XrefLocations;
     }
 
     public class OriginalNameAttribute : Attribute

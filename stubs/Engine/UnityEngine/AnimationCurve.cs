@@ -12,6 +12,7 @@ namespace UnityEngine
 
         Keyframe[] sorted = new Keyframe[0];
         public Keyframe[] keys { get => sorted.ToArray(); set => sorted = (value ?? new Keyframe[0]).OrderBy(k => k.time).ToArray(); }
+        public int length => sorted.Length;
 
         public float Evaluate(float time)
         {

@@ -40,6 +40,30 @@ namespace UnityEngine
         public void ResetProjectionMatrix() => projectionMatrix = Matrix4x4.identity;
         public void ResetWorldToCameraMatrix() => worldToCameraMatrix = Matrix4x4.identity;
         public void Render() { }
+
+        /// <summary>Viewport x,y in 0..1 across the view and z the distance in front of the camera
+        /// (perspective from fieldOfView and aspect, or orthographicSize).</summary>
+        public Vector3 WorldToViewportPoint(Vector3 position)
+        {
+            var local = Quaternion.Inverse(transform.rotation) * (position - transform.position);
+            float halfH = orthographic ? orthographicSize : Mathf.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad) * local.z;
+            float halfW = halfH * aspect;
+            return new Vector3(halfW == 0 ? 0.5f : local.x / halfW * 0.5f + 0.5f, halfH == 0 ? 0.5f : local.y / halfH * 0.5f + 0.5f, local.z);
+        }
+
+        /// <summary>The ray from the camera through a viewport point (z is ignored).</summary>
+        public Ray ViewportPointToRay(Vector3 position)
+        {
+            var rot = transform.rotation;
+            if (orthographic)
+            {
+                var offset = new Vector3((position.x - 0.5f) * 2 * orthographicSize * aspect, (position.y - 0.5f) * 2 * orthographicSize, nearClipPlane);
+                return new Ray(transform.position + rot * offset, rot * Vector3.forward);
+            }
+            float halfH = Mathf.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad);
+            var dir = new Vector3((position.x - 0.5f) * 2 * halfH * aspect, (position.y - 0.5f) * 2 * halfH, 1);
+            return new Ray(transform.position + rot * (dir * nearClipPlane), rot * dir);
+        }
     }
 
     public enum CameraClearFlags { Skybox = 1, Color = 2, SolidColor = 2, Depth = 3, Nothing = 4 }
@@ -59,6 +83,10 @@ namespace UnityEngine
     {
         public float m00, m10, m20, m30, m01, m11, m21, m31, m02, m12, m22, m32, m03, m13, m23, m33;
         public static Matrix4x4 identity => new Matrix4x4 { m00 = 1, m11 = 1, m22 = 1, m33 = 1 };
+        public static bool operator ==(Matrix4x4 a, Matrix4x4 b) { for (int i = 0; i < 16; i++) if (a[i] != b[i]) return false; return true; }
+        public static bool operator !=(Matrix4x4 a, Matrix4x4 b) => !(a == b);
+        public override bool Equals(object other) => other is Matrix4x4 m && this == m;
+        public override int GetHashCode() { int h = 0; for (int i = 0; i < 16; i++) h = h * 31 + this[i].GetHashCode(); return h; }
         public static Matrix4x4 operator *(Matrix4x4 a, Matrix4x4 b)
         {
             var r = new Matrix4x4();
@@ -81,6 +109,10 @@ namespace UnityEngine
             get { fixed (float* p = &m00) return p[index]; }
             set { fixed (float* p = &m00) p[index] = value; }
         }
+        public void SetRow(int index, Vector4 row) { this[index, 0] = row.x; this[index, 1] = row.y; this[index, 2] = row.z; this[index, 3] = row.w; }
+        public static Vector4 operator *(Matrix4x4 m, Vector4 v) => new Vector4(
+            m.m00 * v.x + m.m01 * v.y + m.m02 * v.z + m.m03 * v.w, m.m10 * v.x + m.m11 * v.y + m.m12 * v.z + m.m13 * v.w,
+            m.m20 * v.x + m.m21 * v.y + m.m22 * v.z + m.m23 * v.w, m.m30 * v.x + m.m31 * v.y + m.m32 * v.z + m.m33 * v.w);
         public Vector3 MultiplyPoint(Vector3 v)
         {
             float x = m00 * v.x + m01 * v.y + m02 * v.z + m03, y = m10 * v.x + m11 * v.y + m12 * v.z + m13, z = m20 * v.x + m21 * v.y + m22 * v.z + m23, w = m30 * v.x + m31 * v.y + m32 * v.z + m33;

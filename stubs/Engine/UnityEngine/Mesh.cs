@@ -7,5 +7,8 @@ namespace UnityEngine
     {
         public Mesh(IntPtr pointer) : base(pointer) { }
         public Mesh() : base() { }
+
+        /// <summary>Vertices last filled in (the vertices themselves are not kept).</summary>
+        public int vertexCount { get; internal set; }
     }
 }

@@ -7,7 +7,5 @@ namespace UnityEngine
     {
         public SphereCollider(IntPtr pointer) : base(pointer) { }
         public SphereCollider() : base() { }
-        public Vector3 center { get; set; }
-        public float radius { get; set; } = 0.5f;
     }
 }

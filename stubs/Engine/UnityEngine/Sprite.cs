@@ -20,6 +20,8 @@ namespace UnityEngine
         /// <summary>Left, bottom, right, top, in pixels: the edges a sliced image keeps unscaled.</summary>
         public Vector4 border { get; private set; }
         public float pixelsPerUnit { get; private set; } = 100f;
+        /// <summary>The sprite's extent in world units, centred as its pivot places it.</summary>
+        public Bounds bounds => new Bounds(new Vector3((rect.width / 2 - pivot.x) / pixelsPerUnit, (rect.height / 2 - pivot.y) / pixelsPerUnit, 0), new Vector3(rect.width / pixelsPerUnit, rect.height / pixelsPerUnit, 0.2f));
 
         public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot, float pixelsPerUnit, uint extrude, SpriteMeshType meshType, Vector4 border)
         {

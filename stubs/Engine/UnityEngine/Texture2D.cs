@@ -17,6 +17,8 @@ namespace UnityEngine
         public void SetPixel(int x, int y, Color color) { pixels ??= new Color[width * height]; pixels[y * width + x] = color; }
         public Color GetPixel(int x, int y) => pixels == null ? default : pixels[Math.Clamp(y, 0, height - 1) * width + Math.Clamp(x, 0, width - 1)];
         public void Apply() { }
+        public void Apply(bool updateMipmaps, bool makeNoLongerReadable) { }
+        public void SetPixels32(Color32[] colors) { pixels = new Color[width * height]; for (int i = 0; i < pixels.Length && i < colors.Length; i++) pixels[i] = colors[i]; }
 
         /// <summary>The engine's shared 4x4 white texture.</summary>
         public static Texture2D whiteTexture => white ??= new Texture2D(4, 4) { name = "UnityWhite" };

@@ -3,7 +3,7 @@ using System;
 
 namespace Il2CppSystem.IO
 {
-    public abstract class Stream : Object
+    public class Stream : Object
     {
         public Stream(IntPtr pointer) : base(pointer) { }
     }

@@ -35,6 +35,7 @@ namespace Il2CppTMPro
         public Vector4 margin { get; set; }
         public int maxVisibleCharacters { get; set; } = 99999;
         public float outlineWidth { get; set; }
+        public bool extraPadding { get; set; }
         public Color32 outlineColor { get; set; } = new Color32(0, 0, 0, 255);
         public Color32 faceColor { get; set; } = new Color32(255, 255, 255, 255);
         public float alpha { get => color.a; set { var c = color; c.a = value; color = c; } }

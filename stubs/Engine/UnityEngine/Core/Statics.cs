@@ -78,6 +78,8 @@ namespace UnityEngine
             new Resolution { width = 1920, height = 1080, refreshRate = 144 },
         };
         public static Rect safeArea => new Rect(0, 0, width, height);
+        /// <summary>The display the window is on: the desktop resolution.</summary>
+        public static DisplayInfo mainWindowDisplayInfo => new DisplayInfo { width = current.width, height = current.height, refreshRate = current.refreshRateRatio, name = "Display 1" };
         public static int sleepTimeout { get; set; }
 
         public static void SetResolution(int w, int h, FullScreenMode mode, RefreshRate rate)

@@ -8,6 +8,5 @@ namespace UnityEngine.Rendering
     {
         public Volume(IntPtr pointer) : base(pointer) { }
         public Volume() : base() { }
-        public float weight { get; set; } = 1f;
     }
 }

@@ -5,17 +5,20 @@ using System.Collections.Generic;
 
 namespace UnityEngine.UI
 {
-    public class VertexHelper : IDisposable
+    public class VertexHelper : Il2CppSystem.Object, IDisposable
     {
+        public VertexHelper(IntPtr pointer) : base(pointer) { }
+
         readonly List<UIVertex> m_Verts = new List<UIVertex>();
         readonly List<int> m_Indices = new List<int>();
 
-        public VertexHelper() { }
+        public VertexHelper() : base() { }
 
         public int currentVertCount => m_Verts.Count;
         public int currentIndexCount => m_Indices.Count;
 
         public void Clear() { m_Verts.Clear(); m_Indices.Clear(); }
+        public void FillMesh(Mesh mesh) => mesh.vertexCount = m_Verts.Count;
         public void Dispose() => Clear();
         public void PopulateUIVertex(ref UIVertex vertex, int i) => vertex = m_Verts[i];
         public void SetUIVertex(UIVertex vertex, int i) => m_Verts[i] = vertex;

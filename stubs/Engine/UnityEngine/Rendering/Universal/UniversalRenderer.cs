@@ -2,7 +2,6 @@
 // stand-in queues none of its own.
 using System;
 using System.Runtime.CompilerServices;
-using UnityEngine.Rendering.Universal.Internal;
 
 namespace UnityEngine.Rendering.Universal
 {

@@ -1,0 +1,48 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+using Il2CppLorsalio;
+
+namespace Il2CppTelmeTia;
+
+/// <summary>
+/// Wrapper for the native TelmeTia.CharacterTrackingSurface (Game.Runtime.dll), with the members its callers use.
+/// </summary>
+public class CharacterTrackingSurface : Il2CppSystem.Object
+{
+	static CharacterTrackingSurface()
+	{
+		Il2CppClassPointerStore<CharacterTrackingSurface>.NativeClassPtr = IL2CPP.GetIl2CppClass("Game.Runtime.dll", "TelmeTia", "CharacterTrackingSurface");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CharacterTrackingSurface>.NativeClassPtr);
+		NativeMethodInfoPtr_get_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterTrackingSurface>.NativeClassPtr, false, "get_Type", "CharacterTrackingType");
+		NativeMethodInfoPtr_OrientateToGround_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterTrackingSurface>.NativeClassPtr, false, "OrientateToGround", "System.Void");
+	}
+
+	public CharacterTrackingSurface(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Type_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OrientateToGround_0;
+
+	public virtual unsafe CharacterTrackingType Type
+	{
+		get
+		{
+			IntPtr __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(CharacterTrackingType*)IL2CPP.il2cpp_object_unbox(__result);
+		}
+	}
+
+	public virtual unsafe void OrientateToGround()
+	{
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_OrientateToGround_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+}

@@ -1,0 +1,24 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace Il2CppTelmeTia;
+
+/// <summary>
+/// Wraps the game's native generic ISubscribable`1, closed over T when the wrapper type is first used.
+/// </summary>
+public class ISubscribable<T> : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
+{
+    static ISubscribable()
+    {
+        Il2CppClassPointerStore<ISubscribable<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Game.Runtime.dll", "TelmeTia", "ISubscribable`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ISubscribable<T>>.NativeClassPtr);
+    }
+
+    /// <summary>
+    /// Wraps an existing native object without running its constructor again.
+    /// </summary>
+    public ISubscribable(IntPtr pointer) : base(pointer)
+    {
+    }
+}

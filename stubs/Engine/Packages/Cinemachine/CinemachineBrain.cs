@@ -1,0 +1,38 @@
+// Stand-in for Il2CppCinemachine.CinemachineBrain (Cinemachine package): the component on the Unity camera that copies the
+// live virtual camera's state onto it. No blending runs: the live camera is the one set last.
+using System;
+
+namespace Il2CppCinemachine
+{
+    public class CinemachineBrain : UnityEngine.MonoBehaviour
+    {
+        public CinemachineBrain(IntPtr pointer) : base(pointer) { }
+        public CinemachineBrain() : base() { }
+
+        /// <summary>The Unity camera the brain drives; when unset, the Camera on the brain's own GameObject.</summary>
+        public UnityEngine.Camera m_OutputCamera;
+
+        public UnityEngine.Camera OutputCamera
+        {
+            get
+            {
+                if (m_OutputCamera == null)
+                    m_OutputCamera = GetComponent<UnityEngine.Camera>();
+                return m_OutputCamera;
+            }
+        }
+
+        /// <summary>The virtual camera that is live now (null when none is).</summary>
+        public ICinemachineCamera ActiveVirtualCamera { get; set; }
+
+        /// <summary>Blending between two virtual cameras; the stand-in never blends.</summary>
+        public bool IsBlending { get; set; }
+
+        /// <summary>Number of times the state was pushed to the Unity camera.</summary>
+        public int PushCount { get; private set; }
+
+        public void PushStateToUnityCamera() => PushCount++;
+
+        public void OnDisable() => ActiveVirtualCamera = null;
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for Il2CppCinemachine.CinemachineComposer (Cinemachine package): the Aim stage that keeps the target framed.
+using System;
+
+namespace Il2CppCinemachine
+{
+    public class CinemachineComposer : CinemachineComponentBase
+    {
+        public CinemachineComposer(IntPtr pointer) : base(pointer) { }
+        public CinemachineComposer() : base() { }
+    }
+}

@@ -1,0 +1,172 @@
+using System.Collections.Generic;
+using System.Reflection;
+using Lorsalio;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+using Gradient = Lorsalio.Gradient;
+
+namespace Tests
+{
+    /// <summary>The UI framework (010_Lorsalio) on the stand-in scene.</summary>
+    public class UIFrameworkTests
+    {
+        // Sets a serialized field as the scene data would.
+        static void Set(object target, string field, object value)
+        {
+            for (var t = target.GetType(); t != null; t = t.BaseType)
+            {
+                var f = t.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (f != null) { f.SetValue(target, value); return; }
+            }
+            throw new MissingFieldException(target.GetType().Name, field);
+        }
+
+        static RectTransform Rect(string name, Vector2 size, Transform parent = null)
+        {
+            var rt = new GameObject(name).AddComponent<RectTransform>();
+            if (parent != null) rt.SetParent(parent, false);
+            rt.sizeDelta = size;
+            return rt;
+        }
+
+        // A quad over the rect, corners bottom-left, top-left, top-right, bottom-right.
+        static VertexHelper Quad(Rect r, Color c)
+        {
+            var vh = new VertexHelper();
+            vh.AddVert(new Vector3(r.xMin, r.yMin), c, Vector4.zero);
+            vh.AddVert(new Vector3(r.xMin, r.yMax), c, Vector4.zero);
+            vh.AddVert(new Vector3(r.xMax, r.yMax), c, Vector4.zero);
+            vh.AddVert(new Vector3(r.xMax, r.yMin), c, Vector4.zero);
+            vh.AddTriangle(0, 1, 2);
+            vh.AddTriangle(2, 3, 0);
+            return vh;
+        }
+
+        static List<UIVertex> Verts(VertexHelper vh)
+        {
+            var list = new List<UIVertex>();
+            vh.GetUIVertexStream(list);
+            return list;
+        }
+
+        static T Effect<T>(out Rect rect) where T : Component
+        {
+            var rt = Rect("Effect", new Vector2(100, 50));
+            rt.gameObject.AddComponent<Image>();
+            rect = rt.rect;
+            return rt.gameObject.AddComponent<T>();
+        }
+
+        [Fact]
+        public void MeshEffectsModifyVerticesAsNamed()
+        {
+            // Gradient: start colour on the left edge, end colour on the right edge.
+            var gradient = Effect<Gradient>(out var rect);
+            gradient.StartColour = Color.red; gradient.EndColour = Color.blue;
+            var vh = Quad(rect, Color.white);
+            gradient.ModifyMesh(vh);
+            foreach (var v in Verts(vh))
+                Assert.Equal(v.position.x < 0 ? (Color32)Color.red : (Color32)Color.blue, v.color);
+
+            // Greyscale: full factor turns every channel into the channels' mean.
+            var grey = Effect<GreyscaleAndBrightnessModifier>(out rect);
+            grey.GreyscaleFactor = 1f;
+            vh = Quad(rect, new Color(0.9f, 0.3f, 0f));
+            grey.ModifyMesh(vh);
+            Assert.All(Verts(vh), v => Assert.Equal(new Color32(102, 102, 102, 255), v.color));
+
+            // Skew: x moves with height, top right and bottom left.
+            var skew = Effect<Skew>(out rect);
+            skew.ChangeSkewAmount(10f, 0f, true);
+            vh = Quad(rect, Color.white);
+            skew.ModifyMesh(vh);
+            Assert.All(Verts(vh), v => Assert.Equal(v.position.y > 0 ? 55f : -55f, v.position.x < 0 ? v.position.x - 100f : v.position.x, 3));
+
+            // Flip: horizontal mirrors x across the centre, y is kept.
+            var flip = Effect<Flip>(out rect);
+            vh = Quad(new Rect(0, 0, 100, 50), Color.white);
+            var before = Verts(vh);
+            flip.SetHorizontalFlip(true);
+            flip.ModifyMesh(vh);
+            var after = Verts(vh);
+            for (int i = 0; i < before.Count; i++)
+                Assert.Equal(new Vector3(100 - before[i].position.x, before[i].position.y), after[i].position);
+
+            // Rotate: a quarter turn moves each of the first four vertices one corner on.
+            var rotate = Effect<Rotate>(out rect);
+            Set(rotate, "rotation", Rotate.Rotation.Quarter);
+            vh = Quad(rect, Color.white);
+            before = Verts(vh);
+            rotate.ModifyMesh(vh);
+            after = Verts(vh);
+            Assert.Equal(before[3].position, after[0].position);
+            Assert.Equal(before[0].position, after[1].position);
+        }
+
+        [Fact]
+        public void ScaleAnimatesInAndOutOverFrames()
+        {
+            var go = new GameObject("Scaled");
+            var anim = go.AddComponent<HLScaleInOut>();
+            var curve = ScriptableObject.CreateInstance<HLCurve>();
+            curve.Curve = new AnimationCurve(new Keyframe(0, 0), new Keyframe(1, 1));
+            Set(anim, "m_xCurve", curve);
+            Set(anim, "m_yCurve", curve);
+            Set(anim, "m_animationTime", 1f);
+
+            anim.AnimateIn();
+            Assert.True(go.transform.localScale.x < 0.01f);
+            for (int i = 0; i < 5; i++) EngineLoop.Frame(0.1f);
+            Assert.InRange(go.transform.localScale.x, 0.01f, 1f);
+            for (int i = 0; i < 20; i++) EngineLoop.Frame(0.1f);
+            Assert.Equal(Vector3.one, go.transform.localScale);
+
+            anim.AnimateOut();
+            for (int i = 0; i < 20; i++) EngineLoop.Frame(0.1f);
+            Assert.Equal(Vector3.one * 0.0001f, go.transform.localScale);
+        }
+
+        [Fact]
+        public void RectTransformModifierSetsSizeOffsetsAndAnchors()
+        {
+            var parent = Rect("Parent", new Vector2(200, 100));
+            var rt = Rect("Child", new Vector2(50, 20), parent);
+            var mod = rt.gameObject.AddComponent<RectTransformModifier>();
+
+            mod.Height = 30;
+            mod.XOffset = 7;
+            Assert.Equal(new Vector2(50, 30), rt.sizeDelta);
+            Assert.Equal(7f, rt.anchoredPosition.x);
+
+            // Stretched across the parent, insets from the left and right edges.
+            mod.XAnchorMin = 0; mod.XAnchorMax = 1;
+            mod.LeftOffset = 10; mod.RightOffset = 20;
+            Assert.Equal(10f, mod.LeftOffset, 3);
+            Assert.Equal(20f, mod.RightOffset, 3);
+            Assert.Equal(170f, rt.rect.width, 3);
+        }
+
+        [Fact]
+        public void LabColorConvertsRoundTripAndMeasuresDistance()
+        {
+            var white = new LABColor(Color.white);
+            Assert.Equal(100f, white.l, 1);
+            Assert.Equal(0f, white.a, 1);
+            var red = LABColor.FromColor(Color.red);
+            Assert.Equal(53.24f, red.l, 1);
+            Assert.Equal(80.09f, red.a, 1);
+            Assert.Equal(67.20f, red.b, 1);
+
+            var back = red.ToColor();
+            Assert.Equal(1f, back.r, 2);
+            Assert.Equal(0f, back.g, 2);
+            Assert.Equal(0f, back.b, 2);
+
+            Assert.Equal(100f, LABColor.Distance(new LABColor(0, 0, 0), white), 0);
+            var mid = LABColor.Lerp(Color.black, Color.white, 0.5f);
+            Assert.Equal(mid.r, mid.g, 3);
+            Assert.InRange(mid.r, 0.4f, 0.5f);
+        }
+    }
+}
