@@ -43,7 +43,10 @@ public class GamePatchesStartTests : IClassFixture<GamePatchesStartTests.Session
             Directory.CreateDirectory(Path.Combine(Folder, "PCSaveData"));
             File.WriteAllText(Path.Combine(Folder, "PCSaveData", "pc_graphics.ini"),
                 "version = 6\nfps = 90\nvsync = 0\nfps_counter = 1\ndisplay_width = 1600\ndisplay_height = 900\ndisplay_mode = 0\n");
-            harmony.PatchAll(typeof(Patches).Assembly);
+            // Only the patches these tests call through: the engine-wide ones (SetActive, Instantiate ...) stay off
+            // in the test process, where other tests run in parallel; the start test applies them all.
+            foreach (var patch in new[] { "DefaultSettings+NewSettings", "DisplayPatches+LoadedScale" })
+                harmony.CreateClassProcessor(typeof(Patches).Assembly.GetType("GamePatches." + patch, true)).Patch();
             Call("DefaultSettings", "Initialize", Folder);
             PcSettings.Load(Folder);
             Call("AchievementPatches", "Load", Folder);
@@ -53,6 +56,7 @@ public class GamePatchesStartTests : IClassFixture<GamePatchesStartTests.Session
         public void Dispose()
         {
             harmony.UnpatchAll(harmony.Id);
+            (Application.targetFrameRate, QualitySettings.vSyncCount) = (-1, 1);
             Directory.Delete(Folder, true);
         }
     }
@@ -182,8 +186,12 @@ public class GamePatchesStartTests : IClassFixture<GamePatchesStartTests.Session
         Assert.Equal(new[] { "1280 x 720", "1600 x 900", "1920 x 1080" }, PcSettings.Resolution.Choices);
         Assert.Equal("1600 x 900", PcSettings.Resolution.Choices[PcSettings.Resolution.Value]);
         Thread.Sleep(300);
-        Call("DisplayPatches", "Tick");
-        Assert.Equal((1600, 900, FullScreenMode.Windowed), (Screen.width, Screen.height, Screen.fullScreenMode));
+        try
+        {
+            Call("DisplayPatches", "Tick");
+            Assert.Equal((1600, 900, FullScreenMode.Windowed), (Screen.width, Screen.height, Screen.fullScreenMode));
+        }
+        finally { Screen.SetResolution(1920, 1080, FullScreenMode.FullScreenWindow); }
     }
 
     [Fact]

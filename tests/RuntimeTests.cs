@@ -8,6 +8,9 @@ using Il2CppLorsalio;
 using Il2CppTelmeTia;
 using Xunit;
 
+// The tests share one engine scene and one native runtime, as the program does: run them one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests
 {
     /// <summary>The native runtime stand-in, driven through the first commit's own wrappers.</summary>

@@ -19,7 +19,7 @@ namespace Tests
                 var f = t.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
                 if (f != null) { f.SetValue(target, value); return; }
             }
-            throw new MissingFieldException(target.GetType().Name, field);
+            throw new System.MissingFieldException(target.GetType().Name, field);
         }
 
         static RectTransform Rect(string name, Vector2 size, Transform parent = null)
@@ -80,16 +80,19 @@ namespace Tests
             var skew = Effect<Skew>(out rect);
             skew.ChangeSkewAmount(10f, 0f, true);
             vh = Quad(rect, Color.white);
+            var before = Verts(vh);
             skew.ModifyMesh(vh);
-            Assert.All(Verts(vh), v => Assert.Equal(v.position.y > 0 ? 55f : -55f, v.position.x < 0 ? v.position.x - 100f : v.position.x, 3));
+            var after = Verts(vh);
+            for (int i = 0; i < before.Count; i++)
+                Assert.Equal(before[i].position.x + (before[i].position.y > 0 ? 5f : -5f), after[i].position.x, 3);
 
             // Flip: horizontal mirrors x across the centre, y is kept.
             var flip = Effect<Flip>(out rect);
             vh = Quad(new Rect(0, 0, 100, 50), Color.white);
-            var before = Verts(vh);
+            before = Verts(vh);
             flip.SetHorizontalFlip(true);
             flip.ModifyMesh(vh);
-            var after = Verts(vh);
+            after = Verts(vh);
             for (int i = 0; i < before.Count; i++)
                 Assert.Equal(new Vector3(100 - before[i].position.x, before[i].position.y), after[i].position);
 
@@ -115,12 +118,13 @@ namespace Tests
             Set(anim, "m_yCurve", curve);
             Set(anim, "m_animationTime", 1f);
 
+            float full = HLScale.GetGlobalScale();
             anim.AnimateIn();
-            Assert.True(go.transform.localScale.x < 0.01f);
+            Assert.True(go.transform.localScale.x < 0.01f * full);
             for (int i = 0; i < 5; i++) EngineLoop.Frame(0.1f);
-            Assert.InRange(go.transform.localScale.x, 0.01f, 1f);
+            Assert.InRange(go.transform.localScale.x, 0.01f * full, full);
             for (int i = 0; i < 20; i++) EngineLoop.Frame(0.1f);
-            Assert.Equal(Vector3.one, go.transform.localScale);
+            Assert.Equal(Vector3.one * full, go.transform.localScale);
 
             anim.AnimateOut();
             for (int i = 0; i < 20; i++) EngineLoop.Frame(0.1f);

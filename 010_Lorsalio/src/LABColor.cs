@@ -86,9 +86,9 @@ public class LABColor
 				blue *= 100f;
 				// Linear RGB to XYZ, rounded to eight decimals so repeated conversions of the same
 				// colour agree exactly.
-				float x = (float)Mathf.RoundToInt (100000000f * (red * 0.4124f + green * 0.3576f + blue * 0.1805f)) / 1E+08f;
-				float y = (float)Mathf.RoundToInt (100000000f * (red * 0.2126f + green * 0.7152f + blue * 0.0722f)) / 1E+08f;
-				float z = (float)Mathf.RoundToInt (100000000f * (red * 0.0193f + green * 0.1192f + blue * 0.9505f)) / 1E+08f;
+				float x = (float)System.Math.Round (red * 0.4124f + green * 0.3576f + blue * 0.1805f, 8);
+				float y = (float)System.Math.Round (red * 0.2126f + green * 0.7152f + blue * 0.0722f, 8);
+				float z = (float)System.Math.Round (red * 0.0193f + green * 0.1192f + blue * 0.9505f, 8);
 				// D65 reference white; dividing by it makes white map to L 100, a 0, b 0.
 				float refX = 95.047f;
 				float refY = 100f;
@@ -157,9 +157,9 @@ public class LABColor
 				x *= refX;
 				y *= refY;
 				z *= refZ;
-				float red = (float)Mathf.RoundToInt (100000000f * (x * 3.2406f + y * -1.5372f + z * -0.4986f)) / 1E+08f;
-				float green = (float)Mathf.RoundToInt (100000000f * (x * -0.9689f + y * 1.8758f + z * 0.0415f)) / 1E+08f;
-				float blue = (float)Mathf.RoundToInt (100000000f * (x * 0.0557f + y * -0.204f + z * 1.057f)) / 1E+08f;
+				float red = (float)System.Math.Round (x * 3.2406f + y * -1.5372f + z * -0.4986f, 8);
+				float green = (float)System.Math.Round (x * -0.9689f + y * 1.8758f + z * 0.0415f, 8);
+				float blue = (float)System.Math.Round (x * 0.0557f + y * -0.204f + z * 1.057f, 8);
 				red /= 100f;
 				green /= 100f;
 				blue /= 100f;

@@ -71,20 +71,20 @@ public partial class Actor : MonoBehaviour
     }
 
     /// <summary>
-    /// Same raw read and barriered write as the other fields, but the field offset comes from aii.
+    /// Same raw read and barriered write as the other fields, but the field offset comes from NativeFieldInfoPtr_ActorAttachPointsBackingField.
     /// </summary>
     public unsafe ActorAttachPoints hol
     {
         get
         {
-            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(aii);
+            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActorAttachPointsBackingField);
             nint value = *(nint*)fieldAddress;
             return value == 0 ? null : Il2CppObjectPool.Get<ActorAttachPoints>(value);
         }
         set
         {
             nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(aii), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActorAttachPointsBackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -196,6 +196,20 @@ namespace Il2CppTelmeTia
         }
 
         /// <summary>
+        /// Abstract in the native class: resolved through the object's virtual table, so the
+        /// subclass's own filter runs.
+        /// </summary>
+        public virtual bool FilterActor(T actor)
+        {
+            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(actor);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(ptr, NativeMethodInfoPtr_FilterActor_Protected_Abstract_Virtual_New_Boolean_T_0), ptr, (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        /// <summary>
         /// Overload taking a component lookup rather than an actor of type T.
         /// </summary>
         public void Action_OnEnter(Il2CppTelmeTia.ActorComponentLookup actorComponentLookup)

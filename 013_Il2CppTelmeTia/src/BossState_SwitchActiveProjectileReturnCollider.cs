@@ -13,7 +13,7 @@ namespace Il2CppTelmeTia {
         /// Allocates the native object first, then runs the native constructor on it; the managed
         /// wrapper only points at that object and holds no state of its own.
         /// </summary>
-        public unsafe BossState_SwitchActiveProjectileReturnCollider(global::Il2CppLorsalio.FiniteStateMachine fsm, global::Il2CppLorsalio.FSMIdentifier stateId, global::Il2CppLorsalio.ActorState.BaseJSONCtorArgs ctorArgs) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppTelmeTia.BossState_SwitchActiveProjectileReturnCollider>.NativeClassPtr))
+        public unsafe BossState_SwitchActiveProjectileReturnCollider(global::Il2CppLorsalio.FiniteStateMachine fsm, global::Il2CppLorsalio.FSMIdentifier stateId, global::Il2CppTelmeTia.ActorState.BaseJSONCtorArgs ctorArgs) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Il2CppTelmeTia.BossState_SwitchActiveProjectileReturnCollider>.NativeClassPtr))
         {
             IntPtr* args = stackalloc IntPtr[3];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(fsm);

@@ -17,6 +17,8 @@ public class CameraProxyTarget : UnityEngine.MonoBehaviour
     private static readonly IntPtr NativeMethodInfoPtr_TargetIsCharacter_Public_Bool_0;
     private static readonly IntPtr NativeMethodInfoPtr_InternalUpdate_Public_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_TeleportToTarget_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Awake_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0;
 
     static CameraProxyTarget()
     {
@@ -28,6 +30,8 @@ public class CameraProxyTarget : UnityEngine.MonoBehaviour
         NativeMethodInfoPtr_TargetIsCharacter_Public_Bool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CameraProxyTarget>.NativeClassPtr, false, "TargetIsCharacter", "System.Boolean");
         NativeMethodInfoPtr_InternalUpdate_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CameraProxyTarget>.NativeClassPtr, false, "InternalUpdate", "System.Void");
         NativeMethodInfoPtr_TeleportToTarget_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CameraProxyTarget>.NativeClassPtr, false, "TeleportToTarget", "System.Void");
+        NativeMethodInfoPtr_Awake_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CameraProxyTarget>.NativeClassPtr, false, "Awake", "System.Void");
+        NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CameraProxyTarget>.NativeClassPtr, false, "OnDestroy", "System.Void");
     }
 
     public unsafe Vector3 m_relativeOffset
@@ -83,6 +87,20 @@ public class CameraProxyTarget : UnityEngine.MonoBehaviour
     {
         IntPtr exception;
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TeleportToTarget_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    public virtual unsafe void Awake()
+    {
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_Awake_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    public virtual unsafe void OnDestroy()
+    {
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -23,4 +23,8 @@ public class ChallengeManager : Il2CppSystem.Object
 		: base(pointer)
 	{
 	}
+
+	public enum ChallengeFeatureState
+	{
+	}
 }

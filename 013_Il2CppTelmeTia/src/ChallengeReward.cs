@@ -115,7 +115,7 @@ public class ChallengeReward : UnityEngine.ScriptableObject
 		{
 			IntPtr __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_RewardType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppTelmeTia.ChallengeReward.ChallengeRewardType>(__result);
+			return *(Il2CppTelmeTia.ChallengeReward.ChallengeRewardType*)IL2CPP.il2cpp_object_unbox(__result);
 		}
 	}
 
@@ -125,5 +125,9 @@ public class ChallengeReward : UnityEngine.ScriptableObject
 		__args[0] = IL2CPP.Il2CppObjectBaseToPtr(context);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_Validate_Object), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public enum ChallengeRewardType
+	{
 	}
 }

@@ -8,6 +8,24 @@ namespace Il2CppTelmeTia
     {
         public sealed partial class de : Il2CppSystem.Object
         {
+            private static readonly nint btg;
+
+            private static readonly nint bth;
+
+            private static readonly nint bti;
+
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+            private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+            private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+            private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+            private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+            private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
             /// <summary>
             /// Runs once, before the first use of de. Every lookup below reads the class pointer
             /// stored on the first line, so that line must stay first.

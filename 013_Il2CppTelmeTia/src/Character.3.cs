@@ -383,7 +383,7 @@ namespace Il2CppTelmeTia
         /// The camera manager is passed as a raw object pointer. A null manager reaches the native
         /// method as zero.
         /// </summary>
-        public unsafe void OnCameraManagerInitialised(global::Il2CppCinemachine.CinemachineCameraManager cameraManager)
+        public unsafe void OnCameraManagerInitialised(global::Il2CppTelmeTia.CinemachineCameraManager cameraManager)
         {
             nint num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num2;

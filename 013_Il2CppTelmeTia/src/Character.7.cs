@@ -55,23 +55,23 @@ public unsafe partial class Character : Actor
 
     public CharacterTracker m_tracker
     {
-        get => ReadObjectField<CharacterTracker>(bqi);
+        get => ReadObjectField<CharacterTracker>(NativeFieldInfoPtr__Tracker_k__BackingField);
 
-        set => WriteObjectField(bqi, value);
+        set => WriteObjectField(NativeFieldInfoPtr__Tracker_k__BackingField, value);
     }
 
     public CharacterCollider m_collider
     {
-        get => ReadObjectField<CharacterCollider>(bqj);
+        get => ReadObjectField<CharacterCollider>(NativeFieldInfoPtr__Collider_k__BackingField);
 
-        set => WriteObjectField(bqj, value);
+        set => WriteObjectField(NativeFieldInfoPtr__Collider_k__BackingField, value);
     }
 
     public CharacterQueuedActions m_queuedActions
     {
-        get => ReadObjectField<CharacterQueuedActions>(bqk);
+        get => ReadObjectField<CharacterQueuedActions>(NativeFieldInfoPtr__QueuedActions_k__BackingField);
 
-        set => WriteObjectField(bqk, value);
+        set => WriteObjectField(NativeFieldInfoPtr__QueuedActions_k__BackingField, value);
     }
 
     public CharacterBrain m_brain
@@ -90,23 +90,23 @@ public unsafe partial class Character : Actor
 
     public CharacterSettings m_settings
     {
-        get => ReadObjectField<CharacterSettings>(bql);
+        get => ReadObjectField<CharacterSettings>(NativeFieldInfoPtr__Settings_k__BackingField);
 
-        set => WriteObjectField(bql, value);
+        set => WriteObjectField(NativeFieldInfoPtr__Settings_k__BackingField, value);
     }
 
     public GlobalConstantDefinition_Character m_globalConstants
     {
-        get => ReadObjectField<GlobalConstantDefinition_Character>(bqm);
+        get => ReadObjectField<GlobalConstantDefinition_Character>(NativeFieldInfoPtr__Constants_k__BackingField);
 
-        set => WriteObjectField(bqm, value);
+        set => WriteObjectField(NativeFieldInfoPtr__Constants_k__BackingField, value);
     }
 
     public CharacterTracking m_activeTracking
     {
-        get => ReadObjectField<CharacterTracking>(bqn);
+        get => ReadObjectField<CharacterTracking>(NativeFieldInfoPtr__ActiveTracking_k__BackingField);
 
-        set => WriteObjectField(bqn, value);
+        set => WriteObjectField(NativeFieldInfoPtr__ActiveTracking_k__BackingField, value);
     }
 
     /// <summary>
@@ -166,9 +166,9 @@ public unsafe partial class Character : Actor
 
     public UnityEngine.Vector3 m_inputWorldDirection
     {
-        get => *(Vector3*)FieldAddress(bqo);
+        get => *(Vector3*)FieldAddress(NativeFieldInfoPtr__GravityNormalisedLastFrame_k__BackingField);
 
-        set => *(Vector3*)FieldAddress(bqo) = value;
+        set => *(Vector3*)FieldAddress(NativeFieldInfoPtr__GravityNormalisedLastFrame_k__BackingField) = value;
     }
 
     /// <summary>
@@ -176,44 +176,44 @@ public unsafe partial class Character : Actor
     /// </summary>
     public bool m_hasInput
     {
-        get => *(bool*)FieldAddress(bqp);
+        get => *(bool*)FieldAddress(NativeFieldInfoPtr__ControllerEnabled_k__BackingField);
 
-        set => *(bool*)FieldAddress(bqp) = value;
+        set => *(bool*)FieldAddress(NativeFieldInfoPtr__ControllerEnabled_k__BackingField) = value;
     }
 
     public UnityEngine.Vector2 m_rawInput
     {
-        get => *(Vector2*)FieldAddress(bqq);
+        get => *(Vector2*)FieldAddress(NativeFieldInfoPtr__RawControllerMovement_k__BackingField);
 
-        set => *(Vector2*)FieldAddress(bqq) = value;
+        set => *(Vector2*)FieldAddress(NativeFieldInfoPtr__RawControllerMovement_k__BackingField) = value;
     }
 
     public float m_rawInputMagnitude
     {
-        get => *(float*)FieldAddress(bqr);
+        get => *(float*)FieldAddress(NativeFieldInfoPtr__RawControllerMovementMagnitude_k__BackingField);
 
-        set => *(float*)FieldAddress(bqr) = value;
+        set => *(float*)FieldAddress(NativeFieldInfoPtr__RawControllerMovementMagnitude_k__BackingField) = value;
     }
 
     public UnityEngine.Vector3 m_previousInputWorldDirection
     {
-        get => *(Vector3*)FieldAddress(bqs);
+        get => *(Vector3*)FieldAddress(NativeFieldInfoPtr__RawIntendedForward_k__BackingField);
 
-        set => *(Vector3*)FieldAddress(bqs) = value;
+        set => *(Vector3*)FieldAddress(NativeFieldInfoPtr__RawIntendedForward_k__BackingField) = value;
     }
 
     public UnityEngine.Vector2 m_previousRawInput
     {
-        get => *(Vector2*)FieldAddress(bqt);
+        get => *(Vector2*)FieldAddress(NativeFieldInfoPtr__ControllerMovement_k__BackingField);
 
-        set => *(Vector2*)FieldAddress(bqt) = value;
+        set => *(Vector2*)FieldAddress(NativeFieldInfoPtr__ControllerMovement_k__BackingField) = value;
     }
 
     public float m_previousRawInputMagnitude
     {
-        get => *(float*)FieldAddress(bqu);
+        get => *(float*)FieldAddress(NativeFieldInfoPtr__ControllerMovementMagnitude_k__BackingField);
 
-        set => *(float*)FieldAddress(bqu) = value;
+        set => *(float*)FieldAddress(NativeFieldInfoPtr__ControllerMovementMagnitude_k__BackingField) = value;
     }
 
     public UnityEngine.Vector3 m_cameraForwardOnCharacterPlane

@@ -23,4 +23,18 @@ public class CharacterAbilityDefinition : AbilityDefinition
 		: base(pointer)
 	{
 	}
+
+	public class Motion : Il2CppSystem.Object
+	{
+		static Motion()
+		{
+			Il2CppClassPointerStore<CharacterAbilityDefinition.Motion>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CharacterAbilityDefinition>.NativeClassPtr, "Motion");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CharacterAbilityDefinition.Motion>.NativeClassPtr);
+		}
+
+		public Motion(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
 }

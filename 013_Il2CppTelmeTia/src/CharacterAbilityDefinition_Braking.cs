@@ -11,7 +11,7 @@ namespace Il2CppTelmeTia;
 /// <summary>
 /// Wrapper for the native TelmeTia.CharacterAbilityDefinition_Braking (Game.Runtime.dll), with the members its callers use.
 /// </summary>
-public class CharacterAbilityDefinition_Braking : CharacterAbilityDefinition
+public class CharacterAbilityDefinition_Braking : CharacterAbilityDefinition_MovementGround
 {
 	static CharacterAbilityDefinition_Braking()
 	{

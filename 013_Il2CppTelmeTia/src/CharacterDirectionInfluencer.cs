@@ -392,12 +392,12 @@ public class CharacterDirectionInfluencer :CharacterTrigger
 	/// Maps each character to its influence data, and is null if the native field was never
 	/// assigned. Changes made through this wrapper edit the native dictionary itself.
 	/// </summary>
-	public unsafe global::Il2CppSystem.Collections.Generic.Dictionary<global::Il2CppLorsalio.Character , global::Il2CppTelmeTia.DirectionInfluenceData> m_influencingCharacters
+	public unsafe global::Il2CppSystem.Collections.Generic.Dictionary<global::Il2CppTelmeTia.Character , global::Il2CppTelmeTia.DirectionInfluenceData> m_influencingCharacters
 	{
 		get
 		{
 			var ___ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull( this ) + IL2CPP.il2cpp_field_get_offset( CharacterDirectionInfluencer.NativeFieldInfoPtr_m_influencingCharacters ));
-			var ____result = *(nint*)___ptr == (nint)0 ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<global::Il2CppLorsalio.Character , global::Il2CppTelmeTia.DirectionInfluenceData>>( *(nint*)___ptr );
+			var ____result = *(nint*)___ptr == (nint)0 ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<global::Il2CppTelmeTia.Character , global::Il2CppTelmeTia.DirectionInfluenceData>>( *(nint*)___ptr );
 			return ____result;
 		}
 

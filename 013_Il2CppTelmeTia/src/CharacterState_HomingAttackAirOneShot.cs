@@ -6,7 +6,7 @@ namespace Il2CppTelmeTia;
 /// Managed wrapper over the native one-shot air homing-attack state. Every member forwards to
 /// native code through method pointers resolved once in the static constructor.
 /// </summary>
-public class CharacterState_HomingAttackAirOneShot : Il2CppLorsalio.CharacterState_HomingAttackAir<Il2CppTelmeTia.CharacterAbility_HomingAttackAirOneShot, Il2CppTelmeTia.CharacterAbilityDefinition_HomingAttackAirOneShot>
+public class CharacterState_HomingAttackAirOneShot : Il2CppTelmeTia.CharacterState_HomingAttackAir<Il2CppTelmeTia.CharacterAbility_HomingAttackAirOneShot, Il2CppTelmeTia.CharacterAbilityDefinition_HomingAttackAirOneShot>
 {
     private static readonly nint NativeMethodInfoPtr__ctor_Protected_Void_FiniteStateMachine_FSMIdentifier_HomingAttackOneShotJSONCtorArgs_0;
 
@@ -74,7 +74,7 @@ public class CharacterState_HomingAttackAirOneShot : Il2CppLorsalio.CharacterSta
     /// type.
     /// </summary>
     [System.Serializable]
-    public class HomingAttackOneShotJSONCtorArgs : Il2CppLorsalio.CharacterState_HomingAttackAir<Il2CppTelmeTia.CharacterAbility_HomingAttackAirOneShot, Il2CppTelmeTia.CharacterAbilityDefinition_HomingAttackAirOneShot>.HomingAttackJSONCtorArgs
+    public class HomingAttackOneShotJSONCtorArgs : Il2CppTelmeTia.CharacterState_HomingAttackAir<Il2CppTelmeTia.CharacterAbility_HomingAttackAirOneShot, Il2CppTelmeTia.CharacterAbilityDefinition_HomingAttackAirOneShot>.HomingAttackJSONCtorArgs
     {
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 

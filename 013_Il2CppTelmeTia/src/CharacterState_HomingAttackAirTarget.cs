@@ -6,7 +6,7 @@ namespace Il2CppTelmeTia;
 /// Managed wrapper over the native target-aimed air homing-attack state. It follows the same call
 /// pattern as the one-shot state, but uses its own tokens and argument type.
 /// </summary>
-public class CharacterState_HomingAttackAirTarget : Il2CppLorsalio.CharacterState_HomingAttackAir<Il2CppTelmeTia.CharacterAbility_HomingAttackAirTarget, Il2CppTelmeTia.CharacterAbilityDefinition_HomingAttackAirTarget>
+public class CharacterState_HomingAttackAirTarget : Il2CppTelmeTia.CharacterState_HomingAttackAir<Il2CppTelmeTia.CharacterAbility_HomingAttackAirTarget, Il2CppTelmeTia.CharacterAbilityDefinition_HomingAttackAirTarget>
 {
     private static readonly nint NativeMethodInfoPtr__ctor_Protected_Void_FiniteStateMachine_FSMIdentifier_HomingAttackTargetJSONCtorArgs_0;
 
@@ -72,7 +72,7 @@ public class CharacterState_HomingAttackAirTarget : Il2CppLorsalio.CharacterStat
     /// layout.
     /// </summary>
     [System.Serializable]
-    public class HomingAttackTargetJSONCtorArgs : Il2CppLorsalio.CharacterState_HomingAttackAir<Il2CppTelmeTia.CharacterAbility_HomingAttackAirTarget, Il2CppTelmeTia.CharacterAbilityDefinition_HomingAttackAirTarget>.HomingAttackJSONCtorArgs
+    public class HomingAttackTargetJSONCtorArgs : Il2CppTelmeTia.CharacterState_HomingAttackAir<Il2CppTelmeTia.CharacterAbility_HomingAttackAirTarget, Il2CppTelmeTia.CharacterAbilityDefinition_HomingAttackAirTarget>.HomingAttackJSONCtorArgs
     {
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 

@@ -6,7 +6,7 @@ namespace Il2CppTelmeTia;
 /// Managed wrapper over the native rolling ground homing-attack state. Unlike the air states, it
 /// derives from the generic ability state and takes the plain ability argument type.
 /// </summary>
-public class CharacterState_HomingAttackGroundRolling : Il2CppLorsalio.CharacterState_Ability<Il2CppTelmeTia.CharacterAbility_HomingAttackGroundRolling>
+public class CharacterState_HomingAttackGroundRolling : Il2CppTelmeTia.CharacterState_Ability<Il2CppTelmeTia.CharacterAbility_HomingAttackGroundRolling>
 {
     private static readonly nint NativeMethodInfoPtr__ctor_Protected_Void_FiniteStateMachine_FSMIdentifier_AbilityJSONCtorArgs_0;
 
@@ -38,7 +38,7 @@ public class CharacterState_HomingAttackGroundRolling : Il2CppLorsalio.Character
     /// This allocates the native object, then runs the native constructor on it. Slot order must
     /// match the native signature: fsm, stateId, ctorArgs.
     /// </summary>
-    public unsafe CharacterState_HomingAttackGroundRolling(Il2CppLorsalio.FiniteStateMachine fsm, Il2CppLorsalio.FSMIdentifier stateId, Il2CppLorsalio.ActorState_Ability.AbilityJSONCtorArgs ctorArgs) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<CharacterState_HomingAttackGroundRolling>.NativeClassPtr))
+    public unsafe CharacterState_HomingAttackGroundRolling(Il2CppLorsalio.FiniteStateMachine fsm, Il2CppLorsalio.FSMIdentifier stateId, Il2CppTelmeTia.ActorState_Ability.AbilityJSONCtorArgs ctorArgs) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<CharacterState_HomingAttackGroundRolling>.NativeClassPtr))
     {
         var il2cpp_runtime_invoke_exc = (IntPtr)0;
         var num = stackalloc IntPtr[3];

@@ -1,6 +1,6 @@
 namespace Il2CppTelmeTia;
 
-public class CharacterState_TriggerSetCameraProxySettings : Il2CppLorsalio.FSMState_Trigger
+public class CharacterState_TriggerSetCameraProxySettings : Il2CppTelmeTia.FSMState_Trigger
 {
     private static readonly nint NativeFieldInfoPtr_m_targetSettingsData;
 
@@ -106,7 +106,7 @@ public class CharacterState_TriggerSetCameraProxySettings : Il2CppLorsalio.FSMSt
     }
 
     [System.Serializable]
-    public new class JSONCtorArgs : Il2CppLorsalio.FSMState_Trigger.TriggerJSONCtorArgs
+    public new class JSONCtorArgs : Il2CppTelmeTia.FSMState_Trigger.TriggerJSONCtorArgs
     {
         private static readonly nint NativeFieldInfoPtr_TargetSettingsData;
 

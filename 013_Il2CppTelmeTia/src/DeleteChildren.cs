@@ -64,13 +64,13 @@ namespace Il2CppTelmeTia
             get
             {
                 // Reads the raw field at its native offset, bypassing the ForceDelete getter.
-                var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_forceDelete);
-                return *(bool*)field;
+                var @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_forceDelete);
+                return *(bool*)@field;
             }
             set
             {
-                var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_forceDelete);
-                *(bool*)field = value;
+                var @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_forceDelete);
+                *(bool*)@field = value;
             }
         }
     }

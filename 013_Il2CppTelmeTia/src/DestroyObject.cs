@@ -92,13 +92,13 @@ namespace Il2CppTelmeTia
         {
             get
             {
-                var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_onAwake);
-                return *(bool*)field;
+                var @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_onAwake);
+                return *(bool*)@field;
             }
             set
             {
-                var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_onAwake);
-                *(bool*)field = value;
+                var @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_onAwake);
+                *(bool*)@field = value;
             }
         }
 
@@ -106,13 +106,13 @@ namespace Il2CppTelmeTia
         {
             get
             {
-                var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_delaySeconds);
-                return *(float*)field;
+                var @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_delaySeconds);
+                return *(float*)@field;
             }
             set
             {
-                var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_delaySeconds);
-                *(float*)field = value;
+                var @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_delaySeconds);
+                *(float*)@field = value;
             }
         }
 
@@ -124,13 +124,13 @@ namespace Il2CppTelmeTia
         {
             get
             {
-                var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_timeCategory);
-                return *(TimeCategory*)field;
+                var @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_timeCategory);
+                return *(TimeCategory*)@field;
             }
             set
             {
-                var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_timeCategory);
-                *(TimeCategory*)field = value;
+                var @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_timeCategory);
+                *(TimeCategory*)@field = value;
             }
         }
 
@@ -141,8 +141,8 @@ namespace Il2CppTelmeTia
         {
             get
             {
-                var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_delayedDestroyRoutine);
-                var value = *(IntPtr*)field;
+                var @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_delayedDestroyRoutine);
+                var value = *(IntPtr*)@field;
                 return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Coroutine>(value);
             }
             set
@@ -238,13 +238,13 @@ namespace Il2CppTelmeTia
             {
                 get
                 {
-                    var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state);
-                    return *(int*)field;
+                    var @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state);
+                    return *(int*)@field;
                 }
                 set
                 {
-                    var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state);
-                    *(int*)field = value;
+                    var @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state);
+                    *(int*)@field = value;
                 }
             }
 
@@ -252,8 +252,8 @@ namespace Il2CppTelmeTia
             {
                 get
                 {
-                    var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_current);
-                    var value = *(IntPtr*)field;
+                    var @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_current);
+                    var value = *(IntPtr*)@field;
                     return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
                 }
                 set
@@ -272,8 +272,8 @@ namespace Il2CppTelmeTia
             {
                 get
                 {
-                    var field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_this);
-                    var value = *(IntPtr*)field;
+                    var @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_this);
+                    var value = *(IntPtr*)@field;
                     return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<DestroyObject>(value);
                 }
                 set

@@ -13,7 +13,7 @@ namespace Il2CppTelmeTia
         /// Allocates the native object, then runs its native constructor. This state takes the base
         /// argument type, so it reads no settings of its own beyond those.
         /// </summary>
-        public EnemyBrainState_WindUp_Attack(Il2CppLorsalio.FiniteStateMachine fsm, Il2CppLorsalio.FSMIdentifier stateId, Il2CppLorsalio.ActorState.BaseJSONCtorArgs ctorArgs) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppTelmeTia.EnemyBrainState_WindUp_Attack>.NativeClassPtr))
+        public EnemyBrainState_WindUp_Attack(Il2CppLorsalio.FiniteStateMachine fsm, Il2CppLorsalio.FSMIdentifier stateId, Il2CppTelmeTia.ActorState.BaseJSONCtorArgs ctorArgs) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppTelmeTia.EnemyBrainState_WindUp_Attack>.NativeClassPtr))
         {
             IntPtr* args = stackalloc IntPtr[3];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)fsm);

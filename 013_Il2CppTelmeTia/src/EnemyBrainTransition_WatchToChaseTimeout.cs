@@ -131,7 +131,7 @@ namespace Il2CppTelmeTia
             var __params = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(user),
-                (void*)IL2CPP.Il2CppObjectBaseToPtr(updateContext),
+                (void*)(&updateContext),
             };
             nint exc;
             var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DoUpdate_Protected_Virtual_Boolean_IGraphUser_FSMUpdateContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out exc);

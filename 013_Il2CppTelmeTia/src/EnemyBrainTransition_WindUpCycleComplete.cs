@@ -60,7 +60,7 @@ namespace Il2CppTelmeTia
             var __params = stackalloc void*[2]
             {
                 (void*)IL2CPP.Il2CppObjectBaseToPtr(user),
-                (void*)IL2CPP.Il2CppObjectBaseToPtr(updateContext),
+                (void*)(&updateContext),
             };
             nint exc;
             // The virtual slot is resolved on the runtime object so overrides take effect.

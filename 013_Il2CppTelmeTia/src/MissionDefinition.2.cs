@@ -61,7 +61,7 @@ public partial class MissionDefinition : Il2CppLorsalio.ScriptableObjectWithGuid
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // HLAudioClipIdentifier is read by value from the boxed result, so its managed layout
             // must match the native one exactly.
-            return (HLAudioClipIdentifier) *(HLAudioClipIdentifier*) IL2CPP.il2cpp_object_unbox(ptr);
+            return *(HLAudioClipIdentifier*) IL2CPP.il2cpp_object_unbox(ptr);
         }
     }
 
@@ -136,7 +136,7 @@ public partial class MissionDefinition : Il2CppLorsalio.ScriptableObjectWithGuid
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // LeaderboardIdentifier is copied out by value, so its layout must match the native
             // type.
-            return (LeaderboardIdentifier) *(LeaderboardIdentifier*) IL2CPP.il2cpp_object_unbox(ptr);
+            return *(LeaderboardIdentifier*) IL2CPP.il2cpp_object_unbox(ptr);
         }
     }
 

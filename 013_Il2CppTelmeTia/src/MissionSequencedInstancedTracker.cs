@@ -41,7 +41,7 @@ namespace Il2CppTelmeTia
             get {
                 unsafe
                 {
-                    var __pSelf = Il2CppObjectBaseToPtrNotNull(this);
+                    var __pSelf = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // The offset comes from the native field each time, so the managed side holds
                     // no layout. The raw four bytes at that offset are the int.
                     var __pField = (System.IntPtr)(((byte*)__pSelf)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_activeObjectiveLimit));
@@ -51,7 +51,7 @@ namespace Il2CppTelmeTia
             set {
                 unsafe
                 {
-                    var __pSelf = Il2CppObjectBaseToPtrNotNull(this);
+                    var __pSelf = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var __pField = (System.IntPtr)(((byte*)__pSelf)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_activeObjectiveLimit));
                     *(int*)__pField = value;
                 }
@@ -63,7 +63,7 @@ namespace Il2CppTelmeTia
             get {
                 unsafe
                 {
-                    var __pSelf = Il2CppObjectBaseToPtrNotNull(this);
+                    var __pSelf = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var __pField = (System.IntPtr)(((byte*)__pSelf)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inactiveObjectives));
                     var __result = *(System.IntPtr*)__pField;
                     // A zero native pointer means the set is unassigned and maps to null. Any
@@ -74,11 +74,11 @@ namespace Il2CppTelmeTia
             set {
                 unsafe
                 {
-                    var __pSelf = Il2CppObjectBaseToPtrNotNull(this);
+                    var __pSelf = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var __pField = (System.IntPtr)(((byte*)__pSelf)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inactiveObjectives));
                     // The store goes through the write barrier so the native collector sees the
                     // new reference. A plain pointer write could leave the set unseen and freed.
-                    IL2CPP.FieldWriteWbarrierStub(__pSelf, __pField, Il2CppObjectBaseToPtr(value));
+                    IL2CPP.FieldWriteWbarrierStub(__pSelf, __pField, IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }
@@ -88,7 +88,7 @@ namespace Il2CppTelmeTia
             get {
                 unsafe
                 {
-                    var __pSelf = Il2CppObjectBaseToPtrNotNull(this);
+                    var __pSelf = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var __pField = (System.IntPtr)(((byte*)__pSelf)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_activeObjectives));
                     var __result = *(System.IntPtr*)__pField;
                     return __result == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.HashSet<MissionObjective>>(__result);
@@ -97,9 +97,9 @@ namespace Il2CppTelmeTia
             set {
                 unsafe
                 {
-                    var __pSelf = Il2CppObjectBaseToPtrNotNull(this);
+                    var __pSelf = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var __pField = (System.IntPtr)(((byte*)__pSelf)+(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_activeObjectives));
-                    IL2CPP.FieldWriteWbarrierStub(__pSelf, __pField, Il2CppObjectBaseToPtr(value));
+                    IL2CPP.FieldWriteWbarrierStub(__pSelf, __pField, IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }
@@ -125,7 +125,7 @@ namespace Il2CppTelmeTia
         public override unsafe void Initialise(MissionState missionState, IMissionContext missionContext)
         {
             // This call throws before any arguments are built if the wrapper has no native object.
-            Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The slot order must match the native parameter order. A null argument is passed as a
             // null pointer.
             var __params = stackalloc void*[2];
@@ -133,7 +133,7 @@ namespace Il2CppTelmeTia
             __params[1] = (missionContext == null) ? null : (void*)missionContext.Pointer;
             // The virtual slot is resolved on the actual native object, so an override in a native
             // subclass runs instead of this class's version.
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialise_Public_Virtual_Void_MissionState_IMissionContext_0), Il2CppObjectBaseToPtrNotNull(this), __params, out var __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialise_Public_Virtual_Void_MissionState_IMissionContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out var __exception);
             // A native exception is rethrown here as a managed exception, so callers see failures
             // as ordinary exceptions.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -141,27 +141,27 @@ namespace Il2CppTelmeTia
         
         public override unsafe void StatusChanged(MissionObjective missionObjective)
         {
-            Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __params = stackalloc void*[1];
             __params[0] = (missionObjective == null) ? null : (void*)missionObjective.Pointer;
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_StatusChanged_Protected_Virtual_Void_MissionObjective_0), Il2CppObjectBaseToPtrNotNull(this), __params, out var __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_StatusChanged_Protected_Virtual_Void_MissionObjective_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         
         public unsafe void OnDrawGizmosSelected()
         {
-            Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __params = (void**) null;
             // The method is private and not virtual, so it is invoked directly with no override
             // lookup.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, Il2CppObjectBaseToPtrNotNull(this), __params, out var __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         
         // Constructor
         public unsafe MissionSequencedInstancedTracker() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MissionSequencedInstancedTracker>.NativeClassPtr)) {
             var __params = (void**) null;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), __params, out var __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __params, out var __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
         

@@ -52,13 +52,13 @@ public class ParticleEffectBinderTarget : UnityEngine.MonoBehaviour
 	{
 		get
 		{
-			nint field;
+			nint @field;
 			UnityEngine.ParticleSystem result;
 			// The field is read at an offset the runtime reports for this class, never a fixed
 			// one, so it keeps working if the native layout changes. A zero pointer means the
 			// native field holds no particle system, and the getter returns null rather than
 			// wrapping it.
-			if ((field = *(nint*)((byte*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_particleSystem))) == 0L)
+			if ((@field = *(nint*)((byte*)((Il2CppObjectBase)this).Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_particleSystem))) == 0L)
 			{
 				result = null;
 			}
@@ -66,7 +66,7 @@ public class ParticleEffectBinderTarget : UnityEngine.MonoBehaviour
 			{
 				// The pool hands back a managed wrapper for the native pointer, so repeated reads
 				// of the same object need not build a fresh proxy each time.
-				result = Il2CppObjectPool.Get<UnityEngine.ParticleSystem>(field);
+				result = Il2CppObjectPool.Get<UnityEngine.ParticleSystem>(@field);
 			}
 			return result;
 		}

@@ -8,6 +8,7 @@ using Il2CppLorsalio.MVVM;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
+using HLLogConsole = Lorsalio.HLLogConsole;
 
 namespace Il2CppTelmeTia;
 

@@ -49,7 +49,7 @@ namespace Il2CppTelmeTia
             IntPtr exception;
             void** __args = stackalloc void*[1];
             // A null levelDefinition is passed on as a zero pointer.
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(levelDefinition);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(levelDefinition);
             var ___ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RequirementsMet_Public_Virtual_Boolean_GameplayLevelDefinition_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exception);
             // A native exception is rethrown here as a managed one, so the unbox below only runs
             // after a successful call.

@@ -79,7 +79,7 @@ namespace Il2CppTelmeTia
         {
         }
 
-        public unsafe Il2CppLorsalio.SystemRef<Il2CppLorsalio.App> m_appRef
+        public unsafe Il2CppLorsalio.SystemRef<Il2CppTelmeTia.App> m_appRef
         {
             get
             {
@@ -87,9 +87,9 @@ namespace Il2CppTelmeTia
                 // returned when the stored reference is zero.
                 var ptr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_appRef));
                 var objPtr = *(IntPtr*)ptr;
-                Il2CppLorsalio.SystemRef<Il2CppLorsalio.App> obj;
+                Il2CppLorsalio.SystemRef<Il2CppTelmeTia.App> obj;
                 if (objPtr == IntPtr.Zero) obj = null;
-                else obj = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppLorsalio.SystemRef<Il2CppLorsalio.App>>(objPtr);
+                else obj = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppLorsalio.SystemRef<Il2CppTelmeTia.App>>(objPtr);
                 return obj;
             }
             set

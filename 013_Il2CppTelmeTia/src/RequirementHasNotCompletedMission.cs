@@ -121,15 +121,15 @@ namespace Il2CppTelmeTia
         /// Holds the reference to the DataManager, not the manager itself. It is null when the
         /// native field is empty.
         /// </summary>
-        public unsafe Il2CppLorsalio.SystemRef<Il2CppLorsalio.DataManager> m_dataManagerRef
+        public unsafe Il2CppLorsalio.SystemRef<Il2CppTelmeTia.DataManager> m_dataManagerRef
         {
             get
             {
                 var ptr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dataManagerRef));
                 var objPtr = *(IntPtr*)ptr;
-                Il2CppLorsalio.SystemRef<Il2CppLorsalio.DataManager> obj;
+                Il2CppLorsalio.SystemRef<Il2CppTelmeTia.DataManager> obj;
                 if (objPtr == IntPtr.Zero) obj = null;
-                else obj = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppLorsalio.SystemRef<Il2CppLorsalio.DataManager>>(objPtr);
+                else obj = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppLorsalio.SystemRef<Il2CppTelmeTia.DataManager>>(objPtr);
                 return obj;
             }
             set
@@ -145,15 +145,15 @@ namespace Il2CppTelmeTia
         /// Holds the reference to the MissionManager. The getter returns null for an empty field
         /// and otherwise gets the wrapper from Il2CppObjectPool.
         /// </summary>
-        public unsafe Il2CppLorsalio.SystemRef<Il2CppLorsalio.MissionManager> m_missionManagerRef
+        public unsafe Il2CppLorsalio.SystemRef<Il2CppTelmeTia.MissionManager> m_missionManagerRef
         {
             get
             {
                 var ptr = (IntPtr)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_missionManagerRef));
                 var objPtr = *(IntPtr*)ptr;
-                Il2CppLorsalio.SystemRef<Il2CppLorsalio.MissionManager> obj;
+                Il2CppLorsalio.SystemRef<Il2CppTelmeTia.MissionManager> obj;
                 if (objPtr == IntPtr.Zero) obj = null;
-                else obj = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppLorsalio.SystemRef<Il2CppLorsalio.MissionManager>>(objPtr);
+                else obj = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppLorsalio.SystemRef<Il2CppTelmeTia.MissionManager>>(objPtr);
                 return obj;
             }
             set

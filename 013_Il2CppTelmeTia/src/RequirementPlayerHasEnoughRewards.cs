@@ -43,7 +43,7 @@ namespace Il2CppTelmeTia
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
             void** __args = stackalloc void*[1];
-            __args[0] = IL2CPP.Il2CppObjectBaseToPtr(levelDefinition);
+            __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(levelDefinition);
             var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RequirementsMet_Public_Virtual_Boolean_GameplayLevelDefinition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out exception);
             // Native exceptions surface here as managed ones. The boolean is only unboxed after a
             // successful call.

@@ -4,6 +4,11 @@ namespace Il2CppTelmeTia
     {
         public sealed partial class iy : Il2CppSystem.Object
         {
+            private static readonly nint ezt;
+            private static readonly nint ezu;
+            private static readonly nint NativeFieldInfoPtr_synchroniseWithCloud;
+            private static readonly nint NativeFieldInfoPtr_pushChanges;
+
             /// <summary>
             /// A reference held by this object. Null reads and writes map to a zero pointer.
             /// </summary>

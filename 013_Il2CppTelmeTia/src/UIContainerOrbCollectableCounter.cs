@@ -69,7 +69,7 @@ public unsafe class UIContainerOrbCollectableCounter : Il2CppLorsalio.UIContaine
     /// </summary>
     public UIContainerOrbCollectableCounter() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIContainerOrbCollectableCounter>.NativeClassPtr))
     {
-        InvokeNative(NativeMethodInfoPtr__ctor_Public_Void_0, this, null);
+        InvokeNative(NativeMethodInfoPtr__ctor_Public_Void_0, this, (nint*)null);
     }
 
     /// <summary>
@@ -164,7 +164,7 @@ public unsafe class UIContainerOrbCollectableCounter : Il2CppLorsalio.UIContaine
 
     public void Awake()
     {
-        InvokeNative(NativeMethodInfoPtr_Awake_Private_Void_0, this, null);
+        InvokeNative(NativeMethodInfoPtr_Awake_Private_Void_0, this, (nint*)null);
     }
 
     public void ProgressionManagerValid(ProgressionManager progressionManager)
@@ -179,12 +179,12 @@ public unsafe class UIContainerOrbCollectableCounter : Il2CppLorsalio.UIContaine
 
     public void UpdateBindings()
     {
-        InvokeNative(NativeMethodInfoPtr_UpdateBindings_Private_Void_0, this, null);
+        InvokeNative(NativeMethodInfoPtr_UpdateBindings_Private_Void_0, this, (nint*)null);
     }
 
     public void OnDestroy()
     {
-        InvokeNative(NativeMethodInfoPtr_OnDestroy_Private_Void_0, this, null);
+        InvokeNative(NativeMethodInfoPtr_OnDestroy_Private_Void_0, this, (nint*)null);
     }
 
     public void UpdateValues(GameplayLevelCategory zone)
@@ -296,7 +296,7 @@ public unsafe class UIContainerOrbCollectableCounter : Il2CppLorsalio.UIContaine
 
         public MissionRewardClosure() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MissionRewardClosure>.NativeClassPtr))
         {
-            InvokeNative(NativeMethodInfoPtr__ctor_Public_Void_0, this, null);
+            InvokeNative(NativeMethodInfoPtr__ctor_Public_Void_0, this, (nint*)null);
         }
 
         public MissionRewardClosure(nint pointer) : base(pointer)
@@ -316,7 +316,7 @@ public unsafe class UIContainerOrbCollectableCounter : Il2CppLorsalio.UIContaine
         public CollectableType GetMissionReward()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint result = InvokeNative(NativeMethodInfoPtr__UpdateValues_b__0_Internal_CollectableType_0, this, null);
+            nint result = InvokeNative(NativeMethodInfoPtr__UpdateValues_b__0_Internal_CollectableType_0, this, (nint*)null);
             // The native method returns the enum boxed. Unboxing reads it back as CollectableType,
             // which depends on both sides having the same underlying size.
             return *(CollectableType*)IL2CPP.il2cpp_object_unbox(result);
@@ -398,7 +398,7 @@ public unsafe class UIContainerOrbCollectableCounter : Il2CppLorsalio.UIContaine
 
         public void Dispose()
         {
-            InvokeNative(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this, null);
+            InvokeNative(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this, (nint*)null);
         }
 
         /// <summary>
@@ -407,7 +407,7 @@ public unsafe class UIContainerOrbCollectableCounter : Il2CppLorsalio.UIContaine
         /// </summary>
         public bool MoveNext()
         {
-            nint result = InvokeNative(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this, null);
+            nint result = InvokeNative(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this, (nint*)null);
             // The native bool comes back boxed and is read straight from the unboxed data.
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -416,7 +416,7 @@ public unsafe class UIContainerOrbCollectableCounter : Il2CppLorsalio.UIContaine
         {
             get
             {
-                nint result = InvokeNative(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, this, null);
+                nint result = InvokeNative(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, this, (nint*)null);
                 if (result == 0)
                 {
                     return null;
@@ -427,14 +427,14 @@ public unsafe class UIContainerOrbCollectableCounter : Il2CppLorsalio.UIContaine
 
         public void Reset()
         {
-            InvokeNative(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this, null);
+            InvokeNative(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this, (nint*)null);
         }
 
         public Il2CppSystem.Object Current
         {
             get
             {
-                nint result = InvokeNative(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this, null);
+                nint result = InvokeNative(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this, (nint*)null);
                 if (result == 0)
                 {
                     return null;

@@ -954,11 +954,11 @@ public class UIContainerOrnamentGallery : UIContainer
     {
       get
       {
-        IntPtr field;
+        IntPtr @field;
         // A static field has no object address to add an offset to, so the runtime copies its
         // value into a local.
-        IL2CPP.il2cpp_field_static_get_value(UIContainerOrnamentGallery.CachedLambdas.NativeFieldInfoPtr_Instance, (void*) &field);
-        return field == IntPtr.Zero ? (UIContainerOrnamentGallery.CachedLambdas) null : Il2CppObjectPool.Get<UIContainerOrnamentGallery.CachedLambdas>(field);
+        IL2CPP.il2cpp_field_static_get_value(UIContainerOrnamentGallery.CachedLambdas.NativeFieldInfoPtr_Instance, (void*) &@field);
+        return @field == IntPtr.Zero ? (UIContainerOrnamentGallery.CachedLambdas) null : Il2CppObjectPool.Get<UIContainerOrnamentGallery.CachedLambdas>(@field);
       }
       set
       {
@@ -973,9 +973,9 @@ public class UIContainerOrnamentGallery : UIContainer
     {
       get
       {
-        IntPtr field;
-        IL2CPP.il2cpp_field_static_get_value(UIContainerOrnamentGallery.CachedLambdas.NativeFieldInfoPtr_ConstructorLambdaCache, (void*) &field);
-        return field == IntPtr.Zero ? (Il2CppSystem.Action) null : Il2CppObjectPool.Get<Il2CppSystem.Action>(field);
+        IntPtr @field;
+        IL2CPP.il2cpp_field_static_get_value(UIContainerOrnamentGallery.CachedLambdas.NativeFieldInfoPtr_ConstructorLambdaCache, (void*) &@field);
+        return @field == IntPtr.Zero ? (Il2CppSystem.Action) null : Il2CppObjectPool.Get<Il2CppSystem.Action>(@field);
       }
       set
       {

@@ -97,7 +97,7 @@ namespace Il2CppTelmeTia;
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
-        public static unsafe Il2CppLorsalio.ManagedAddressableAsset<UnityEngine.Sprite> GetZoneAccent(Il2CppTelmeTia.MissionDefinition missionDefinition = default, Il2CppTelmeTia.GameplayLevelCategory zone = default, Il2CppTelmeTia.GameplayLevelDefinition levelDefinition = default)
+        public static unsafe Il2CppTelmeTia.ManagedAddressableAsset<UnityEngine.Sprite> GetZoneAccent(Il2CppTelmeTia.MissionDefinition missionDefinition = default, Il2CppTelmeTia.GameplayLevelCategory zone = default, Il2CppTelmeTia.GameplayLevelDefinition levelDefinition = default)
         {
             IntPtr exception;
             IntPtr* __args = stackalloc IntPtr[3];
@@ -109,6 +109,6 @@ namespace Il2CppTelmeTia;
             // callers must handle a missing accent sprite.
             var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetZoneAccent_Public_Static_ManagedAddressableAsset_1_Sprite_MissionDefinition_GameplayLevelCategory_GameplayLevelDefinition_0, IntPtr.Zero, (void**) __args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppLorsalio.ManagedAddressableAsset<UnityEngine.Sprite>>(__result);
+            return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppTelmeTia.ManagedAddressableAsset<UnityEngine.Sprite>>(__result);
         }
     }

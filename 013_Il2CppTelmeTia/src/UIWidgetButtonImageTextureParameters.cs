@@ -52,8 +52,8 @@ public class UIWidgetButtonImageTextureParameters : Il2CppLorsalio.UIWidgetButto
         {
             // The field's address is the object pointer plus the offset taken from the native
             // field info.
-            var field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Image));
-            var num = *(IntPtr*)field;
+            var @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Image));
+            var num = *(IntPtr*)@field;
             AssetReferenceAtlasedSprite result;
             // A zero pointer gives null instead of a wrapper.
             if (num != IntPtr.Zero)

@@ -1,3 +1,5 @@
+using System;
+
 namespace Il2CppTelmeTia;
 
 public sealed class UIWidgetToggleDreamPowerSlotParameters : Il2CppSystem.Object {

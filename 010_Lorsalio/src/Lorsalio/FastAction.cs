@@ -17,28 +17,4 @@ namespace Lorsalio
         public static FastAction operator +(FastAction fastAction, Action action) { fastAction ??= new FastAction(); fastAction.Add(action); return fastAction; }
         public static FastAction operator -(FastAction fastAction, Action action) { fastAction?.Remove(action); return fastAction; }
     }
-
-    public class FastAction<T1>
-    {
-        private Action<T1> m_invocationList;
-
-        public void Add(Action<T1> action) { m_invocationList += action; }
-        public void Remove(Action<T1> action) { m_invocationList -= action; }
-        public void Invoke(T1 arg1) { m_invocationList?.Invoke(arg1); }
-
-        public static FastAction<T1> operator +(FastAction<T1> fastAction, Action<T1> action) { fastAction ??= new FastAction<T1>(); fastAction.Add(action); return fastAction; }
-        public static FastAction<T1> operator -(FastAction<T1> fastAction, Action<T1> action) { fastAction?.Remove(action); return fastAction; }
-    }
-
-    public class FastAction<T1, T2>
-    {
-        private Action<T1, T2> m_invocationList;
-
-        public void Add(Action<T1, T2> action) { m_invocationList += action; }
-        public void Remove(Action<T1, T2> action) { m_invocationList -= action; }
-        public void Invoke(T1 arg1, T2 arg2) { m_invocationList?.Invoke(arg1, arg2); }
-
-        public static FastAction<T1, T2> operator +(FastAction<T1, T2> fastAction, Action<T1, T2> action) { fastAction ??= new FastAction<T1, T2>(); fastAction.Add(action); return fastAction; }
-        public static FastAction<T1, T2> operator -(FastAction<T1, T2> fastAction, Action<T1, T2> action) { fastAction?.Remove(action); return fastAction; }
-    }
 }

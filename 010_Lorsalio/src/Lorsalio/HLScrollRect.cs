@@ -1,12 +1,13 @@
 using UnityEngine;
 using UnityEngine.Events;
+using UnityEngine.EventSystems;
 using UnityEngine.UI;
 
 namespace Lorsalio
 {
     /// <summary>
-    /// A ScrollRect that reports drags, takes position nudges and eases its content towards a
-    /// target position each frame.
+    /// A ScrollRect that keeps the state of the current drag for its subclasses and reports the
+    /// end of a drag.
     /// </summary>
     public class HLScrollRect : ScrollRect
     {
@@ -23,6 +24,22 @@ namespace Lorsalio
 
         protected virtual void LateUpdate()
         {
+        }
+
+        public override void OnBeginDrag(PointerEventData eventData)
+        {
+            base.OnBeginDrag(eventData);
+            m_dragging = true;
+            m_scroll_started = true;
+            m_PointerStartLocalCursor = viewRect.InverseTransformPoint(eventData.position);
+            m_ContentStartPosition = content.anchoredPosition;
+        }
+
+        public override void OnEndDrag(PointerEventData eventData)
+        {
+            base.OnEndDrag(eventData);
+            m_dragging = false;
+            onDragEnd.Invoke();
         }
 
         /// <summary>Moves the content by delta at once, as a scroll step.</summary>

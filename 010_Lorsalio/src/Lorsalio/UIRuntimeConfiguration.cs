@@ -3,17 +3,15 @@ using UnityEngine;
 namespace Lorsalio
 {
     /// <summary>
-    /// Runtime UI settings of the running app: the safe bands at the top and bottom of the screen.
+    /// The runtime UI settings asset of the running app.
     /// </summary>
     public class UIRuntimeConfiguration : ScriptableObject
     {
-        public static UIRuntimeConfiguration Instance { get; set; }
-
-        public static UIRuntimeConfiguration configuration => Instance;
-
+        /// <summary>Finds the loaded configuration asset; false when none is loaded.</summary>
         public static bool TryGet(out UIRuntimeConfiguration configuration)
         {
-            configuration = Instance;
+            Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppArrayBase<UIRuntimeConfiguration> loaded = Resources.FindObjectsOfTypeAll<UIRuntimeConfiguration>();
+            configuration = loaded.Length > 0 ? loaded[0] : null;
             return configuration != null;
         }
     }

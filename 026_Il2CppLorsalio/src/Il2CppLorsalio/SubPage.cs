@@ -9,7 +9,6 @@ using UnityEngine.Events;
 
 namespace Il2CppLorsalio;
 
-[StructLayout(LayoutKind.Sequential, Size = 1)]
 public class SubPage : MonoBehaviour
 {
 	static SubPage()

@@ -15,6 +15,12 @@ namespace Il2CppInterop.Runtime
         {
             if (returnedException != IntPtr.Zero) throw new Il2CppException(returnedException);
         }
+
+        // The form for callers that take the exception from il2cpp_runtime_invoke as `out Il2CppException`.
+        public static void RaiseExceptionIfNecessary(Il2CppException exception)
+        {
+            if (exception != null) throw exception;
+        }
     }
 
     public static class Il2CppType

@@ -7,5 +7,10 @@ namespace Il2CppCinemachine
     {
         public CinemachineExtension(IntPtr pointer) : base(pointer) { }
         public CinemachineExtension() : base() { }
+
+        // Unity messages the package's extensions implement as virtual methods; the stand-in's do nothing.
+        public virtual void Awake() { }
+        public virtual void OnEnable() { }
+        public virtual void OnDestroy() { }
     }
 }

@@ -1,0 +1,2 @@
+// Makes the namespace Il2CppLorsalio.Attributes exist: a `using` in this folder names it and no type of the tree is in it.
+namespace Il2CppLorsalio.Attributes { internal static class NamespaceAnchor { } }
