@@ -45,11 +45,11 @@ public unsafe class BossState_DecideMovementOrAttack : BossState_DecideMovement
     public static Il2CppLorsalio.IFSMState ConstructInstance(Il2CppLorsalio.FiniteStateMachine fsm, Il2CppLorsalio.FSMIdentifier transitionId, System.String jsonCtorArgs)
     {
         var il2cpp_object_pointer_stack = stackalloc void*[3];
-        il2cpp_object_pointer_stack[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fsm);
+        il2cpp_object_pointer_stack[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fsm);
         // The identifier is a value type, so its boxed copy is unboxed and the raw value is
         // passed; passing null throws here before any native call is made.
-        il2cpp_object_pointer_stack[1] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(transitionId));
-        il2cpp_object_pointer_stack[2] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(jsonCtorArgs);
+        il2cpp_object_pointer_stack[1] = (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(transitionId));
+        il2cpp_object_pointer_stack[2] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(jsonCtorArgs);
         System.IntPtr exc = default(System.IntPtr);
         System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConstructInstance_Public_Static_IFSMState_FiniteStateMachine_FSMIdentifier_String_0, default(System.IntPtr), (void**)il2cpp_object_pointer_stack, out exc);
         // A native exception is rethrown as a managed one, so the null check below only runs after
@@ -75,10 +75,10 @@ public unsafe class BossState_DecideMovementOrAttack : BossState_DecideMovement
     public BossState_DecideMovementOrAttack(Il2CppLorsalio.FiniteStateMachine fsm, Il2CppLorsalio.FSMIdentifier stateId, AttackAbilityJSONCtorArgs ctorArgs) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<BossState_DecideMovementOrAttack>.NativeClassPtr))
     {
         var il2cpp_object_pointer_stack = stackalloc void*[3];
-        il2cpp_object_pointer_stack[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fsm);
+        il2cpp_object_pointer_stack[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fsm);
         // As in the factory, the state identifier is passed by value, and null is rejected.
-        il2cpp_object_pointer_stack[1] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(stateId));
-        il2cpp_object_pointer_stack[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(ctorArgs);
+        il2cpp_object_pointer_stack[1] = (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(stateId));
+        il2cpp_object_pointer_stack[2] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(ctorArgs);
         System.IntPtr exc = default(System.IntPtr);
         System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_FiniteStateMachine_FSMIdentifier_AttackAbilityJSONCtorArgs_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_object_pointer_stack, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -92,8 +92,8 @@ public unsafe class BossState_DecideMovementOrAttack : BossState_DecideMovement
     {
         var il2cpp_pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var il2cpp_object_pointer_stack = stackalloc void*[2];
-        il2cpp_object_pointer_stack[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(user);
-        il2cpp_object_pointer_stack[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(action);
+        il2cpp_object_pointer_stack[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(user);
+        il2cpp_object_pointer_stack[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(action);
         System.IntPtr exc = default(System.IntPtr);
         System.IntPtr il2cpp_method_pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DoOnEnter_Protected_Virtual_Void_IGraphUser_FSMStateChangeAction_0);
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(il2cpp_method_pointer, il2cpp_pointer, (void**)il2cpp_object_pointer_stack, out exc);

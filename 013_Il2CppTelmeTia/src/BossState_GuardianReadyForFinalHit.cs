@@ -32,10 +32,10 @@ public unsafe class BossState_GuardianReadyForFinalHit : ActorState
     public BossState_GuardianReadyForFinalHit(Il2CppLorsalio.FiniteStateMachine fsm, Il2CppLorsalio.FSMIdentifier stateId, BaseJSONCtorArgs ctorArgs) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BossState_GuardianReadyForFinalHit>.NativeClassPtr))
     {
         var il2cpp_object_pointer_stack = stackalloc void*[3];
-        il2cpp_object_pointer_stack[0] = IL2CPP.Il2CppObjectBaseToPtr(fsm);
+        il2cpp_object_pointer_stack[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(fsm);
         // The identifier is unboxed and passed by value, and a null identifier throws.
-        il2cpp_object_pointer_stack[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(stateId));
-        il2cpp_object_pointer_stack[2] = IL2CPP.Il2CppObjectBaseToPtr(ctorArgs);
+        il2cpp_object_pointer_stack[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(stateId));
+        il2cpp_object_pointer_stack[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(ctorArgs);
         IntPtr exc = default(IntPtr);
         IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_FiniteStateMachine_FSMIdentifier_BaseJSONCtorArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_object_pointer_stack, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -48,9 +48,9 @@ public unsafe class BossState_GuardianReadyForFinalHit : ActorState
     public static Il2CppLorsalio.IFSMState ConstructInstance(Il2CppLorsalio.FiniteStateMachine fsm, Il2CppLorsalio.FSMIdentifier transitionId, System.String jsonCtorArgs)
     {
         var il2cpp_object_pointer_stack = stackalloc void*[3];
-        il2cpp_object_pointer_stack[0] = IL2CPP.Il2CppObjectBaseToPtr(fsm);
-        il2cpp_object_pointer_stack[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(transitionId));
-        il2cpp_object_pointer_stack[2] = IL2CPP.ManagedStringToIl2Cpp(jsonCtorArgs);
+        il2cpp_object_pointer_stack[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(fsm);
+        il2cpp_object_pointer_stack[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(transitionId));
+        il2cpp_object_pointer_stack[2] = (void*)IL2CPP.ManagedStringToIl2Cpp(jsonCtorArgs);
         IntPtr exc = default(IntPtr);
         IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConstructInstance_Public_Static_IFSMState_FiniteStateMachine_FSMIdentifier_String_0, default(IntPtr), (void**)il2cpp_object_pointer_stack, out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -76,8 +76,8 @@ public unsafe class BossState_GuardianReadyForFinalHit : ActorState
     {
         var il2cpp_pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var il2cpp_object_pointer_stack = stackalloc void*[2];
-        il2cpp_object_pointer_stack[0] = IL2CPP.Il2CppObjectBaseToPtr(user);
-        il2cpp_object_pointer_stack[1] = IL2CPP.Il2CppObjectBaseToPtr(action);
+        il2cpp_object_pointer_stack[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(user);
+        il2cpp_object_pointer_stack[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(action);
         IntPtr exc = default(IntPtr);
         IntPtr il2cpp_method_pointer = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DoOnEnter_Protected_Virtual_Void_IGraphUser_FSMStateChangeAction_0);
         IL2CPP.il2cpp_runtime_invoke(il2cpp_method_pointer, il2cpp_pointer, (void**)il2cpp_object_pointer_stack, out exc);

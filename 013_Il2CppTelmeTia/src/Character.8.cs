@@ -76,11 +76,11 @@ namespace Il2CppTelmeTia
 			{
 				// Il2CppObjectBaseToPtrNotNull throws if this wrapper no longer points at a native
 				// object, so every access needs a live native character.
-				return *(float*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Character.bqv));
+				return *(float*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Character.NativeFieldInfoPtr__TimeSecondsLastAirborne_k__BackingField));
 			}
 			set
 			{
-				*(float*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Character.bqv)) = value;
+				*(float*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Character.NativeFieldInfoPtr__TimeSecondsLastAirborne_k__BackingField)) = value;
 			}
 		}
 
@@ -92,11 +92,11 @@ namespace Il2CppTelmeTia
 		{
 			get
 			{
-				return *(CharacterId*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Character.bqw));
+				return *(CharacterId*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Character.NativeFieldInfoPtr__IdType_k__BackingField));
 			}
 			set
 			{
-				*(CharacterId*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Character.bqw)) = value;
+				*(CharacterId*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Character.NativeFieldInfoPtr__IdType_k__BackingField)) = value;
 			}
 		}
 
@@ -108,11 +108,11 @@ namespace Il2CppTelmeTia
 		{
 			get
 			{
-				return *(UnityEngine.Vector3*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Character.bqx));
+				return *(UnityEngine.Vector3*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Character.NativeFieldInfoPtr__AppliedConstantDirectionModifier_k__BackingField));
 			}
 			set
 			{
-				*(UnityEngine.Vector3*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Character.bqx)) = value;
+				*(UnityEngine.Vector3*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Character.NativeFieldInfoPtr__AppliedConstantDirectionModifier_k__BackingField)) = value;
 			}
 		}
 

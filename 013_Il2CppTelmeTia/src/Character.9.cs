@@ -85,9 +85,8 @@ public partial class Character : Actor
 	{
 		get
 		{
-			// The offset is resolved through Character.brc, not through a field pointer named
-			// after the property. Keep that handle if the field bindings are regenerated.
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Character.brc);
+			// The offset is resolved through the handle of the <Definition>k__BackingField field.
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Character.NativeFieldInfoPtr__Definition_k__BackingField);
 			nint num2 = *(nint*)(void*)num;
 			// A zero pointer in the field means no definition is assigned. It maps to null instead
 			// of a wrapper around address zero.
@@ -105,7 +104,7 @@ public partial class Character : Actor
 			// Reference fields go through the write-barrier stub and are never stored raw, so the
 			// native garbage collector sees the new reference. Passing null stores a zero pointer,
 			// which the getter then reads back as null.
-			IL2CPP.FieldWriteWbarrierStub(num, (nint)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(Character.brc)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.FieldWriteWbarrierStub(num, (nint)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(Character.NativeFieldInfoPtr__Definition_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
 

@@ -10,7 +10,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 namespace Il2CppTelmeTia;
 
-[StructLayout(LayoutKind.Sequential, Size = 1)]
 public class CharacterAbilityDefinition_TransporterProximity : CharacterAbilityDefinition_RailsHoming
 {
 	private static readonly IntPtr NativeMethodInfoPtr_get_ScriptType_Public_Virtual_get_Type_0;

@@ -19,7 +19,7 @@ public class CharacterAbility_HomingAttackGround : CharacterAbility_HomingAttack
         IntPtr exc;
 
         var __params = stackalloc void*[1] {
-                IL2CPP.Il2CppObjectBaseToPtr(target)
+                (void*)IL2CPP.Il2CppObjectBaseToPtr(target)
             };
 
         // The method is looked up on the object's runtime class, so a native override in a

@@ -19,7 +19,7 @@ public class CharacterAbility_HomingAttackGroundRolling : CharacterAbility_Homin
         IntPtr exc;
 
         var __params = stackalloc void*[1] {
-                IL2CPP.Il2CppObjectBaseToPtr(brain)
+                (void*)IL2CPP.Il2CppObjectBaseToPtr(brain)
             };
 
         // Virtual lookup means a native subclass override of the activation check wins over this

@@ -19,7 +19,7 @@ public class CharacterAbility_HomingAttackGroundRunning : CharacterAbility_Homin
         IntPtr exc;
 
         var __params = stackalloc void*[1] {
-                IL2CPP.Il2CppObjectBaseToPtr(brain)
+                (void*)IL2CPP.Il2CppObjectBaseToPtr(brain)
             };
 
         // Dispatch goes through the object's runtime class, so a native subclass override of the
@@ -41,7 +41,7 @@ public class CharacterAbility_HomingAttackGroundRunning : CharacterAbility_Homin
         IntPtr exc;
 
         var __params = stackalloc void*[1] {
-                IL2CPP.Il2CppObjectBaseToPtr(target)
+                (void*)IL2CPP.Il2CppObjectBaseToPtr(target)
             };
 
         // A null target is passed as a null pointer; how it is handled is up to the native method.

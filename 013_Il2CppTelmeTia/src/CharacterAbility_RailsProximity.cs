@@ -70,7 +70,7 @@ public class CharacterAbility_RailsProximity<T> : CharacterAbility_TargetingHomi
         IntPtr exc;
 
         var __params = stackalloc void*[1] {
-                IL2CPP.Il2CppObjectBaseToPtr(extraInfo)
+                (void*)IL2CPP.Il2CppObjectBaseToPtr(extraInfo)
             };
 
         var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDebugExtraInfo_Protected_Virtual_Void_StringBuilder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out exc);

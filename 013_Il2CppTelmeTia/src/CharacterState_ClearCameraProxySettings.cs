@@ -43,7 +43,7 @@ public class CharacterState_ClearCameraProxySettings : FSMState_Trigger
     {
         IntPtr exc = default(IntPtr);
         void** param = stackalloc void*[3];
-        *param = IL2CPP.Il2CppObjectBaseToPtr(fsm);
+        *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(fsm);
         *(IntPtr*)((nint)param + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(stateId));
         *(IntPtr*)((nint)param + (nint)2 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(ctorArgs);
         IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_FiniteStateMachine_FSMIdentifier_TriggerJSONCtorArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
@@ -58,7 +58,7 @@ public class CharacterState_ClearCameraProxySettings : FSMState_Trigger
     {
         IntPtr exc = default(IntPtr);
         void** param = stackalloc void*[3];
-        *param = IL2CPP.Il2CppObjectBaseToPtr(fsm);
+        *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(fsm);
         *(IntPtr*)((nint)param + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(transitionId));
         *(IntPtr*)((nint)param + (nint)2 * (nint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(jsonCtorArgs);
         // A static call, so no instance pointer is passed.
@@ -76,7 +76,7 @@ public class CharacterState_ClearCameraProxySettings : FSMState_Trigger
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** param = stackalloc void*[2];
-        *param = IL2CPP.Il2CppObjectBaseToPtr(user);
+        *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(user);
         *(IntPtr*)((nint)param + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(action);
         IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InvokeTriggerStart_Protected_Virtual_Void_IGraphUser_FSMStateChangeAction_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);

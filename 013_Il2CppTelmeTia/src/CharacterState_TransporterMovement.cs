@@ -71,7 +71,7 @@ public class CharacterState_TransporterMovement : CharacterState_Ability<Charact
     {
         IntPtr exc = default(IntPtr);
         void** param = stackalloc void*[3];
-        *param = IL2CPP.Il2CppObjectBaseToPtr(fsm);
+        *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(fsm);
         *(IntPtr*)((nint)param + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(stateId));
         *(IntPtr*)((nint)param + (nint)2 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(ctorArgs);
         IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_FiniteStateMachine_FSMIdentifier_AbilityJSONCtorArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
@@ -88,7 +88,7 @@ public class CharacterState_TransporterMovement : CharacterState_Ability<Charact
     {
         IntPtr exc = default(IntPtr);
         void** param = stackalloc void*[3];
-        *param = IL2CPP.Il2CppObjectBaseToPtr(fsm);
+        *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(fsm);
         *(IntPtr*)((nint)param + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(transitionId));
         *(IntPtr*)((nint)param + (nint)2 * (nint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(jsonCtorArgs);
         // A static call, so no instance pointer is passed.
@@ -107,7 +107,7 @@ public class CharacterState_TransporterMovement : CharacterState_Ability<Charact
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** param = stackalloc void*[2];
-        *param = IL2CPP.Il2CppObjectBaseToPtr(user);
+        *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(user);
         *(IntPtr*)((nint)param + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(action);
         // Resolves the override on the object's runtime class, so a native subclass's DoOnEnter
         // runs instead of this type's own.
@@ -124,7 +124,7 @@ public class CharacterState_TransporterMovement : CharacterState_Ability<Charact
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** param = stackalloc void*[3];
-        *param = IL2CPP.Il2CppObjectBaseToPtr(character);
+        *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(character);
         *(IntPtr*)((nint)param + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(fromLocation));
         *(IntPtr*)((nint)param + (nint)2 * (nint)sizeof(IntPtr)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(toLocation));
         IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSurfaceChanged_Private_Void_Character_SurfaceLocation_SurfaceLocation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
@@ -140,7 +140,7 @@ public class CharacterState_TransporterMovement : CharacterState_Ability<Charact
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** param = stackalloc void*[2];
-        *param = IL2CPP.Il2CppObjectBaseToPtr(user);
+        *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(user);
         *(IntPtr*)((nint)param + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(action);
         IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DoOnLeave_Protected_Virtual_Void_IGraphUser_FSMStateChangeAction_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -154,7 +154,7 @@ public class CharacterState_TransporterMovement : CharacterState_Ability<Charact
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** param = stackalloc void*[1];
-        *param = IL2CPP.Il2CppObjectBaseToPtr(character);
+        *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(character);
         IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OrientateToTracker_Private_Void_Character_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -168,7 +168,7 @@ public class CharacterState_TransporterMovement : CharacterState_Ability<Charact
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** param = stackalloc void*[2];
-        *param = IL2CPP.Il2CppObjectBaseToPtr(character);
+        *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(character);
         *(IntPtr*)((nint)param + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(ability);
         IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OrientateOnExit_Private_Void_Character_CharacterAbility_MovementTransporter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -183,7 +183,7 @@ public class CharacterState_TransporterMovement : CharacterState_Ability<Charact
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** param = stackalloc void*[1];
-        *param = IL2CPP.Il2CppObjectBaseToPtr(character);
+        *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(character);
         IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OverrideProxy_Private_Void_Character_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -193,7 +193,7 @@ public class CharacterState_TransporterMovement : CharacterState_Ability<Charact
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         void** param = stackalloc void*[1];
-        *param = IL2CPP.Il2CppObjectBaseToPtr(character);
+        *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(character);
         IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetProxy_Private_Void_Character_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

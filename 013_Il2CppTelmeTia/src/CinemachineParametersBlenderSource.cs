@@ -29,6 +29,8 @@ public class CinemachineParametersBlenderSource : TimeScaledComponent_SDT
 
 	private static readonly nint NativeMethodInfoPtr_InternalUpdate_Protected_Virtual_Void_Single_0;
 
+	private static readonly nint NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0;
+
 	private static readonly nint NativeMethodInfoPtr_UpdateBlendValue_Protected_Void_Single_Single_0;
 
 	private static readonly nint NativeMethodInfoPtr__ctor_Protected_Void_0;
@@ -78,6 +80,7 @@ public class CinemachineParametersBlenderSource : TimeScaledComponent_SDT
 		NativeMethodInfoPtr_UpdateBlendValue_Protected_Void_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CinemachineParametersBlenderSource>.NativeClassPtr, 100666841);
 		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CinemachineParametersBlenderSource>.NativeClassPtr, 100666842);
 		NativeMethodInfoPtr__Start_b__7_0_Private_Void_CharacterManager_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CinemachineParametersBlenderSource>.NativeClassPtr, 100666843);
+		NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CinemachineParametersBlenderSource>.NativeClassPtr, false, "Reset", "System.Void");
 	}
 
 	/// <summary>
@@ -88,6 +91,15 @@ public class CinemachineParametersBlenderSource : TimeScaledComponent_SDT
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
+		Il2CppException.RaiseExceptionIfNecessary(ptr);
+	}
+
+	/// <summary>
+	/// Virtual in the native class: resolved on the object's own class, so a subclass's Reset runs.
+	/// </summary>
+	public virtual unsafe void Reset()
+	{
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_Reset_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 

@@ -194,7 +194,7 @@ namespace Il2CppTelmeTia
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
-        public unsafe void OnCloudValid(Cloud cloud)
+        public unsafe void OnCloudValid(Il2CppRalvoDex.Plugin.Cloud cloud)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;

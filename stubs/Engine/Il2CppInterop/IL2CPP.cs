@@ -77,6 +77,8 @@ namespace Il2CppInterop.Runtime
 
         public static void FieldWriteWbarrierStub(IntPtr referencingObject, IntPtr nativeField, IntPtr referencedObject, short unused = 0) => *(IntPtr*)nativeField = referencedObject;
 
+        public static void FieldWriteWbarrierStub(IntPtr il2CppPointer, IntPtr fieldPtr, IntPtr value, int unused = 0) => *(IntPtr*)fieldPtr = value;
+
         // ---- calls: no game code runs; the result is a fresh zeroed box ----
         static IntPtr Invoke() => NativeRuntime.ObjectNew(IntPtr.Zero, 1);
 

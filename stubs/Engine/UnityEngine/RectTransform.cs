@@ -44,10 +44,21 @@ namespace UnityEngine
             }
         }
 
-        public Vector2 anchorMin { get => RState.AnchorMin; set { var ap = anchoredPosition; RState.AnchorMin = value; anchoredPosition = ap; } }
-        public Vector2 anchorMax { get => RState.AnchorMax; set { var ap = anchoredPosition; RState.AnchorMax = value; anchoredPosition = ap; } }
-        public Vector2 sizeDelta { get => RState.SizeDelta; set => RState.SizeDelta = value; }
-        public Vector2 pivot { get => RState.Pivot; set { var ap = anchoredPosition; RState.Pivot = value; anchoredPosition = ap; } }
+        public Vector2 anchorMin { get => RState.AnchorMin; set => KeepingAnchoredPositions(() => RState.AnchorMin = value); }
+        public Vector2 anchorMax { get => RState.AnchorMax; set => KeepingAnchoredPositions(() => RState.AnchorMax = value); }
+        public Vector2 sizeDelta { get => RState.SizeDelta; set => KeepingAnchoredPositions(() => RState.SizeDelta = value); }
+        public Vector2 pivot { get => RState.Pivot; set => KeepingAnchoredPositions(() => RState.Pivot = value); }
+
+        /// <summary>Applies a change of this rect and keeps the anchored positions of this rect and
+        /// every RectTransform below it, as the engine does (positions follow the anchors).</summary>
+        void KeepingAnchoredPositions(Action change)
+        {
+            var kept = new List<(RectTransform rect, Vector2 anchored)>();
+            void Collect(Transform t) { if (t is RectTransform r) kept.Add((r, r.anchoredPosition)); foreach (var c in t.Children) Collect(c); }
+            Collect(this);
+            change();
+            foreach (var (rect, anchored) in kept) rect.anchoredPosition = anchored;
+        }
         public Vector2 anchoredPosition
         {
             get => (Vector2)localPosition - AnchorReference;
@@ -82,7 +93,7 @@ namespace UnityEngine
         public void SetSizeWithCurrentAnchors(Axis axis, float size)
         {
             var pr = ParentRect; var s = RState; int i = (int)axis;
-            var sd = s.SizeDelta; sd[i] = size - (i == 0 ? pr.width : pr.height) * (s.AnchorMax[i] - s.AnchorMin[i]); s.SizeDelta = sd;
+            var sd = s.SizeDelta; sd[i] = size - (i == 0 ? pr.width : pr.height) * (s.AnchorMax[i] - s.AnchorMin[i]); sizeDelta = sd;
         }
 
         public void SetInsetAndSizeFromParentEdge(Edge edge, float inset, float size)
@@ -90,7 +101,7 @@ namespace UnityEngine
             int axis = edge == Edge.Top || edge == Edge.Bottom ? 1 : 0;
             bool end = edge == Edge.Top || edge == Edge.Right;
             var min = anchorMin; var max = anchorMax; min[axis] = max[axis] = end ? 1 : 0;
-            RState.AnchorMin = min; RState.AnchorMax = max;
+            anchorMin = min; anchorMax = max;
             var sd = sizeDelta; sd[axis] = size; sizeDelta = sd;
             var ap = anchoredPosition; ap[axis] = end ? -inset - size * (1 - pivot[axis]) : inset + size * pivot[axis]; anchoredPosition = ap;
         }

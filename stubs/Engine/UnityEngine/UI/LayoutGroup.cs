@@ -98,11 +98,9 @@ namespace UnityEngine.UI
         /// <summary>Children are placed from the parent's upper-left corner, as the engine anchors them.</summary>
         static void Anchor(RectTransform rect, int axis)
         {
-            var ap = rect.anchoredPosition;
             var min = rect.anchorMin; var max = rect.anchorMax;
             min[axis] = max[axis] = axis == 0 ? 0 : 1;
-            rect.RState.AnchorMin = min; rect.RState.AnchorMax = max;
-            rect.anchoredPosition = ap;
+            rect.anchorMin = min; rect.anchorMax = max;
         }
 
         protected bool isRootLayoutGroup => transform.parent == null || transform.parent.GetComponent<ILayoutGroup>() == null;
