@@ -14,6 +14,8 @@ namespace Tests
 
         static (ScaleToTarget Scaler, TimeManager Time, GameObject[] Objects) NewScaler()
         {
+            // RmxTime finds the scene's TimeManager: only this test's one may be there.
+            foreach (var old in Object.FindObjectsOfType<TimeManager>()) Object.DestroyImmediate(old.gameObject);
             var timeObject = new GameObject("time");
             var time = timeObject.AddComponent<TimeManager>();
             var go = new GameObject("scaled");

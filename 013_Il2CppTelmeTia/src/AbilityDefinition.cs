@@ -19,7 +19,6 @@ public class AbilityDefinition : UnityEngine.ScriptableObject
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AbilityDefinition>.NativeClassPtr);
 		NativeMethodInfoPtr_CalculateCachedValues_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AbilityDefinition>.NativeClassPtr, false, "CalculateCachedValues", "System.Void");
 		NativeMethodInfoPtr_get_ScriptType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AbilityDefinition>.NativeClassPtr, false, "get_ScriptType", "System.Type");
-		NativeMethodInfoPtr_set_ScriptType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AbilityDefinition>.NativeClassPtr, false, "set_ScriptType", "System.Void", "System.Type");
 		NativeMethodInfoPtr_OnValidate_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AbilityDefinition>.NativeClassPtr, false, "OnValidate", "System.Void");
 	}
 
@@ -31,8 +30,6 @@ public class AbilityDefinition : UnityEngine.ScriptableObject
 	private static readonly IntPtr NativeMethodInfoPtr_CalculateCachedValues_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_get_ScriptType_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_set_ScriptType_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_OnValidate_0;
 
@@ -49,13 +46,6 @@ public class AbilityDefinition : UnityEngine.ScriptableObject
 			IntPtr __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_get_ScriptType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Type>(__result);
-		}
-		set
-		{
-			IntPtr* __args = stackalloc IntPtr[1];
-			__args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_set_ScriptType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out IntPtr exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 

@@ -24,11 +24,11 @@ public class ActorAbility : Il2CppSystem.Object
 		NativeMethodInfoPtr_GetDebugExtraInfo_StringBuilder = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActorAbility>.NativeClassPtr, false, "GetDebugExtraInfo", "System.Void", "System.Text.StringBuilder");
 		NativeMethodInfoPtr_IsControlContinuous_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActorAbility>.NativeClassPtr, false, "IsControlContinuous", "System.Boolean");
 		NativeMethodInfoPtr_Close_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActorAbility>.NativeClassPtr, false, "Close", "System.Void");
-		NativeMethodInfoPtr_SetCameraOverrides_CameraAbilityDefinition_Transform = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActorAbility>.NativeClassPtr, false, "SetCameraOverrides", "System.Void", "CameraAbilityDefinition", "UnityEngine.Transform");
-		NativeMethodInfoPtr_IsBrainImpulseActive_CharacterBrain = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActorAbility>.NativeClassPtr, false, "IsBrainImpulseActive", "System.Boolean", "CharacterBrain");
+		NativeMethodInfoPtr_SetCameraOverrides_CameraAbilityDefinition_Transform = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActorAbility>.NativeClassPtr, false, "SetCameraOverrides", "System.Void", "TelmeTia.CameraAbilityDefinition", "UnityEngine.Transform");
+		NativeMethodInfoPtr_IsBrainImpulseActive_CharacterBrain = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActorAbility>.NativeClassPtr, false, "IsBrainImpulseActive", "System.Boolean", "TelmeTia.CharacterBrain");
 		NativeMethodInfoPtr_EndBrainImpulse_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActorAbility>.NativeClassPtr, false, "EndBrainImpulse", "System.Void");
-		NativeMethodInfoPtr_GetFormType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActorAbility>.NativeClassPtr, false, "GetFormType", "ActorFormType");
-		NativeMethodInfoPtr_GetAnimationDefinition_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActorAbility>.NativeClassPtr, false, "GetAnimationDefinition", "ActorAnimationDefinition");
+		NativeMethodInfoPtr_GetFormType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActorAbility>.NativeClassPtr, false, "GetFormType", "TelmeTia.ActorFormType");
+		NativeMethodInfoPtr_GetAnimationDefinition_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActorAbility>.NativeClassPtr, false, "GetAnimationDefinition", "TelmeTia.ActorAnimationDefinition");
 		NativeMethodInfoPtr_OnDrawGizmosSelected_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActorAbility>.NativeClassPtr, false, "OnDrawGizmosSelected", "System.Boolean");
 		NativeMethodInfoPtr_GetUIText_StringBuilder = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActorAbility>.NativeClassPtr, false, "GetUIText", "System.Boolean", "System.Text.StringBuilder");
 		NativeMethodInfoPtr_OnSurfaceChanged_ISurface = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActorAbility>.NativeClassPtr, false, "OnSurfaceChanged", "System.Void", "Lorsalio.ISurface");

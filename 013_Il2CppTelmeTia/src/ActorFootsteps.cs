@@ -17,7 +17,7 @@ public class ActorFootsteps : UnityEngine.MonoBehaviour
 	{
 		Il2CppClassPointerStore<ActorFootsteps>.NativeClassPtr = IL2CPP.GetIl2CppClass("Game.Runtime.dll", "TelmeTia", "ActorFootsteps");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ActorFootsteps>.NativeClassPtr);
-		NativeMethodInfoPtr_InitialiseActor_Actor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActorFootsteps>.NativeClassPtr, false, "InitialiseActor", "System.Void", "Actor");
+		NativeMethodInfoPtr_InitialiseActor_Actor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ActorFootsteps>.NativeClassPtr, false, "InitialiseActor", "System.Void", "TelmeTia.Actor");
 	}
 
 	public ActorFootsteps(IntPtr pointer)

@@ -2,6 +2,17 @@ namespace Il2CppTelmeTia;
 
 public static class ActorMovementUtilities
 {
+	/// <summary>
+	/// Resolves the native class and the handles of the methods below by name (a static class
+	/// cannot be a type argument, so the class pointer stays local).
+	/// </summary>
+	static ActorMovementUtilities()
+	{
+		nint classPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Game.Runtime.dll", "TelmeTia", "ActorMovementUtilities");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeMethodInfoPtr_GetSlopeAngle_Public_Static_Single_Actor_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetSlopeAngle", "System.Single", "TelmeTia.Actor");
+		NativeMethodInfoPtr_OrientateHeadingToForward_Public_Static_Void_Actor_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "OrientateHeadingToForward", "System.Void", "TelmeTia.Actor");
+	}
 
 	private static readonly nint NativeMethodInfoPtr_GetSlopeAngle_Public_Static_Single_Actor_0;
 

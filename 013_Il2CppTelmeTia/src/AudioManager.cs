@@ -17,7 +17,7 @@ public class AudioManager : Il2CppSystem.Object
 	{
 		Il2CppClassPointerStore<AudioManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Game.Runtime.dll", "TelmeTia", "AudioManager");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AudioManager>.NativeClassPtr);
-		NativeMethodInfoPtr_PlayOneShotAtSource_HLAudioClipIdentifier_HLAudioSourceIdentifier_Int32_Single = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AudioManager>.NativeClassPtr, false, "PlayOneShotAtSource", "System.Void", "HLAudioClipIdentifier", "HLAudioSourceIdentifier", "System.Int32", "System.Single");
+		NativeMethodInfoPtr_PlayOneShotAtSource_HLAudioClipIdentifier_HLAudioSourceIdentifier_Int32_Single = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AudioManager>.NativeClassPtr, false, "PlayOneShotAtSource", "System.Void", "TelmeTia.HLAudioClipIdentifier", "TelmeTia.HLAudioSourceIdentifier", "System.Int32", "System.Single");
 	}
 
 	public AudioManager(IntPtr pointer)

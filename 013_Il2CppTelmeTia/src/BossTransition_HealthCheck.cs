@@ -39,7 +39,7 @@ namespace Il2CppTelmeTia
         public static IFSMTransition ConstructInstance(FiniteStateMachine fsm, FSMIdentifier transitionId, string jsonCtorArgs)
         {
             var ctorArgs = JsonSerializer.Deserialize<HealthJSONCtorArgs>(jsonCtorArgs);
-            return new BossTransition_HealthCheck(fsm, transitionId, ctorArgs);
+            return new BossTransition_HealthCheck(fsm, transitionId, ctorArgs).Cast<IFSMTransition>();
         }
 
         /// <summary>

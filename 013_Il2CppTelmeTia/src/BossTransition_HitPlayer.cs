@@ -22,7 +22,7 @@ namespace Il2CppTelmeTia
         /// </summary>
         public static IFSMTransition ConstructInstance(FiniteStateMachine fsm, FSMIdentifier transitionId, string jsonCtorArgs)
         {
-            return new BossTransition_HitPlayer(fsm, transitionId);
+            return new BossTransition_HitPlayer(fsm, transitionId).Cast<IFSMTransition>();
         }
 
         /// <summary>

@@ -23,7 +23,7 @@ namespace Il2CppTelmeTia
         /// </summary>
         public static IFSMTransition ConstructInstance(FiniteStateMachine fsm, FSMIdentifier transitionId, string jsonCtorArgs)
         {
-            return new BossTransition_InRange(fsm, transitionId);
+            return new BossTransition_InRange(fsm, transitionId).Cast<IFSMTransition>();
         }
     }
 }

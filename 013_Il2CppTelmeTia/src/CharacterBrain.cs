@@ -18,7 +18,6 @@ public class CharacterBrain : UnityEngine.MonoBehaviour
 		Il2CppClassPointerStore<CharacterBrain>.NativeClassPtr = IL2CPP.GetIl2CppClass("Game.Runtime.dll", "TelmeTia", "CharacterBrain");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CharacterBrain>.NativeClassPtr);
 		NativeMethodInfoPtr_get_Enabled_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterBrain>.NativeClassPtr, false, "get_Enabled", "System.Boolean");
-		NativeMethodInfoPtr_set_Enabled_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterBrain>.NativeClassPtr, false, "set_Enabled", "System.Void", "System.Boolean");
 	}
 
 	public CharacterBrain(IntPtr pointer)
@@ -28,8 +27,6 @@ public class CharacterBrain : UnityEngine.MonoBehaviour
 
 	private static readonly IntPtr NativeMethodInfoPtr_get_Enabled_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_set_Enabled_0;
-
 	public unsafe bool Enabled
 	{
 		get
@@ -37,13 +34,6 @@ public class CharacterBrain : UnityEngine.MonoBehaviour
 			IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Enabled_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
-		}
-		set
-		{
-			IntPtr* __args = stackalloc IntPtr[1];
-			__args[0] = (IntPtr)(&value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Enabled_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out IntPtr exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 }

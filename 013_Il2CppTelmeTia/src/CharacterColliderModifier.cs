@@ -17,7 +17,7 @@ public class CharacterColliderModifier : UnityEngine.MonoBehaviour
 	{
 		Il2CppClassPointerStore<CharacterColliderModifier>.NativeClassPtr = IL2CPP.GetIl2CppClass("Game.Runtime.dll", "TelmeTia", "CharacterColliderModifier");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CharacterColliderModifier>.NativeClassPtr);
-		NativeMethodInfoPtr_DoEvaluateConditions_Character = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterColliderModifier>.NativeClassPtr, false, "DoEvaluateConditions", "System.Boolean", "Character");
+		NativeMethodInfoPtr_DoEvaluateConditions_Character = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterColliderModifier>.NativeClassPtr, false, "DoEvaluateConditions", "System.Boolean", "TelmeTia.Character");
 	}
 
 	public CharacterColliderModifier(IntPtr pointer)

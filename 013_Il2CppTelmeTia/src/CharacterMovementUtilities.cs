@@ -6,6 +6,19 @@ namespace Il2CppTelmeTia;
 public unsafe static class CharacterMovementUtilities
 {
    /// <summary>
+   /// Resolves the native class and the handles of the methods below by name (a static class
+   /// cannot be a type argument, so the class pointer stays local).
+   /// </summary>
+   static CharacterMovementUtilities()
+   {
+      System.IntPtr classPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Game.Runtime.dll", "TelmeTia", "CharacterMovementUtilities");
+      Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+      NativeMethodInfoPtr_GetIntendedTurnRotation_Public_Static_Quaternion_Character_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetIntendedTurnRotation", "UnityEngine.Quaternion", "TelmeTia.Character");
+      NativeMethodInfoPtr_GetIntendedToCurrentForwardAngle_Public_Static_Single_Character_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetIntendedToCurrentForwardAngle", "System.Single", "TelmeTia.Character");
+      NativeMethodInfoPtr_GetIntendedToCameraForwardAngle_Public_Static_Single_Character_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetIntendedToCameraForwardAngle", "System.Single", "TelmeTia.Character");
+   }
+
+   /// <summary>
    /// Returns the turning rotation the character intends to make. A null character is passed as a
    /// zero pointer.
    /// </summary>

@@ -17,7 +17,7 @@ public class CharacterTrackingCollider : Il2CppSystem.Object
 	{
 		Il2CppClassPointerStore<CharacterTrackingCollider>.NativeClassPtr = IL2CPP.GetIl2CppClass("Game.Runtime.dll", "TelmeTia", "CharacterTrackingCollider");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CharacterTrackingCollider>.NativeClassPtr);
-		NativeMethodInfoPtr_get_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterTrackingCollider>.NativeClassPtr, false, "get_Type", "CharacterTrackingType");
+		NativeMethodInfoPtr_get_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterTrackingCollider>.NativeClassPtr, false, "get_Type", "TelmeTia.CharacterTrackingType");
 		NativeMethodInfoPtr_OnLeave_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterTrackingCollider>.NativeClassPtr, false, "OnLeave", "System.Void");
 	}
 

@@ -17,7 +17,7 @@ public class CharacterTrackingSurface : Il2CppSystem.Object
 	{
 		Il2CppClassPointerStore<CharacterTrackingSurface>.NativeClassPtr = IL2CPP.GetIl2CppClass("Game.Runtime.dll", "TelmeTia", "CharacterTrackingSurface");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CharacterTrackingSurface>.NativeClassPtr);
-		NativeMethodInfoPtr_get_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterTrackingSurface>.NativeClassPtr, false, "get_Type", "CharacterTrackingType");
+		NativeMethodInfoPtr_get_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterTrackingSurface>.NativeClassPtr, false, "get_Type", "TelmeTia.CharacterTrackingType");
 		NativeMethodInfoPtr_OrientateToGround_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterTrackingSurface>.NativeClassPtr, false, "OrientateToGround", "System.Void");
 	}
 

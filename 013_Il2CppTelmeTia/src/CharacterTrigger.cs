@@ -19,7 +19,7 @@ public class CharacterTrigger : UnityEngine.MonoBehaviour
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CharacterTrigger>.NativeClassPtr);
 		NativeMethodInfoPtr_Awake_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterTrigger>.NativeClassPtr, false, "Awake", "System.Void");
 		NativeMethodInfoPtr_DoTriggerEnter_Character = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterTrigger>.NativeClassPtr, false, "DoTriggerEnter", "System.Void", "TelmeTia.Character");
-		NativeMethodInfoPtr_DoTriggerStay_Character = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterTrigger>.NativeClassPtr, false, "DoTriggerStay", "System.Void", "Character");
+		NativeMethodInfoPtr_DoTriggerStay_Character = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterTrigger>.NativeClassPtr, false, "DoTriggerStay", "System.Void", "TelmeTia.Character");
 		NativeMethodInfoPtr_DoTriggerExit_Character = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterTrigger>.NativeClassPtr, false, "DoTriggerExit", "System.Void", "TelmeTia.Character");
 	}
 

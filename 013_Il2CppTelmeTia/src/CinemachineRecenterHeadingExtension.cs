@@ -20,11 +20,11 @@ public class CinemachineRecenterHeadingExtension : Il2CppCinemachine.Cinemachine
 	{
 		Il2CppClassPointerStore<CinemachineRecenterHeadingExtension>.NativeClassPtr = IL2CPP.GetIl2CppClass("Game.Runtime.dll", "TelmeTia", "CinemachineRecenterHeadingExtension");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CinemachineRecenterHeadingExtension>.NativeClassPtr);
-		NativeMethodInfoPtr_GetSettingsDefinition_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CinemachineRecenterHeadingExtension>.NativeClassPtr, false, "GetSettingsDefinition", "CameraRecenterHeadingDefinition");
+		NativeMethodInfoPtr_GetSettingsDefinition_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CinemachineRecenterHeadingExtension>.NativeClassPtr, false, "GetSettingsDefinition", "TelmeTia.CameraRecenterHeadingDefinition");
 		NativeMethodInfoPtr_Awake_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CinemachineRecenterHeadingExtension>.NativeClassPtr, false, "Awake", "System.Void");
 		NativeMethodInfoPtr_FixedUpdate_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CinemachineRecenterHeadingExtension>.NativeClassPtr, false, "FixedUpdate", "System.Void");
 		NativeMethodInfoPtr_SnapToCharacter_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CinemachineRecenterHeadingExtension>.NativeClassPtr, false, "SnapToCharacter", "System.Void");
-		NativeMethodInfoPtr_OnCameraManagerReady_CinemachineCameraManager = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CinemachineRecenterHeadingExtension>.NativeClassPtr, false, "OnCameraManagerReady", "System.Void", "CinemachineCameraManager");
+		NativeMethodInfoPtr_OnCameraManagerReady_CinemachineCameraManager = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CinemachineRecenterHeadingExtension>.NativeClassPtr, false, "OnCameraManagerReady", "System.Void", "TelmeTia.CinemachineCameraManager");
 		NativeMethodInfoPtr_OnDestroy_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CinemachineRecenterHeadingExtension>.NativeClassPtr, false, "OnDestroy", "System.Void");
 		NativeMethodInfoPtr_RecenterImmediately_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CinemachineRecenterHeadingExtension>.NativeClassPtr, false, "RecenterImmediately", "System.Void");
 	}

@@ -23,7 +23,7 @@ public class EnemyAbility_Movement<TDefinition> : EnemyAbility
         NativeMethodInfoPtr_DoOnEnter_V = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnemyAbility_Movement<TDefinition>>.NativeClassPtr, false, "DoOnEnter", "System.Void");
         NativeMethodInfoPtr_DoOnLeave_V = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnemyAbility_Movement<TDefinition>>.NativeClassPtr, false, "DoOnLeave", "System.Void");
         NativeMethodInfoPtr_OnDrawGizmosSelected_V = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnemyAbility_Movement<TDefinition>>.NativeClassPtr, false, "OnDrawGizmosSelected", "System.Boolean");
-        NativeMethodInfoPtr_get_DefinitionBase_V = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnemyAbility_Movement<TDefinition>>.NativeClassPtr, false, "get_DefinitionBase", "AbilityDefinition");
+        NativeMethodInfoPtr_get_DefinitionBase_V = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnemyAbility_Movement<TDefinition>>.NativeClassPtr, false, "get_DefinitionBase", "TelmeTia.AbilityDefinition");
     }
 
     /// <summary>

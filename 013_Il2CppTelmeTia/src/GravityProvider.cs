@@ -19,8 +19,8 @@ public class GravityProvider : UnityEngine.MonoBehaviour
         Il2CppClassPointerStore<GravityProvider>.NativeClassPtr = IL2CPP.GetIl2CppClass("Game.Runtime.dll", "TelmeTia", "GravityProvider");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GravityProvider>.NativeClassPtr);
         NativeMethodInfoPtr_UnregisterAll_V = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GravityProvider>.NativeClassPtr, false, "UnregisterAll", "System.Void");
-        NativeMethodInfoPtr_Register_V = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GravityProvider>.NativeClassPtr, false, "Register", "System.Void", "GravitySource");
-        NativeMethodInfoPtr_Unregister_V = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GravityProvider>.NativeClassPtr, false, "Unregister", "System.Void", "GravitySource");
+        NativeMethodInfoPtr_Register_V = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GravityProvider>.NativeClassPtr, false, "Register", "System.Void", "TelmeTia.GravitySource");
+        NativeMethodInfoPtr_Unregister_V = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GravityProvider>.NativeClassPtr, false, "Unregister", "System.Void", "TelmeTia.GravitySource");
     }
 
     /// <summary>

@@ -23,7 +23,7 @@ public class MetaGameUnlockBase : Il2CppSystem.Object
         Il2CppClassPointerStore<MetaGameUnlockBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("Game.Runtime.dll", "TelmeTia", "MetaGameUnlockBase");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MetaGameUnlockBase>.NativeClassPtr);
         NativeMethodInfoPtr_GetProgressionType_V = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaGameUnlockBase>.NativeClassPtr, false, "GetProgressionType", "TelmeTia.PlayerProgressionTypes");
-        NativeMethodInfoPtr_GetWidget_V = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaGameUnlockBase>.NativeClassPtr, false, "GetWidget", "UIWidgetProgression");
+        NativeMethodInfoPtr_GetWidget_V = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaGameUnlockBase>.NativeClassPtr, false, "GetWidget", "TelmeTia.UIWidgetProgression");
         NativeMethodInfoPtr_Save_V = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaGameUnlockBase>.NativeClassPtr, false, "Save", "System.Void", "TelmeTia.SaveManager");
         NativeMethodInfoPtr_GetCustomSprite_V = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaGameUnlockBase>.NativeClassPtr, false, "GetCustomSprite", "System.Void", "System.Action<Sprite>");
         NativeMethodInfoPtr_ReleaseAssets_V = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetaGameUnlockBase>.NativeClassPtr, false, "ReleaseAssets", "System.Void");

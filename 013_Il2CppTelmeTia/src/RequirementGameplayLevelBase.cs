@@ -16,7 +16,7 @@ public class RequirementGameplayLevelBase : UnityEngine.ScriptableObject
     {
         Il2CppClassPointerStore<RequirementGameplayLevelBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("Game.Runtime.dll", "TelmeTia", "RequirementGameplayLevelBase");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RequirementGameplayLevelBase>.NativeClassPtr);
-        NativeMethodInfoPtr_RequirementsMet_V = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RequirementGameplayLevelBase>.NativeClassPtr, false, "RequirementsMet", "System.Boolean", "GameplayLevelDefinition");
+        NativeMethodInfoPtr_RequirementsMet_V = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RequirementGameplayLevelBase>.NativeClassPtr, false, "RequirementsMet", "System.Boolean", "TelmeTia.GameplayLevelDefinition");
     }
 
     /// <summary>

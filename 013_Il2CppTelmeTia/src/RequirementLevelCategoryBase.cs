@@ -16,7 +16,7 @@ public class RequirementLevelCategoryBase : UnityEngine.ScriptableObject
     {
         Il2CppClassPointerStore<RequirementLevelCategoryBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("Game.Runtime.dll", "TelmeTia", "RequirementLevelCategoryBase");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RequirementLevelCategoryBase>.NativeClassPtr);
-        NativeMethodInfoPtr_RequirementsMet_V = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RequirementLevelCategoryBase>.NativeClassPtr, false, "RequirementsMet", "System.Boolean", "GameplayLevelCategory");
+        NativeMethodInfoPtr_RequirementsMet_V = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RequirementLevelCategoryBase>.NativeClassPtr, false, "RequirementsMet", "System.Boolean", "TelmeTia.GameplayLevelCategory");
     }
 
     /// <summary>

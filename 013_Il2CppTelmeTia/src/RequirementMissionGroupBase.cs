@@ -16,7 +16,7 @@ public class RequirementMissionGroupBase : UnityEngine.ScriptableObject
     {
         Il2CppClassPointerStore<RequirementMissionGroupBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("Game.Runtime.dll", "TelmeTia", "RequirementMissionGroupBase");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RequirementMissionGroupBase>.NativeClassPtr);
-        NativeMethodInfoPtr_RequirementsMet_V = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RequirementMissionGroupBase>.NativeClassPtr, false, "RequirementsMet", "System.Boolean", "MissionGroup", "GameplayLevelDefinition");
+        NativeMethodInfoPtr_RequirementsMet_V = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RequirementMissionGroupBase>.NativeClassPtr, false, "RequirementsMet", "System.Boolean", "TelmeTia.MissionGroup", "TelmeTia.GameplayLevelDefinition");
     }
 
     /// <summary>

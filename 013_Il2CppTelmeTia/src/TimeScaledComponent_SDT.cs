@@ -10,6 +10,9 @@ namespace Il2CppTelmeTia;
 /// </summary>
 public class TimeScaledComponent_SDT : UnityEngine.MonoBehaviour
 {
+    private static readonly IntPtr NativeMethodInfoPtr_GetDefaultTimeCategoryEnum_V;
+    private static readonly IntPtr NativeMethodInfoPtr_GetDefaultUpdateOn_V;
+
     private static readonly IntPtr NativeMethodInfoPtr_OnEnable_V;
     private static readonly IntPtr NativeMethodInfoPtr_Awake_V;
     private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_V;
@@ -25,11 +28,13 @@ public class TimeScaledComponent_SDT : UnityEngine.MonoBehaviour
     {
         Il2CppClassPointerStore<TimeScaledComponent_SDT>.NativeClassPtr = IL2CPP.GetIl2CppClass("Game.Runtime.dll", "TelmeTia", "TimeScaledComponent_SDT");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TimeScaledComponent_SDT>.NativeClassPtr);
+        NativeMethodInfoPtr_GetDefaultTimeCategoryEnum_V = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimeScaledComponent_SDT>.NativeClassPtr, false, "GetDefaultTimeCategoryEnum", "TelmeTia.TimeCategory");
+        NativeMethodInfoPtr_GetDefaultUpdateOn_V = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimeScaledComponent_SDT>.NativeClassPtr, false, "GetDefaultUpdateOn", "Lorsalio.UpdateOn");
         NativeMethodInfoPtr_OnEnable_V = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimeScaledComponent_SDT>.NativeClassPtr, false, "OnEnable", "System.Void");
         NativeMethodInfoPtr_Awake_V = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimeScaledComponent_SDT>.NativeClassPtr, false, "Awake", "System.Void");
         NativeMethodInfoPtr_OnDestroy_V = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimeScaledComponent_SDT>.NativeClassPtr, false, "OnDestroy", "System.Void");
         NativeMethodInfoPtr_CheckIsValid_V = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimeScaledComponent_SDT>.NativeClassPtr, false, "CheckIsValid", "System.Boolean");
-        NativeMethodInfoPtr_Initialise_V = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimeScaledComponent_SDT>.NativeClassPtr, false, "Initialise", "System.Void", "TimeManager");
+        NativeMethodInfoPtr_Initialise_V = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimeScaledComponent_SDT>.NativeClassPtr, false, "Initialise", "System.Void", "Lorsalio.TimeManager");
         NativeMethodInfoPtr_OnValidate_V = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimeScaledComponent_SDT>.NativeClassPtr, false, "OnValidate", "System.Void");
         NativeMethodInfoPtr_OnDisable_V = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimeScaledComponent_SDT>.NativeClassPtr, false, "OnDisable", "System.Void");
         NativeMethodInfoPtr_OnPause_V = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TimeScaledComponent_SDT>.NativeClassPtr, false, "OnPause", "System.Void");
@@ -105,5 +110,19 @@ public class TimeScaledComponent_SDT : UnityEngine.MonoBehaviour
     {
         IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_ResetSynchronise_V), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public virtual unsafe TimeCategory GetDefaultTimeCategoryEnum()
+    {
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_GetDefaultTimeCategoryEnum_V), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(TimeCategory*)IL2CPP.il2cpp_object_unbox(ret);
+    }
+
+    public virtual unsafe UpdateOn GetDefaultUpdateOn()
+    {
+        IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_GetDefaultUpdateOn_V), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(UpdateOn*)IL2CPP.il2cpp_object_unbox(ret);
     }
 }

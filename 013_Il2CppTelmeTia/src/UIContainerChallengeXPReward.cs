@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using Object = Il2CppSystem.Object;
-using Enums = Il2CppLorsalio.Enums;
 
 namespace Il2CppTelmeTia
 {
@@ -378,16 +377,16 @@ namespace Il2CppTelmeTia
 			}
 		}
 
-		public unsafe Enums.Strings m_xpFormatString
+		public unsafe Il2CppLorsalio.Enums.Strings m_xpFormatString
 		{
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UIContainerChallengeXPReward.NativeFieldInfoPtr_m_xpFormatString));
-				return *(Enums.Strings*)intPtr;
+				return *(Il2CppLorsalio.Enums.Strings*)intPtr;
 			}
 			set
 			{
-				*(Enums.Strings*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UIContainerChallengeXPReward.NativeFieldInfoPtr_m_xpFormatString)) = value;
+				*(Il2CppLorsalio.Enums.Strings*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UIContainerChallengeXPReward.NativeFieldInfoPtr_m_xpFormatString)) = value;
 			}
 		}
 
@@ -766,19 +765,19 @@ namespace Il2CppTelmeTia
 			}
 		}
 
-		public unsafe Bindable<Enums.Strings> RewardCollectableType
+		public unsafe Bindable<Il2CppLorsalio.Enums.Strings> RewardCollectableType
 		{
 			get
 			{
 				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(UIContainerChallengeXPReward.NativeFieldInfoPtr_RewardCollectableType));
-				Bindable<Enums.Strings> bindable;
+				Bindable<Il2CppLorsalio.Enums.Strings> bindable;
 				if (intPtr == (IntPtr)0)
 				{
 					bindable = null;
 				}
 				else
 				{
-					bindable = Il2CppObjectPool.Get<Bindable<Enums.Strings>>(intPtr);
+					bindable = Il2CppObjectPool.Get<Bindable<Il2CppLorsalio.Enums.Strings>>(intPtr);
 				}
 				return bindable;
 			}

@@ -19,4 +19,11 @@ public class SurfaceLocation : Il2CppSystem.ValueType
     public SurfaceLocation(IntPtr pointer) : base(pointer)
     {
     }
+
+    /// <summary>
+    /// A fresh zeroed boxed value, as for any value type (Il2CppSystem.Nullable&lt;T&gt; needs it).
+    /// </summary>
+    public SurfaceLocation() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SurfaceLocation>.NativeClassPtr))
+    {
+    }
 }

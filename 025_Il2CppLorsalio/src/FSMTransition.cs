@@ -17,11 +17,28 @@ public class FSMTransition : Il2CppSystem.Object
         NativeMethodInfoPtr_DoOnLeave_Public_Virtual_Void_IGraphUser_FSMStateChangeAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FSMTransition>.NativeClassPtr, false, "DoOnLeave", "System.Void", "Lorsalio.IGraphUser", "Lorsalio.FSMStateChangeAction");
         NativeMethodInfoPtr_SerialiseRuntimeToJSON_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FSMTransition>.NativeClassPtr, false, "SerialiseRuntimeToJSON", "System.String");
         NativeMethodInfoPtr_DoUpdate_Public_Virtual_Boolean_IGraphUser_FSMUpdateContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FSMTransition>.NativeClassPtr, false, "DoUpdate", "System.Boolean", "Lorsalio.IGraphUser", "Lorsalio.FSMUpdateContext");
+        NativeMethodInfoPtr__ctor_Public_Void_FiniteStateMachine_FSMIdentifier_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FSMTransition>.NativeClassPtr, false, ".ctor", "System.Void", "Lorsalio.FiniteStateMachine", "Lorsalio.FSMIdentifier");
     }
 
     public FSMTransition(IntPtr pointer) : base(pointer)
     {
     }
+
+    /// <summary>
+    /// Allocates a native transition and runs its (FiniteStateMachine, FSMIdentifier) constructor; the
+    /// identifier is passed unboxed, as the native constructor takes it by value.
+    /// </summary>
+    public unsafe FSMTransition(FiniteStateMachine fsm, FSMIdentifier transitionId)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FSMTransition>.NativeClassPtr))
+    {
+        var __args = stackalloc IntPtr[2];
+        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(fsm);
+        __args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(transitionId));
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_FiniteStateMachine_FSMIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_FiniteStateMachine_FSMIdentifier_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_DoOnEnter_Public_Virtual_Void_IGraphUser_FSMStateChangeAction_0;
 

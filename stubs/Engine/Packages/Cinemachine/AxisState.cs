@@ -7,6 +7,5 @@ namespace Il2CppCinemachine
     public class AxisState : Il2CppSystem.ValueType
     {
         public AxisState(IntPtr pointer) : base(pointer) { }
-        public AxisState() : base() { }
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for Il2CppCinemachine.CinemachineBrain (Cinemachine package): the component on the Unity camera that copies the
-// live virtual camera's state onto it. No blending runs: the live camera is the one set last.
+// live virtual camera's state onto it. No camera pipeline or blending runs: the live camera is the one set last.
 using System;
 
 namespace Il2CppCinemachine
@@ -28,10 +28,8 @@ namespace Il2CppCinemachine
         /// <summary>Blending between two virtual cameras; the stand-in never blends.</summary>
         public bool IsBlending { get; set; }
 
-        /// <summary>Number of times the state was pushed to the Unity camera.</summary>
-        public int PushCount { get; private set; }
-
-        public void PushStateToUnityCamera() => PushCount++;
+        /// <summary>Copies the live camera's state onto the Unity camera; with no camera pipeline here there is none to copy.</summary>
+        public void PushStateToUnityCamera() { }
 
         public void OnDisable() => ActiveVirtualCamera = null;
     }

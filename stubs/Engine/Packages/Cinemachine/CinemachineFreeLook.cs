@@ -8,13 +8,9 @@ namespace Il2CppCinemachine
         public CinemachineFreeLook(IntPtr pointer) : base(pointer) { }
         public CinemachineFreeLook() : base() { }
 
-        /// <summary>One of the three orbits (top, middle, bottom rig): height above and radius around the target.</summary>
+        /// <summary>One of the three orbits (top, middle, bottom rig) of the camera.</summary>
         public struct Orbit
         {
-            public float m_Height;
-            public float m_Radius;
-
-            public Orbit(float h, float r) { m_Height = h; m_Radius = r; }
         }
     }
 }

@@ -3,7 +3,7 @@ using System;
 
 namespace Il2CppCinemachine
 {
-    public class CinemachineTransposer : CinemachineComponentBase
+    public class CinemachineTransposer : UnityEngine.MonoBehaviour
     {
         public CinemachineTransposer(IntPtr pointer) : base(pointer) { }
         public CinemachineTransposer() : base() { }
