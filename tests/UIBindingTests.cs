@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Lorsalio.UI.Binding;
 using Lorsalio.UI.Binding.Nodes;
 using UnityEngine;
@@ -85,6 +86,37 @@ namespace Tests
             Assert.Equal(0, Node<MathAbs>().Output.Value);
             Assert.Equal(-3, Node<MathFloor>(n => n.First = In(-2.5f)).Output.Value);
             Assert.Equal(-2, Node<MathFloor>(n => n.First = In(-2.5)).Output.Value);
+            Assert.Equal(2f, Node<MathMin>(n => { n.First = In(2f); n.Second = In(3f); }).Output.Value);
+            Assert.Equal(3f, Node<MathMax>(n => { n.First = In(2f); n.Second = In(3f); }).Output.Value);
+            Assert.Equal(0f, Node<MathMax>(n => n.First = In(2f)).Output.Value);
+            Assert.Equal(-1, Node<MathMaxInt>(n => { n.First = In(-4); n.Second = In(-1); }).Output.Value);
+            Assert.Equal(-12, Node<MathMultiply>(n => { n.First = In(4); n.Second = In(-3); }).Output.Value);
+            Assert.Equal(1.5f, Node<MathMultiplyFloat>(n => { n.First = In(0.5f); n.Second = In(3f); }).Output.Value);
+            Assert.Equal(-1, Node<MathSubtract>(n => { n.First = In(2); n.Second = In(3); }).Output.Value);
+        }
+
+        static T With<T>(T node, string field, object value)
+        {
+            typeof(T).GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(node, value);
+            node.GetType().GetMethod("Refresh").Invoke(node, null);
+            return node;
+        }
+
+        [Fact]
+        public void NumberFormatterNodes()
+        {
+            Assert.Equal("99+", With(Node<NumberCutOffFormatter>(n => n.Input = In(120)), "cutOff", 99).Output.Value);
+            Assert.Equal("42", With(Node<NumberCutOffFormatter>(n => n.Input = In(42)), "cutOff", 99).Output.Value);
+            Assert.Equal(new[] { "1st", "2nd", "3rd", "4th", "11th", "12th", "22nd", "113th" },
+                new[] { 1, 2, 3, 4, 11, 12, 22, 113 }.Select(i => Node<NumberOrdinalFormatter>(n => n.Number = In(i)).Output.Value));
+            var percent = With(Node<NumberPercentFormatter>(n => n.Number = In(0.256f)), "multiplyBy100", true);
+            Assert.Equal("25.6%", With(percent, "decimalPlaces", 1).Output.Value);
+            Assert.Equal("% 25", With(With(With(percent, "integer", true), "prefix", true), "withSpace", true).Output.Value);
+            Assert.Equal("-3", Node<NumberDeltaFormatter>(n => n.Number = In(-3f)).Output.Value);
+            Assert.Equal("+ 2.5", With(Node<NumberDeltaFormatter>(n => n.Number = In(2.5f)), "withSpace", true).Output.Value);
+            Assert.Equal("", With(Node<NumberDeltaFormatter>(n => n.Number = In(0f)), "hideIfZero", true).Output.Value);
+            Assert.Equal("+0", With(Node<NumberDeltaFormatter>(n => n.Number = In(0f)), "prefixOnZero", true).Output.Value);
+            Assert.Null(Node<NumberDeltaFormatter>().Output.Value);
         }
 
         [Fact]
@@ -152,6 +184,12 @@ namespace Tests
             Assert.Equal("-12", Node<IntToString>(n => n.Input = In(-12)).Output.Value);
             Assert.Null(Node<IntToString>(n => n.Input = In(1.5f)).Output.Value);
             Assert.Equal(new TimeSpan(0, 1, 30), Node<IntToTimeSpan>(n => n.Input = In(90)).Output.Value);
+            Assert.Equal(-2, Node<SingleToInt>(n => n.Input = In(-2.7f)).Output.Value);
+            Assert.Equal(0, Node<SingleToInt>(n => n.Input = In(3)).Output.Value);
+            var text = Node<SingleToString>(n => n.Input = In(2.345f));
+            Assert.Equal("2.35", With(text, "m_numberOfDecimalPlaces", 2).Output.Value);
+            Assert.Equal("3.00", With(text, "m_ceil", true).Output.Value);
+            Assert.Equal("2.00", With(text, "m_floor", true).Output.Value);
         }
 
         [Fact]

@@ -26,10 +26,16 @@ namespace Lorsalio.UI.Binding.Nodes
 
 		public override void Refresh()
 		{
+			if (this.First.GetIfR(out float first) && this.Second.GetIfR(out float second))
+			{
+				this.Output.Value = Mathf.Min(first, second);
+			}
 		}
 
 		protected override void SetUpBindReferenceFields()
 		{
+			this.SetupBindReference(out this.First, nameof(this.First));
+			this.SetupBindReference(out this.Second, nameof(this.Second));
 		}
 	}
 }

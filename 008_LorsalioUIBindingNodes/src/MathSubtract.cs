@@ -26,10 +26,16 @@ namespace Lorsalio.UI.Binding.Nodes
 
 		public override void Refresh()
 		{
+			if (this.First.GetIfR(out int first) && this.Second.GetIfR(out int second))
+			{
+				this.Output.Value = first - second;
+			}
 		}
 
 		protected override void SetUpBindReferenceFields()
 		{
+			this.SetupBindReference(out this.First, nameof(this.First));
+			this.SetupBindReference(out this.Second, nameof(this.Second));
 		}
 	}
 }

@@ -24,10 +24,16 @@ namespace Lorsalio.UI.Binding.Nodes
 
 		public override void Refresh()
 		{
+			if (this.Input.GetIfR(out int value))
+			{
+				// Above the threshold only the threshold is shown, marked with a plus: 120 over 99 gives "99+".
+				this.Output.Value = value > this.cutOff ? this.cutOff + "+" : value.ToString();
+			}
 		}
 
 		protected override void SetUpBindReferenceFields()
 		{
+			this.SetupBindReference(out this.Input, nameof(this.Input));
 		}
 	}
 }

@@ -33,10 +33,23 @@ namespace Lorsalio.UI.Binding.Nodes
 
 		public override void Refresh()
 		{
+			if (this.Number.GetIfR(out float value))
+			{
+				if (value == 0f && this.hideIfZero)
+				{
+					this.Output.Value = string.Empty;
+					return;
+				}
+				string sign = value > 0f || (value == 0f && this.prefixOnZero) ? "+" : value < 0f ? "-" : "";
+				float magnitude = Mathf.Abs(value);
+				string number = this.integer ? ((int)magnitude).ToString() : magnitude.ToString();
+				this.Output.Value = sign + (this.withSpace && sign.Length > 0 ? " " : "") + number;
+			}
 		}
 
 		protected override void SetUpBindReferenceFields()
 		{
+			this.SetupBindReference(out this.Number, nameof(this.Number));
 		}
 	}
 }

@@ -39,10 +39,25 @@ namespace Lorsalio.UI.Binding.Nodes
 
 		public override void Refresh()
 		{
+			if (this.Number.GetIfR(out float value))
+			{
+				if (this.multiplyBy100)
+				{
+					value *= 100f;
+				}
+				if (this.floor)
+				{
+					value = Mathf.Floor(value);
+				}
+				string number = this.integer ? ((int)value).ToString() : value.ToString("F" + this.decimalPlaces);
+				string space = this.withSpace ? " " : "";
+				this.Output.Value = this.prefix ? "%" + space + number : number + space + "%";
+			}
 		}
 
 		protected override void SetUpBindReferenceFields()
 		{
+			this.SetupBindReference(out this.Number, nameof(this.Number));
 		}
 	}
 }

@@ -18,10 +18,15 @@ namespace Lorsalio.UI.Binding.Nodes
 
 		public override void Refresh()
 		{
+			if (this.Input.GetIfR(out float value))
+			{
+				this.Output.Value = (int)value;
+			}
 		}
 
 		protected override void SetUpBindReferenceFields()
 		{
+			this.SetupBindReference(out this.Input, nameof(this.Input));
 		}
 	}
 }

@@ -31,10 +31,23 @@ namespace Lorsalio.UI.Binding.Nodes
 
 		public override void Refresh()
 		{
+			if (this.Input.GetIfR(out float value))
+			{
+				if (this.m_floor)
+				{
+					value = Mathf.Floor(value);
+				}
+				else if (this.m_ceil)
+				{
+					value = Mathf.Ceil(value);
+				}
+				this.Output.Value = value.ToString("F" + this.m_numberOfDecimalPlaces);
+			}
 		}
 
 		protected override void SetUpBindReferenceFields()
 		{
+			this.SetupBindReference(out this.Input, nameof(this.Input));
 		}
 	}
 }

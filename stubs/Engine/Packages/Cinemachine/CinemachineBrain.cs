@@ -1,6 +1,7 @@
 // Stand-in for Il2CppCinemachine.CinemachineBrain (Cinemachine package): the component on the Unity camera that copies the
 // live virtual camera's state onto it. No camera pipeline or blending runs: the live camera is the one set last.
 using System;
+using System.Runtime.CompilerServices;
 
 namespace Il2CppCinemachine
 {
@@ -28,9 +29,12 @@ namespace Il2CppCinemachine
         /// <summary>Blending between two virtual cameras; the stand-in never blends.</summary>
         public bool IsBlending { get; set; }
 
+        // Not inlined: the mod patches these two with Harmony.
         /// <summary>Copies the live camera's state onto the Unity camera; with no camera pipeline here there is none to copy.</summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public void PushStateToUnityCamera() { }
 
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnDisable() => ActiveVirtualCamera = null;
     }
 }
