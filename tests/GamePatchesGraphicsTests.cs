@@ -1,3 +1,300 @@
 // Issue 4, jobs 8, 9, 10, 11, 15: smooth camera and player, shadows/filtering/detail/run in background,
-// cutscene cameras and the boss arena, motion blur, the graphics API marker.
+// cutscene cameras and the boss arena, motion blur, the graphics API marker. The mod's patches on the
+// game's and the engine's methods run here as the start applies them; each test calls the patched
+// method on objects built in the stand-in scene and reads the result.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using GamePatches;
+using Patches = GamePatches.Patches;
+using HarmonyLib;
+using Il2CppCinemachine;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppTelmeTia;
+using UnityEngine;
+using UnityEngine.Rendering;
+using UnityEngine.Rendering.Universal;
+using UnityEngine.SceneManagement;
+using Xunit;
+using Object = UnityEngine.Object;
+
 namespace Tests;
+
+public class GamePatchesGraphicsTests : IClassFixture<GamePatchesGraphicsTests.Session>, IDisposable
+{
+    private static readonly Assembly Mod = typeof(Patches).Assembly;
+    private readonly List<Object> built = new();
+    private readonly List<(PcOption Option, int Value)> changed = new();
+    private readonly Session session;
+
+    private static object Call(string type, string method, params object[] args) =>
+        Mod.GetType("GamePatches." + type)!.GetMethod(method, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)!.Invoke(null, args);
+
+    /// <summary>
+    /// The mod over a temporary game folder, with the patches of the jobs tested here applied as the
+    /// start applies them, and the first scene initialized.
+    /// </summary>
+    public sealed class Session : IDisposable
+    {
+        public readonly string Folder = Path.Combine(Path.GetTempPath(), "gamepatches-graphics-" + Guid.NewGuid().ToString("N"));
+        public readonly Harmony Harmony = new("tests.gamepatches.graphics");
+
+        public Session()
+        {
+            Directory.CreateDirectory(Path.Combine(Folder, "PCSaveData"));
+            foreach (var owner in new[] { "CameraInterpolation", "PlayerRenderAttachments", "GraphicsPatches", "CutscenePatches", "MotionBlurPatches" })
+                foreach (var patch in Mod.GetType("GamePatches." + owner, true)!.GetNestedTypes(BindingFlags.NonPublic))
+                    if (patch.GetCustomAttributes<HarmonyPatch>().Any()) Harmony.CreateClassProcessor(patch).Patch();
+            // The game's native getter of the player's visual proxy is not here: a prefix stands in for it.
+            Harmony.Patch(AccessTools.PropertyGetter(typeof(Actor), nameof(Actor.VisualProxy)),
+                prefix: new HarmonyMethod(typeof(GamePatchesGraphicsTests).GetMethod(nameof(VisualProxyGetter), BindingFlags.Static | BindingFlags.NonPublic)));
+            PcSettings.Load(Folder);
+            Call("GraphicsPatches", "Initialize");
+        }
+
+        public void Dispose()
+        {
+            Harmony.UnpatchAll(Harmony.Id);
+            Directory.Delete(Folder, true);
+        }
+    }
+
+    public GamePatchesGraphicsTests(Session session) => this.session = session;
+
+    public void Dispose()
+    {
+        foreach (var (option, value) in Enumerable.Reverse(changed)) PcSettings.Set(option, value);
+        foreach (var item in built) if (item) Object.DestroyImmediate(item);
+        GraphicsSettings.renderPipelineAsset = null;
+        proxy = null;
+    }
+
+    private static SmoothedTransformProxy proxy;
+
+    private static bool VisualProxyGetter(ref SmoothedTransformProxy __result)
+    {
+        __result = proxy;
+        return false;
+    }
+
+    private void Set(string key, int value)
+    {
+        var option = PcSettings.Graphics.Concat(PcSettings.Accessibility).Concat(PcSettings.Customization).Single(o => o.Key == key);
+        changed.Add((option, option.Value));
+        PcSettings.Set(option, value);
+    }
+
+    private GameObject Build(string name, Transform parent = null)
+    {
+        var item = new GameObject(name);
+        if (parent) item.transform.SetParent(parent, false);
+        else built.Add(item);
+        return item;
+    }
+
+    /// <summary>The player's camera rig: a camera manager holding the player, its brain and camera, and the player's visual.</summary>
+    private (Camera Camera, CinemachineBrain Brain, Transform Visual) PlayerRig()
+    {
+        var rig = Build("camera_rig");
+        var manager = rig.AddComponent<CinemachineCameraManager>();
+        var view = Build("main_camera", rig.transform);
+        var camera = view.AddComponent<Camera>();
+        var brain = view.AddComponent<CinemachineBrain>();
+        manager.m_playerCharacter = Build("player").AddComponent<Character>();
+        proxy = Build("player_visual").AddComponent<SmoothedTransformProxy>();
+        return (camera, brain, proxy.transform);
+    }
+
+    private static readonly List<(Vector3 Camera, Vector3 Visual)> rendered = new();
+
+    private static void RenderProbe(Camera __1) => rendered.Add((__1.transform.position, proxy.transform.position));
+
+    [Fact]
+    public void SmoothCamera_RenderBlendsCameraAndPlayerBetweenTheLastTwoCaptures_RestoresAfter_TeleportResets()
+    {
+        Set("smooth_camera_player", 1);
+        var (camera, brain, visual) = PlayerRig();
+        var probe = new Harmony("tests.gamepatches.graphics.probe");
+        probe.Patch(AccessTools.Method(typeof(UniversalRenderPipeline), nameof(UniversalRenderPipeline.RenderCameraStack)),
+            postfix: new HarmonyMethod(typeof(GamePatchesGraphicsTests).GetMethod(nameof(RenderProbe), BindingFlags.Static | BindingFlags.NonPublic)));
+        try
+        {
+            rendered.Clear();
+            EngineLoop.Frame(0.02f);
+            brain.PushStateToUnityCamera();
+            camera.transform.position = new Vector3(0, 0, 2);
+            visual.position = new Vector3(0, 0, 1);
+            EngineLoop.Frame(0.02f);
+            brain.PushStateToUnityCamera();
+            // Half a fixed step after the last capture: halfway between the last two.
+            EngineLoop.Frame(0.01f);
+            UniversalRenderPipeline.RenderCameraStack(default, camera);
+            Assert.Equal((new Vector3(0, 0, 1), new Vector3(0, 0, 0.5f)), rendered[0]);
+            Assert.Equal((new Vector3(0, 0, 2), new Vector3(0, 0, 1)), (camera.transform.position, visual.position));
+
+            Build("proxy_target").AddComponent<CameraProxyTarget>().TeleportToTarget();
+            UniversalRenderPipeline.RenderCameraStack(default, camera);
+            Assert.Equal((new Vector3(0, 0, 2), new Vector3(0, 0, 1)), rendered[1]);
+        }
+        finally { probe.UnpatchAll(probe.Id); }
+    }
+
+    [Fact]
+    public void Graphics_QualityChangeAppliesToEngineAssetLightsCamerasRenderers_AndActivatedObjects()
+    {
+        var (filtering, lod, background) = (QualitySettings.anisotropicFiltering, QualitySettings.lodBias, Application.runInBackground);
+        try
+        {
+            foreach (var (key, value) in new[] { ("character_shadows", 1), ("stage_shadows", 1), ("shadow_distance", 3), ("shadow_quality", 2),
+                                                  ("texture_filtering", 1), ("detail_distance", 2), ("run_in_background", 1) })
+                Set(key, value);
+            var asset = new UniversalRenderPipelineAsset { m_MainLightShadowsSupported = false, m_ShadowDistance = 20f };
+            GraphicsSettings.renderPipelineAsset = asset;
+            var sun = Build("sun").AddComponent<Light>();
+            (sun.type, sun.shadows) = (LightType.Directional, LightShadows.None);
+            var view = Build("view").AddComponent<UniversalAdditionalCameraData>();
+            view.m_RenderShadows = false;
+            var wall = Build("wall").AddComponent<MeshRenderer>();
+            wall.shadowCastingMode = ShadowCastingMode.Off;
+
+            Build("settings").AddComponent<UIContainerSettingsQuality>().Action_OnQualitySliderUpdated(1f);
+            Assert.Equal((AnisotropicFiltering.ForceEnable, 4f, true), (QualitySettings.anisotropicFiltering, QualitySettings.lodBias, Application.runInBackground));
+            // The scene pass runs half a second later, then works through the renderers a little each frame.
+            Thread.Sleep(550);
+            for (var i = 0; i < 200 && wall.shadowCastingMode != ShadowCastingMode.On; i++) Call("GraphicsPatches", "Tick");
+            Assert.Equal((true, true, 100f, 4, (ShadowResolution)2048),
+                (asset.m_MainLightShadowsSupported, asset.m_SoftShadowsSupported, asset.m_ShadowDistance, asset.m_ShadowCascadeCount, asset.m_MainLightShadowmapResolution));
+            Assert.Equal(LightShadows.Soft, sun.shadows);
+            Assert.True(view.m_RenderShadows);
+            Assert.Equal(ShadowCastingMode.On, wall.shadowCastingMode);
+
+            var late = Build("late");
+            late.SetActive(false);
+            var door = late.AddComponent<MeshRenderer>();
+            door.shadowCastingMode = ShadowCastingMode.Off;
+            late.SetActive(true);
+            Call("GraphicsPatches", "Tick");
+            Assert.Equal(ShadowCastingMode.On, door.shadowCastingMode);
+        }
+        finally { (QualitySettings.anisotropicFiltering, QualitySettings.lodBias, Application.runInBackground) = (filtering, lod, background); }
+    }
+
+    [Fact]
+    public void Cutscene_OnEnableGivesCutsceneCamerasThePlainRenderer()
+    {
+        var main = new UniversalRendererData();
+        main.m_RendererFeatures.Add(new ScriptableRendererFeature());
+        var asset = new UniversalRenderPipelineAsset { m_RendererDataList = new Il2CppReferenceArray<ScriptableRendererData>(new ScriptableRendererData[] { main }) };
+        GraphicsSettings.renderPipelineAsset = asset;
+        var view = Build("cutscene_camera");
+        view.AddComponent<Camera>().targetTexture = new RenderTexture(1280, 720, 24) { name = "CutsceneTarget" };
+        var data = view.AddComponent<UniversalAdditionalCameraData>();
+        data.m_Antialiasing = AntialiasingMode.SubpixelMorphologicalAntiAliasing;
+
+        Build("cutscene").AddComponent<Cutscene>().OnEnable();
+        Call("GraphicsPatches", "Tick");
+
+        Assert.Equal(2, asset.m_RendererDataList.Length);
+        Assert.Equal(main, asset.m_RendererDataList[0]);
+        Assert.Equal((1, "PC_CutsceneRenderer", 0, 1), (data.m_RendererIndex, asset.m_RendererDataList[1].name, asset.m_RendererDataList[1].m_RendererFeatures.Count, main.m_RendererFeatures.Count));
+        Assert.Equal((AntialiasingMode.None, CameraOverrideOption.Off, CameraOverrideOption.Off),
+            (data.m_Antialiasing, data.m_RequiresDepthTextureOption, data.m_RequiresOpaqueTextureOption));
+    }
+
+    [Fact]
+    public void Cutscene_BossArenaShowsTheCombinedMeshesOnlyWhileACutscenePlays_OnlyInThatScene()
+    {
+        var scene = SceneManager.GetActiveScene();
+        var track = Build("TrackManager");
+        var refs = Build("Meshcombine_Refs", track.transform);
+        refs.SetActive(false);
+        var cutscenes = Build("cutscenes").AddComponent<CutsceneManager>();
+        try
+        {
+            cutscenes.PlayCutscene();
+            Assert.False(refs.activeSelf);
+            cutscenes.CleanupCutscene();
+            Call("CutscenePatches", "Tick");
+
+            SceneManager.SetActiveScene(SceneManager.CreateScene("zone4_boss_arena"));
+            cutscenes.PlayLoadedCutscene();
+            Assert.True(refs.activeSelf);
+            cutscenes.CleanupCutscene();
+            Call("CutscenePatches", "Tick");
+            Assert.False(refs.activeSelf);
+        }
+        finally { SceneManager.SetActiveScene(scene); }
+    }
+
+    [Fact]
+    public void MotionBlur_SetupEnqueuesAndConfiguresTheModsPassOnThePlayersBaseCamera()
+    {
+        Set("motion_blur", 1);
+        var (camera, _, _) = PlayerRig();
+        var renderer = new UniversalRenderer();
+        var data = new RenderingData { cameraData = new CameraData { camera = camera, renderType = CameraRenderType.Base }, commandBuffer = new CommandBuffer() };
+
+        renderer.Setup(default, ref data);
+        var blur = VolumeManager.instance.stack.GetComponent<MotionBlur>();
+        var pass = renderer.m_MotionVectorPass;
+        Assert.Equal((0.5f, MotionBlurQuality.High), (blur.intensity.value, blur.quality.value));
+        Assert.Equal(("cameramotionvectors", "objectmotionvectors"), (pass.m_CameraMaterial.name, pass.m_ObjectMaterial.name));
+        Assert.Equal(ScriptableRenderPassInput.Depth | ScriptableRenderPassInput.Motion, pass.input);
+        Assert.True(data.cameraData.requiresDepthTexture);
+        Assert.Equal(DepthTextureMode.Depth | DepthTextureMode.MotionVectors, camera.depthTextureMode);
+        // The finalizer takes the pass out of the queue again once setup is over.
+        Assert.Equal(0, renderer.m_ActiveRenderPassQueue.Count);
+
+        pass.Execute(default, ref data);
+        Assert.Contains("DrawCameraMotionVectors cameramotionvectors", data.commandBuffer.Commands);
+        Assert.Contains("DrawObjectMotionVectors objectmotionvectors", data.commandBuffer.Commands);
+
+        var post = new PostProcessPass();
+        post.Render(data.commandBuffer, ref data);
+        Assert.Equal("motionblur", post.m_Materials.cameraMotionBlur.name);
+    }
+
+    [Fact]
+    public void MotionBlur_IsOffForCamerasThatRenderToATextureOrHaveNoPlayer()
+    {
+        Set("motion_blur", 1);
+        var (camera, _, _) = PlayerRig();
+        camera.targetTexture = new RenderTexture(64, 64, 0) { name = "CutsceneTarget" };
+        var blur = VolumeManager.instance.stack.GetComponent<MotionBlur>();
+        foreach (var view in new[] { camera, Build("plain_camera").AddComponent<Camera>() })
+        {
+            blur.intensity.value = 1f;
+            var data = new RenderingData { cameraData = new CameraData { camera = view, renderType = CameraRenderType.Base } };
+            new UniversalRenderer().Setup(default, ref data);
+            Assert.Equal(0f, blur.intensity.value);
+            Assert.False(data.cameraData.requiresDepthTexture);
+        }
+    }
+
+    [Fact]
+    public void GraphicsApiMarker_IsDeletedTenSecondsAfterTheFirstReadyFrame()
+    {
+        var marker = Path.Combine(session.Folder, "PCSaveData", "vulkan_boot.marker");
+        File.WriteAllText(marker, "");
+        var countdown = typeof(PcSettings).GetField("confirmAt", BindingFlags.Static | BindingFlags.NonPublic)!;
+        countdown.SetValue(null, 0L);
+        var mod = new Patches();
+
+        // Frames before the first scene is ready don't count.
+        mod.OnUpdate();
+        Assert.Equal(0L, countdown.GetValue(null));
+        mod.OnSceneWasInitialized(0, "GameplayLevel");
+        mod.OnUpdate();
+        var left = (long)countdown.GetValue(null)! - Environment.TickCount64;
+        Assert.InRange(left, 9_000, 10_000);
+        mod.OnUpdate();
+        Assert.True(File.Exists(marker));
+        // The ten seconds pass.
+        countdown.SetValue(null, Environment.TickCount64);
+        mod.OnUpdate();
+        Assert.False(File.Exists(marker));
+    }
+}

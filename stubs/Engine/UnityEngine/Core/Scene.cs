@@ -86,7 +86,9 @@ namespace UnityEngine
             t?.SetParent(parent, true);
             return clone;
         }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static Object Instantiate(Object original) => SceneGraph.Clone(original, null);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static Object Instantiate(Object original, Transform parent) => SceneGraph.Clone(original, parent);
 
         public static Object FindObjectOfType(Il2CppSystem.Type type) => FindObjectsOfType(type).FirstOrDefault();
@@ -134,6 +136,7 @@ namespace UnityEngine
         public SceneManagement.Scene scene => SceneManagement.SceneManager.GetActiveScene();
         public bool isStatic { get; set; }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void SetActive(bool value)
         {
             if (GoState.Active == value) return;

@@ -285,6 +285,9 @@ namespace UnityEngine.SceneManagement
 
         public static Scene GetActiveScene() => active;
         public static bool SetActiveScene(Scene scene) { active = scene; return true; }
+        static int created = 1;
+        /// <summary>An empty scene with that name (not made active).</summary>
+        public static Scene CreateScene(string sceneName) => new Scene { name = sceneName, buildIndex = -1, handle = ++created };
         public static int sceneCount => 1;
         public static Scene GetSceneAt(int index) => active;
         public static Scene GetSceneByName(string name) => name == active.name ? active : default;
