@@ -42,16 +42,23 @@ public class GamePatchesGameplayTests : IClassFixture<GamePatchesGameplayTests.S
         public Session()
         {
             Directory.CreateDirectory(Path.Combine(Folder, "PCSaveData"));
-            foreach (var owner in new[] { "AchievementPatches", "AchievementMenu", "GameplayPatches", "CursorPatches" })
+            foreach (var owner in new[] { "AchievementPatches", "AchievementMenu", "GameplayPatches", "CursorPatches", "SkillPatches" })
                 foreach (var patch in Mod.GetType("GamePatches." + owner, true)!.GetNestedTypes(BindingFlags.NonPublic))
                     if (patch.GetCustomAttributes<HarmonyPatch>().Any()) Harmony.CreateClassProcessor(patch).Patch();
-            Harmony.CreateClassProcessor(Mod.GetType("GamePatches.MenuPatches+ContainerOpened", true)).Patch();
+            foreach (var patch in new[] { "MenuPatches+ContainerOpened", "MenuPatches+DisplayInputMode" })
+                Harmony.CreateClassProcessor(Mod.GetType("GamePatches." + patch, true)).Patch();
             PcSettings.Load(Folder);
             Call("AchievementPatches", "Load", Folder);
+            // As OnInitializeMelon subscribes them.
+            foreach (var owner in new[] { "GameplayPatches", "SkillPatches" }) PcSettings.Changed += Changed(owner);
         }
+
+        private static Action<string> Changed(string owner) =>
+            Mod.GetType("GamePatches." + owner, true)!.GetMethod("Changed", BindingFlags.Static | BindingFlags.NonPublic)!.CreateDelegate<Action<string>>();
 
         public void Dispose()
         {
+            foreach (var owner in new[] { "GameplayPatches", "SkillPatches" }) PcSettings.Changed -= Changed(owner);
             Harmony.UnpatchAll(Harmony.Id);
             Directory.Delete(Folder, true);
         }
@@ -131,12 +138,14 @@ public class GamePatchesGameplayTests : IClassFixture<GamePatchesGameplayTests.S
             Call("GameplayPatches", "UpdateInput");
             Assert.False(Tracked());
             Input.Release(KeyCode.Space);
+            Call("GameplayPatches", "UpdateInput");
             Input.Press(KeyCode.D);
             Input.Press(KeyCode.Space);
             Call("GameplayPatches", "UpdateInput");
             Assert.True(Tracked());
             Input.Release(KeyCode.Space);
             Input.Release(KeyCode.D);
+            Call("GameplayPatches", "UpdateInput");
             Input.Press(KeyCode.Space);
             Call("GameplayPatches", "UpdateInput");
             Set("rail_free_jump", 0);
@@ -188,6 +197,19 @@ public class GamePatchesGameplayTests : IClassFixture<GamePatchesGameplayTests.S
         collectable.OnDestroy();
     }
 
+    // Job 5: skills. The pad stand-in has no pad connected, so the north button is never down here.
+    [Fact]
+    public void LightdashNorth_TheSecondJumpNoLongerLightdashesWithTheSetting()
+    {
+        var lightdash = new CharacterAbility_HomingAttackAirLightspeedDash(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CharacterAbility_HomingAttackAirLightspeedDash>.NativeClassPtr));
+        var method = AccessTools.Method(typeof(CharacterAbility_HomingAttackAirLightspeedDash), nameof(CharacterAbility_HomingAttackAirLightspeedDash.HomingAttackActivated));
+        using var secondJump = Answer(method, true);
+        Assert.True(lightdash.HomingAttackActivated(null));
+        Set("lightdash_north", 1);
+        Call("SkillPatches", "UpdateInput");
+        Assert.False(lightdash.HomingAttackActivated(null));
+    }
+
     // Job 7: camera height.
     private static readonly List<(float Normal, float Override)> seen = new();
     private static void Offsets(CameraProxyTarget __instance) => seen.Add((__instance.m_relativeOffset.y, __instance.m_settings.m_relativeOffset.y));
@@ -228,5 +250,165 @@ public class GamePatchesGameplayTests : IClassFixture<GamePatchesGameplayTests.S
         var toast = GameObject.Find("pc_achievement_toast");
         Assert.True(toast && toast.activeSelf);
         Assert.Contains(toast.GetComponentsInChildren<TextMeshProUGUI>(), t => t.text == "Beach Combing");
+    }
+
+    [Fact]
+    public void Achievements_LoadKeepsWellFormedKnownLinesClampsProgressAndAnUnlockStaysFinal()
+    {
+        var file = Path.Combine(session.Folder, "PCSaveData", "pc_achievements.ini");
+        File.WriteAllText(file, "On_the_Hunt = 7, 5, 1\nCity_Search = 2, 4\nNo_Such_One = 1, 1, 1\nGood_Night = x, 3, 0\n");
+        Call("AchievementPatches", "Load", session.Folder);
+        var tracker = new AchievementTracker();
+        tracker.SetProgress(AchievementIdentifier.On_the_Hunt, 1, 5);
+        tracker.SetProgress(AchievementIdentifier.Deflated_Ego, 1, 3);
+        Call("AchievementPatches", "Tick");
+        var lines = File.ReadAllLines(file);
+        Assert.Contains("On_the_Hunt = 5, 5, 1", lines);
+        Assert.Contains("Deflated_Ego = 1, 3, 0", lines);
+        Assert.DoesNotContain(lines, line => line.StartsWith("No_Such_One") || line.StartsWith("City_Search = 2"));
+    }
+
+    private Button MainMenu(string tileName, out UIContainer menu)
+    {
+        Call("Translations", "Refresh");
+        var font = ScriptableObject.CreateInstance<TMP_FontAsset>();
+        font.material = new Material(Shader.Find("TextMeshPro/Distance Field"));
+        built.Add(font);
+        var root = Build("main_menu");
+        Build("label", Build("button_notifications", root.transform).transform).AddComponent<TextMeshProUGUI>();
+        var tile = Build(tileName, root.transform);
+        Build("label", tile.transform).AddComponent<TextMeshProUGUI>();
+        var button = tile.AddComponent<Button>();
+        tile.AddComponent<UIWidgetNavigation>();
+        menu = root.AddComponent<UIContainer>();
+        return button;
+    }
+
+    [Fact]
+    public void AchievementsMenu_TheIntroTileOpensTheListWhichNavigatesBlocksTheMenuAndClosesOnBack()
+    {
+        var tile = MainMenu("button_intro", out var menu);
+        menu.SetEnabled(true);
+        Assert.Equal("Achievements", tile.GetComponentInChildren<TextMeshProUGUI>().text);
+
+        tile.onClick.Invoke();
+        var overlay = GameObject.Find("pc_achievements_menu");
+        Assert.True(overlay && overlay.activeSelf);
+        var rows = overlay.GetComponentsInChildren<LayoutElement>().Select(e => e.transform).ToList();
+        Assert.Equal(Enum.GetNames(typeof(AchievementIdentifier)).Length - 1, rows.Count);
+        var unlocked = rows.Count(r => MenuText(r, "status") == "UNLOCKED");
+        Assert.Equal($"{unlocked} OF {rows.Count} UNLOCKED", MenuText(overlay.transform, "summary"));
+        Assert.Equal("Beach Combing", MenuText(rows.Single(r => r.name == "pc_achievement_Beach_Combing"), "title"));
+        Assert.True(rows[0].Find("icon").GetComponent<Image>().sprite);
+
+        Input.Press(KeyCode.DownArrow);
+        Call("AchievementMenu", "Tick");
+        Input.Release(KeyCode.DownArrow);
+        Assert.Equal(new[] { false, true }, rows.Take(2).Select(r => r.Find("selected").gameObject.activeSelf));
+
+        var input = Build("events").AddComponent<HLInputModule>();
+        using (Observe(AccessTools.Method(typeof(HLInputModule), nameof(HLInputModule.OnSubmit)), nameof(RanOriginal)))
+        {
+            input.OnSubmit();
+            Assert.False(ranOriginal);
+            var actions = Build("actions").AddComponent<UIMenuNavigationActions>();
+            actions.Action_GoBack();
+            Assert.False(overlay.activeSelf);
+            input.OnSubmit();
+            Assert.False(ranOriginal);
+            EngineLoop.Frame(0.016f);
+            input.OnSubmit();
+            Assert.True(ranOriginal);
+        }
+    }
+
+    private static string MenuText(Transform parent, string name) => parent.Find(name.TrimEnd('/')).GetComponentInChildren<TextMeshProUGUI>().text;
+
+    // Job 4: save menu. Its slots are the saves beside the game's executable: in the test process that is
+    // the dotnet host's folder, which holds none, so the menu offers the one empty slot.
+    [Fact]
+    public void SaveMenu_TheLoadButtonListsTheSlotsAndNewGameAsksBeforeRunningTheGamesLoad()
+    {
+        var load = MainMenu("button_load", out _);
+        var loads = 0;
+        load.onClick.AddListener((Action)(() => loads++));
+        // The load button is looked for at most every 500 ms (the start's frames may have just looked).
+        var events = load.onClick;
+        for (var wait = 0; ReferenceEquals(load.onClick, events) && wait < 70; wait++, System.Threading.Thread.Sleep(10)) Call("SaveMenu", "Tick");
+        load.onClick.Invoke();
+        Assert.Equal(0, loads);
+        var overlay = GameObject.Find("pc_save_menu");
+        Assert.True(overlay && overlay.activeSelf);
+        var slot = overlay.transform.Find("slots").GetChild(0);
+        Assert.Equal("New Game", MenuText(slot, "name/"));
+        var newGame = slot.Find("new_game").GetComponent<Button>();
+        newGame.onClick.Invoke();
+        Assert.Equal("Restart slot?", MenuText(newGame.transform, "label"));
+        Assert.Equal(0, loads);
+        newGame.onClick.Invoke();
+        Assert.Equal(1, loads);
+        Assert.False(overlay.activeSelf);
+    }
+
+    // Job 12: cursor.
+    private static InputType lastInput;
+    private static readonly InputType Mouse = (InputType)unchecked((int)0xA79E_8BA2u);
+    private static bool LastInput(ref InputType __result) { __result = lastInput; return false; }
+
+    [Fact]
+    public void Cursor_LockedAndHiddenOnlyWhileThePlayerHasControlAndNoMenuShows()
+    {
+        var rig = Build("camera_rig");
+        var manager = rig.AddComponent<CinemachineCameraManager>();
+        var camera = Build("camera", rig.transform).AddComponent<Camera>();
+        var player = Build("player").AddComponent<Character>();
+        player.m_brain = player.gameObject.AddComponent<CharacterBrain>();
+        manager.m_playerCharacter = player;
+        var harmony = new Harmony("tests.gamepatches.gameplay.cursor");
+        harmony.Patch(AccessTools.PropertyGetter(typeof(ControlMapping), nameof(ControlMapping.LastInputType)),
+            prefix: new HarmonyMethod(typeof(GamePatchesGameplayTests).GetMethod(nameof(LastInput), BindingFlags.Static | BindingFlags.NonPublic)));
+        using var initialised = Answer(AccessTools.PropertyGetter(typeof(Actor), nameof(Actor.Initialised)), true);
+        using var brain = Answer(AccessTools.PropertyGetter(typeof(CharacterBrain), nameof(CharacterBrain.Enabled)), true);
+        try
+        {
+            lastInput = default;
+            Call("CursorPatches", "Observe", camera);
+            Call("CursorPatches", "Tick");
+            Assert.Equal((CursorLockMode.Locked, false), (Cursor.lockState, Cursor.visible));
+
+            var pause = Build("pause");
+            Build("navigation", pause.transform).AddComponent<UIContainerNavigation>();
+            var menu = pause.AddComponent<UIContainer>();
+            menu.SetEnabled(true);
+            Assert.Equal((CursorLockMode.None, true), (Cursor.lockState, Cursor.visible));
+            menu.SetEnabled(false);
+            Assert.Equal((CursorLockMode.Locked, false), (Cursor.lockState, Cursor.visible));
+
+            // Control taken away outside a cutscene shows the cursor, unless a controller was used last.
+            var toggle = Build("cursor").AddComponent<ToggleCursorVisibility>();
+            lastInput = (InputType)1329525373;
+            toggle.OnGameplayControlActive(false);
+            Assert.Equal((CursorLockMode.None, false), (Cursor.lockState, Cursor.visible));
+            // For two frames after that unlock, a mouse report does not switch the game's input type.
+            using (Observe(AccessTools.Method(typeof(ControlMapping), nameof(ControlMapping.UpdateLastInputType)), nameof(RanOriginal)))
+            {
+                ControlMapping.UpdateLastInputType(Mouse);
+                Assert.False(ranOriginal);
+                for (var frame = 0; frame < 3; frame++) EngineLoop.Frame(0.016f);
+                ControlMapping.UpdateLastInputType(Mouse);
+                Assert.True(ranOriginal);
+            }
+            lastInput = default;
+            Call("CursorPatches", "Tick");
+            Assert.Equal((CursorLockMode.None, true), (Cursor.lockState, Cursor.visible));
+            toggle.OnGameplayControlActive(true);
+            Assert.Equal((CursorLockMode.Locked, false), (Cursor.lockState, Cursor.visible));
+        }
+        finally
+        {
+            harmony.UnpatchAll(harmony.Id);
+            Call("CursorPatches", "Release");
+            Cursor.visible = true;
+        }
     }
 }

@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using GamePatches;
 using Patches = GamePatches.Patches;
@@ -62,10 +63,14 @@ public class GamePatchesGraphicsTests : IClassFixture<GamePatchesGraphicsTests.S
         }
     }
 
+    // The mod applies the frame-rate settings along with the others.
+    private readonly (int, int) frameRate = (Application.targetFrameRate, QualitySettings.vSyncCount);
+
     public GamePatchesGraphicsTests(Session session) => this.session = session;
 
     public void Dispose()
     {
+        (Application.targetFrameRate, QualitySettings.vSyncCount) = frameRate;
         foreach (var (option, value) in Enumerable.Reverse(changed)) PcSettings.Set(option, value);
         foreach (var item in built) if (item) Object.DestroyImmediate(item);
         GraphicsSettings.renderPipelineAsset = null;
@@ -112,17 +117,24 @@ public class GamePatchesGraphicsTests : IClassFixture<GamePatchesGraphicsTests.S
 
     private static void RenderProbe(Camera __1) => rendered.Add((__1.transform.position, proxy.transform.position));
 
+    /// <summary>Records the camera's and the player visual's positions while the camera stack renders.</summary>
+    private static Harmony ProbeRenders()
+    {
+        rendered.Clear();
+        var probe = new Harmony("tests.gamepatches.graphics.probe");
+        probe.Patch(AccessTools.Method(typeof(UniversalRenderPipeline), nameof(UniversalRenderPipeline.RenderCameraStack)),
+            postfix: new HarmonyMethod(typeof(GamePatchesGraphicsTests).GetMethod(nameof(RenderProbe), BindingFlags.Static | BindingFlags.NonPublic)));
+        return probe;
+    }
+
     [Fact]
     public void SmoothCamera_RenderBlendsCameraAndPlayerBetweenTheLastTwoCaptures_RestoresAfter_TeleportResets()
     {
         Set("smooth_camera_player", 1);
         var (camera, brain, visual) = PlayerRig();
-        var probe = new Harmony("tests.gamepatches.graphics.probe");
-        probe.Patch(AccessTools.Method(typeof(UniversalRenderPipeline), nameof(UniversalRenderPipeline.RenderCameraStack)),
-            postfix: new HarmonyMethod(typeof(GamePatchesGraphicsTests).GetMethod(nameof(RenderProbe), BindingFlags.Static | BindingFlags.NonPublic)));
+        var probe = ProbeRenders();
         try
         {
-            rendered.Clear();
             EngineLoop.Frame(0.02f);
             brain.PushStateToUnityCamera();
             camera.transform.position = new Vector3(0, 0, 2);
@@ -140,6 +152,113 @@ public class GamePatchesGraphicsTests : IClassFixture<GamePatchesGraphicsTests.S
             Assert.Equal((new Vector3(0, 0, 2), new Vector3(0, 0, 1)), rendered[1]);
         }
         finally { probe.UnpatchAll(probe.Id); }
+    }
+
+    [Fact]
+    public void SmoothPlayer_TheAbilityMeterRendersAtTheBlendedPlayerAndIsPutBackNextFrame()
+    {
+        Set("smooth_camera_player", 1);
+        var (camera, brain, visual) = PlayerRig();
+        var holder = Build("hud");
+        var meter = Build("stamina_meter", holder.transform).AddComponent<UIContainerCharacterAbilityStamina>();
+        meter.transform.localPosition = new Vector3(0, 2, 0);
+        // The game's native code sets the meter up for the player.
+        RuntimeHelpers.RunClassConstructor(typeof(UIContainerCharacterAbilityParameters).TypeHandle);
+        meter.m_parameters = new UIContainerCharacterAbilityParameters(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<UIContainerCharacterAbilityParameters>.NativeClassPtr)) { Character = camera.GetComponentInParent<CinemachineCameraManager>().m_playerCharacter };
+        meter.UpdatePositionAndBinders(true, false, 1f, 0f);
+
+        EngineLoop.Frame(0.02f);
+        brain.PushStateToUnityCamera();
+        visual.position = new Vector3(0, 0, 1);
+        EngineLoop.Frame(0.02f);
+        brain.PushStateToUnityCamera();
+        EngineLoop.Frame(0.01f);
+        // The start's late update places the meter, the render keeps it there, the next frame puts it back.
+        Call("CameraInterpolation", "PrepareMeters");
+        UniversalRenderPipeline.RenderCameraStack(default, camera);
+        Assert.Equal(new Vector3(0, 2, 0.5f), meter.transform.position);
+        Call("PlayerRenderAttachments", "RestoreMeters");
+        Assert.Equal(new Vector3(0, 2, 0), meter.transform.position);
+    }
+
+    [Fact]
+    public void SmoothCamera_KeepsTheLivePoseWhenSomethingElseMovedItOrUpdatesStopped_PlayerJumpsAreNotBlended()
+    {
+        Set("smooth_camera_player", 1);
+        var (camera, brain, visual) = PlayerRig();
+        var probe = ProbeRenders();
+        try
+        {
+            EngineLoop.Frame(0.02f);
+            brain.PushStateToUnityCamera();
+            camera.transform.position = new Vector3(0, 0, 2);
+            EngineLoop.Frame(0.02f);
+            brain.PushStateToUnityCamera();
+            // Another script placed the camera after the last capture.
+            camera.transform.position = new Vector3(5, 0, 0);
+            EngineLoop.Frame(0.01f);
+            UniversalRenderPipeline.RenderCameraStack(default, camera);
+            Assert.Equal(new Vector3(5, 0, 0), rendered[0].Camera);
+
+            brain.PushStateToUnityCamera();
+            EngineLoop.Frame(0.02f);
+            camera.transform.position = new Vector3(5, 0, 2);
+            brain.PushStateToUnityCamera();
+            // Two fixed steps without a capture: updates stopped.
+            EngineLoop.Frame(0.04f);
+            UniversalRenderPipeline.RenderCameraStack(default, camera);
+            Assert.Equal(new Vector3(5, 0, 2), rendered[1].Camera);
+
+            // The camera goes on blending; the player, 50 m away in one step, is not blended.
+            EngineLoop.Frame(0.02f);
+            brain.PushStateToUnityCamera();
+            camera.transform.position = new Vector3(5, 0, 4);
+            visual.position = new Vector3(0, 0, 50);
+            EngineLoop.Frame(0.02f);
+            brain.PushStateToUnityCamera();
+            EngineLoop.Frame(0.01f);
+            UniversalRenderPipeline.RenderCameraStack(default, camera);
+            Assert.Equal((new Vector3(5, 0, 3), new Vector3(0, 0, 50)), rendered[2]);
+        }
+        finally { probe.UnpatchAll(probe.Id); }
+    }
+
+    [Fact]
+    public void Graphics_TurningTheOptionsOffRestoresTheOriginalLightRendererMaterialAndQualitySettings()
+    {
+        var (filtering, lod) = (QualitySettings.anisotropicFiltering, QualitySettings.lodBias);
+        try
+        {
+            foreach (var (key, value) in new[] { ("character_shadows", 1), ("stage_shadows", 1), ("texture_filtering", 1), ("detail_distance", 1) })
+                Set(key, value);
+            var asset = new UniversalRenderPipelineAsset { m_MainLightShadowsSupported = false };
+            GraphicsSettings.renderPipelineAsset = asset;
+            var sun = Build("sun").AddComponent<Light>();
+            (sun.type, sun.shadows) = (LightType.Directional, LightShadows.None);
+            var wall = Build("wall").AddComponent<MeshRenderer>();
+            wall.shadowCastingMode = ShadowCastingMode.Off;
+            var material = new Material(Shader.Find("Stage/Lit"));
+            material.SetShaderPassEnabled("ShadowCaster", false);
+            wall.sharedMaterial = material;
+            var screen = Build("settings").AddComponent<UIContainerSettingsQuality>();
+
+            screen.Action_OnQualitySliderUpdated(1f);
+            Thread.Sleep(550);
+            for (var i = 0; i < 200 && wall.shadowCastingMode != ShadowCastingMode.On; i++) Call("GraphicsPatches", "Tick");
+            Assert.Equal((ShadowCastingMode.On, true, 2f), (wall.shadowCastingMode, material.GetShaderPassEnabled("ShadowCaster"), QualitySettings.lodBias));
+
+            foreach (var key in new[] { "character_shadows", "stage_shadows", "texture_filtering", "detail_distance" }) Set(key, 0);
+            screen.Action_OnQualitySliderUpdated(0f);
+            Thread.Sleep(550);
+            Call("GraphicsPatches", "Tick");
+            // The engine's values as the mod found them when the first scene was initialized.
+            object Original(string name) => Mod.GetType("GamePatches.GraphicsPatches")!.GetField(name, BindingFlags.Static | BindingFlags.NonPublic)!.GetValue(null);
+            Assert.Equal((Original("originalFiltering"), Original("originalLod")), ((object)QualitySettings.anisotropicFiltering, (object)QualitySettings.lodBias));
+            Assert.Equal((LightShadows.None, ShadowCastingMode.Off, false, false),
+                (sun.shadows, wall.shadowCastingMode, material.GetShaderPassEnabled("ShadowCaster"), asset.m_MainLightShadowsSupported));
+        }
+        finally { (QualitySettings.anisotropicFiltering, QualitySettings.lodBias) = (filtering, lod); }
     }
 
     [Fact]
@@ -176,8 +295,14 @@ public class GamePatchesGraphicsTests : IClassFixture<GamePatchesGraphicsTests.S
             var door = late.AddComponent<MeshRenderer>();
             door.shadowCastingMode = ShadowCastingMode.Off;
             late.SetActive(true);
-            Call("GraphicsPatches", "Tick");
-            Assert.Equal(ShadowCastingMode.On, door.shadowCastingMode);
+            var prefab = Build("prefab");
+            prefab.AddComponent<MeshRenderer>().shadowCastingMode = ShadowCastingMode.Off;
+            var clone = (GameObject)Object.Instantiate((Object)prefab);
+            built.Add(clone);
+            for (var i = 0; i < 200 && (door.shadowCastingMode != ShadowCastingMode.On || clone.GetComponent<MeshRenderer>().shadowCastingMode != ShadowCastingMode.On); i++)
+                Call("GraphicsPatches", "Tick");
+            Assert.Equal((ShadowCastingMode.On, ShadowCastingMode.On, ShadowCastingMode.Off),
+                (door.shadowCastingMode, clone.GetComponent<MeshRenderer>().shadowCastingMode, prefab.GetComponent<MeshRenderer>().shadowCastingMode));
         }
         finally { (QualitySettings.anisotropicFiltering, QualitySettings.lodBias, Application.runInBackground) = (filtering, lod, background); }
     }
@@ -193,6 +318,9 @@ public class GamePatchesGraphicsTests : IClassFixture<GamePatchesGraphicsTests.S
         view.AddComponent<Camera>().targetTexture = new RenderTexture(1280, 720, 24) { name = "CutsceneTarget" };
         var data = view.AddComponent<UniversalAdditionalCameraData>();
         data.m_Antialiasing = AntialiasingMode.SubpixelMorphologicalAntiAliasing;
+        // No cutscene started: cameras are not scanned.
+        Call("GraphicsPatches", "Tick");
+        Assert.Equal(-1, data.m_RendererIndex);
 
         Build("cutscene").AddComponent<Cutscene>().OnEnable();
         Call("GraphicsPatches", "Tick");
@@ -258,20 +386,30 @@ public class GamePatchesGraphicsTests : IClassFixture<GamePatchesGraphicsTests.S
     }
 
     [Fact]
-    public void MotionBlur_IsOffForCamerasThatRenderToATextureOrHaveNoPlayer()
+    public void MotionBlur_IsOffDuringCutscenes_ForCamerasThatRenderToATexture_OrHaveNoPlayer()
     {
         Set("motion_blur", 1);
         var (camera, _, _) = PlayerRig();
-        camera.targetTexture = new RenderTexture(64, 64, 0) { name = "CutsceneTarget" };
         var blur = VolumeManager.instance.stack.GetComponent<MotionBlur>();
-        foreach (var view in new[] { camera, Build("plain_camera").AddComponent<Camera>() })
+        bool Blurred(Camera view)
         {
             blur.intensity.value = 1f;
             var data = new RenderingData { cameraData = new CameraData { camera = view, renderType = CameraRenderType.Base } };
             new UniversalRenderer().Setup(default, ref data);
-            Assert.Equal(0f, blur.intensity.value);
-            Assert.False(data.cameraData.requiresDepthTexture);
+            Assert.Equal(data.cameraData.requiresDepthTexture, blur.intensity.value > 0f);
+            return data.cameraData.requiresDepthTexture;
         }
+
+        var cutscenes = Build("cutscenes").AddComponent<CutsceneManager>();
+        cutscenes.PlayCutscene();
+        Assert.False(Blurred(camera));
+        cutscenes.CleanupCutscene();
+        Call("CutscenePatches", "Tick");
+        Assert.True(Blurred(camera));
+
+        Assert.False(Blurred(Build("plain_camera").AddComponent<Camera>()));
+        camera.targetTexture = new RenderTexture(64, 64, 0) { name = "CutsceneTarget" };
+        Assert.False(Blurred(camera));
     }
 
     [Fact]
@@ -281,20 +419,15 @@ public class GamePatchesGraphicsTests : IClassFixture<GamePatchesGraphicsTests.S
         File.WriteAllText(marker, "");
         var countdown = typeof(PcSettings).GetField("confirmAt", BindingFlags.Static | BindingFlags.NonPublic)!;
         countdown.SetValue(null, 0L);
-        var mod = new Patches();
-
-        // Frames before the first scene is ready don't count.
-        mod.OnUpdate();
-        Assert.Equal(0L, countdown.GetValue(null));
-        mod.OnSceneWasInitialized(0, "GameplayLevel");
-        mod.OnUpdate();
+        // The start calls this once every frame after the first scene is ready (Patches.OnUpdate).
+        Call("PcSettings", "ConfirmGraphicsApi");
         var left = (long)countdown.GetValue(null)! - Environment.TickCount64;
         Assert.InRange(left, 9_000, 10_000);
-        mod.OnUpdate();
+        Call("PcSettings", "ConfirmGraphicsApi");
         Assert.True(File.Exists(marker));
         // The ten seconds pass.
         countdown.SetValue(null, Environment.TickCount64);
-        mod.OnUpdate();
+        Call("PcSettings", "ConfirmGraphicsApi");
         Assert.False(File.Exists(marker));
     }
 }

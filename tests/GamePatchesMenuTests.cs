@@ -12,6 +12,7 @@ using Patches = GamePatches.Patches;
 using HarmonyLib;
 using Il2CppInterop.Runtime;
 using Il2CppLorsalio;
+using Il2CppLorsalio.Analytics;
 using Il2CppLorsalio.Enums;
 using Il2CppLorsalio.Localisation;
 using Il2CppLorsalio.UI.Binding;
@@ -91,6 +92,9 @@ public class GamePatchesMenuTests : IClassFixture<GamePatchesStartTests.Session>
         public static bool Current(ref UIWidgetNavigation __result) { __result = Selected; return false; }
         public static bool Select(UIWidgetNavigation __0) { Selected = __0; return false; }
         public static bool IsSelected(UIWidgetNavigation __instance, ref bool __result) { __result = Selected == __instance; return false; }
+        /// <summary>The game's manager selects its first widget when the input type changes.</summary>
+        public static bool SelectFirst() { Selected = First; return false; }
+        public static UIWidgetNavigation First;
         public static bool CanBeNavigated(UIWidgetNavigation __0, ref bool __result) { __result = __0.gameObject.activeInHierarchy; return false; }
         /// <summary>Records the game methods whose original body ran.</summary>
         public static void Record(MethodBase __originalMethod, bool __runOriginal) { if (__runOriginal) Ran.Add(__originalMethod); }
@@ -207,5 +211,283 @@ public class GamePatchesMenuTests : IClassFixture<GamePatchesStartTests.Session>
         screen.ResetToDefaults(settings);
         Assert.Equal((1, 1f), (PcSettings.Get("bloom"), slider.value));
         Assert.Equal("MaxQuality", settings.PerformanceProfileName);
+    }
+    private Toggle ToggleNode(string name, Transform parent)
+    {
+        var node = Node(name, parent, 40);
+        node.AddComponent<UIWidgetNavigation>();
+        return node.AddComponent<Toggle>();
+    }
+
+    [Fact]
+    public void SettingsRows_CameraAccessibilityAndGameOptionsScreensGetTheirRows()
+    {
+        var (cameraScreen, cameraGroup) = Screen("uicontainer_settings_camera");
+        var cameraRow = Node("row_camera_configuration", cameraGroup);
+        Label("label_title_camera_configuration", cameraRow.transform, "title");
+        Label("label_value_camera_sensitivity", cameraRow.transform, "value");
+        var cameraSlider = Node("slider_camera_configuration", cameraRow.transform, 40);
+        cameraSlider.AddComponent<Slider>();
+        Navigable(cameraScreen, cameraSlider.AddComponent<UIWidgetNavigation>());
+        var camera = cameraScreen.AddComponent<UIContainerSettingsCamera>();
+        camera.Awake();
+
+        var (accessibilityScreen, accessibilityGroup) = Screen("uicontainer_settings_accessibility");
+        var speedRow = Node("row_game_speed", accessibilityGroup);
+        Label("label_title_game_speed", speedRow.transform, "title");
+        Label("label_game_speed_value", speedRow.transform, "value");
+        var speed = Node("slider_game_speed", speedRow.transform, 40);
+        speed.AddComponent<Slider>();
+        var subtitles = Node("uicontainer_settings_subtitles_toggle", accessibilityGroup);
+        Label("label_title_game_subtitles_toggle", subtitles.transform, "title");
+        var subtitlesOn = ToggleNode("toggle_game_subtitles_toggle_on", subtitles.transform);
+        ToggleNode("toggle_game_subtitles_toggle_off", subtitles.transform);
+        Navigable(accessibilityScreen, speed.AddComponent<UIWidgetNavigation>(), subtitlesOn.GetComponent<UIWidgetNavigation>());
+        var accessibility = accessibilityScreen.AddComponent<UIContainerSettingsAccessibility>();
+        accessibility.Awake();
+
+        var (optionsScreen, optionsGroup) = Screen("uicontainer_settings_notifications");
+        var template = ToggleNode("uiwidget_sdt_toggle", optionsGroup);
+        Node("image_background", template.transform, 40);
+        Label("label", template.transform, "Notifications");
+        Node("image_tick", template.transform, 40);
+        var options = optionsScreen.AddComponent<UIContainerSettingsNotifications>();
+        options.Start();
+
+        var height = cameraGroup.Find("pc_camera_row_0");
+        Assert.Equal("Camera Height", Text(height, "label_title_camera_configuration"));
+        height.GetComponentInChildren<Slider>().value = 2;
+        Assert.Equal(2, PcSettings.Get("camera_height"));
+
+        var scale = accessibilityGroup.Find("pc_accessibility_row_0");
+        Assert.Equal(("UI Scale", "70%"), (Text(scale, "label_title_game_speed"), Text(scale, "label_game_speed_value")));
+        scale.GetComponentInChildren<Slider>().value = 6;
+        var background = accessibilityGroup.Find("pc_accessibility_toggle_0");
+        Assert.Equal("Run In Background", Text(background, "label_title_game_subtitles_toggle"));
+        background.Find("toggle_game_subtitles_toggle_off").GetComponent<Toggle>().isOn = true;
+        Assert.Equal((6, 0), (PcSettings.Get("ui_scale"), PcSettings.Get("run_in_background")));
+
+        Assert.Equal("Game Options", Text(optionsScreen.transform, "label_title"));
+        var custom = PcSettings.Customization.Select((_, i) => optionsGroup.Find("pc_custom_" + i)).ToArray();
+        Assert.All(custom, Assert.NotNull);
+        Assert.Equal((true, false), ((bool)custom[3].Find("image_background"), (bool)custom[3].Find("image_tick")));
+        Assert.Equal("Smaller Collectables", Text(custom[3], "label"));
+        custom[3].GetComponent<Toggle>().isOn = true;
+        Assert.Equal(1, PcSettings.Get("small_collectables"));
+
+        var settings = new SaveDataSettings();
+        camera.ResetToDefaults(settings);
+        accessibility.ResetToDefaults(settings);
+        Assert.Equal((1, 0, 1, 1), (PcSettings.Get("camera_height"), PcSettings.Get("ui_scale"), PcSettings.Get("run_in_background"), PcSettings.Get("small_collectables")));
+        Assert.Equal(CameraConfigurationType.Near, settings.CameraConfiguration);
+        Assert.Equal(0f, scale.GetComponentInChildren<Slider>().value);
+    }
+    [Fact]
+    public void GraphicsHelpLine_ShowsTheHoveredOrSelectedRowsDescriptionInTheGameLanguage()
+    {
+        var screen = QualityScreen();
+        screen.Awake();
+        var group = screen.m_resolutionSlider.transform.parent.parent.parent;
+        var line = group.parent.Find("pc_graphics_description").GetComponent<TMP_Text>();
+        RectTransform Row(string key) => group.Find("pc_row_" + Array.IndexOf(PcSettings.Graphics, Option(key))).GetComponent<RectTransform>();
+        var mouse = Input.mousePosition;
+        Native.Shown = Languages.German;
+        Call("Translations", "Refresh");
+        try
+        {
+            var display = Row("display_mode");
+            Input.mousePosition = display.TransformPoint(display.rect.center);
+            Call("MenuPatches", "Tick");
+            Assert.Equal("Anzeigemodus: Fenster oder randloses Vollbild.", line.text);
+
+            Native.Selected = Row("fps").GetComponentInChildren<UIWidgetNavigation>();
+            Call("MenuPatches", "Tick");
+            Assert.Equal("Bildrate: Legt die FPS-Grenze fest. VSync ausschalten, um die gewählte Grenze zu nutzen.", line.text);
+        }
+        finally { Input.mousePosition = mouse; }
+    }
+    private static T New<T>() where T : Il2CppSystem.Object =>
+        (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+
+    /// <summary>Runs the calls with the game methods given recorded in Native.Ran when their original body runs.</summary>
+    private static List<MethodBase> Recording(Action calls, params MethodBase[] methods)
+    {
+        var harmony = new Harmony("tests.gamepatches.menu.record");
+        foreach (var method in methods) harmony.Patch(method, postfix: new HarmonyMethod(typeof(Native).GetMethod(nameof(Native.Record))));
+        Native.Ran.Clear();
+        try { calls(); }
+        finally { harmony.UnpatchAll(harmony.Id); }
+        return Native.Ran.ToList();
+    }
+
+    [Fact]
+    public void MenuCleanUp_HidesTheNamedButtonsShowsLoadAndClosesWhatsNew()
+    {
+        var canvas = Node("canvas", null);
+        var menu = Node("uicontainer_main_menu", canvas.transform);
+        var pause = Node("group_pause_button", menu.transform);
+        var buttons = Node("group_buttons", menu.transform).transform;
+        var hidden = new[] { "[Default] HLCrossPromo_LaunchButton", "button_whats_new", "button_reset_save", "button_legal" }.Select(name => Node(name, buttons)).ToArray();
+        Node("button_settings", buttons);
+        var load = Node("button_load", buttons);
+        load.AddComponent<SimpleBinder>();
+        load.SetActive(false);
+        var notifications = Node("button_notifications", buttons);
+        Label("label", notifications.transform, "Notifications").AddComponent<LocalisedUIString>();
+        var container = menu.AddComponent<UIContainer>();
+
+        container.SetEnabled(true);
+        Assert.All(hidden, button => Assert.False(button.activeSelf));
+        Assert.True(load.activeSelf);
+        Assert.Empty(load.GetComponents<SimpleBinder>());
+        Assert.Empty(notifications.GetComponentsInChildren<LocalisedUIString>(true));
+        Assert.Equal("Game Options", Text(notifications.transform, "label"));
+        Assert.Equal(Vector3.zero, pause.transform.localScale);
+
+        var whatsNew = Node("button_whats_new", canvas.transform).AddComponent<UIWidgetButtonImageTexture>();
+        whatsNew.Start();
+        Assert.False(whatsNew.gameObject.activeSelf);
+        var dialog = Node("uicontainer_whats_new", canvas.transform).AddComponent<UIContainerWhatsNew>();
+        var version = ScriptableObject.CreateInstance<ApplicationVersionDefinition>();
+        var qualifies = true;
+        var ran = Recording(() => { dialog.Start(); qualifies = version.MeetsAllRequirements(); },
+            AccessTools.Method(typeof(UIContainerWhatsNew), nameof(UIContainerWhatsNew.Action_Close)),
+            AccessTools.Method(typeof(ApplicationVersionDefinition), nameof(ApplicationVersionDefinition.MeetsAllRequirements)));
+        Assert.Equal(new[] { nameof(UIContainerWhatsNew.Action_Close) }, ran.Select(m => m.Name));
+        Assert.False(qualifies);
+    }
+
+    [Fact]
+    public void PlatformServices_CloudSaveNotificationsAnalyticsAndAnInvalidGameCenterSubmissionAreSkipped()
+    {
+        var host = Node("app", null);
+        var (app, notifications) = (host.AddComponent<App>(), host.AddComponent<NotificationManager>());
+        var (saves, analytics) = (New<SaveManager>(), New<AnalyticsSystem>());
+        var gameCenter = New<ChallengeLeaderboardIntegration_GameCenter>();
+        gameCenter.m_leaderboardSystemRef = New<SystemRef<LeaderboardManager>>();
+        var other = New<ChallengeLeaderboardIntegration>();
+        var answers = new List<bool>();
+        var submit = AccessTools.Method(typeof(ChallengeLeaderboardIntegration), nameof(ChallengeLeaderboardIntegration.SubmitScore));
+        var ran = Recording(() =>
+            {
+                saves.OnApplicationFocus();
+                app.OnCloudSaveResolved();
+                answers.AddRange(new[] { notifications.CanRequestNotification(default), AnalyticsSystem.IsSupported,
+                    analytics.CanAnalyticsEventsBeCollected(), analytics.CanPushAnalyticsEventToManualQueue(), gameCenter.SubmitScore() });
+                other.SubmitScore();
+            },
+            AccessTools.Method(typeof(SaveManager), nameof(SaveManager.OnApplicationFocus)), AccessTools.Method(typeof(App), nameof(App.OnCloudSaveResolved)),
+            AccessTools.Method(typeof(NotificationManager), nameof(NotificationManager.CanRequestNotification)),
+            AccessTools.PropertyGetter(typeof(AnalyticsSystem), nameof(AnalyticsSystem.IsSupported)),
+            AccessTools.Method(typeof(AnalyticsSystem), nameof(AnalyticsSystem.CanAnalyticsEventsBeCollected)),
+            AccessTools.Method(typeof(AnalyticsSystem), nameof(AnalyticsSystem.CanPushAnalyticsEventToManualQueue)), submit);
+        Assert.Equal(new[] { submit }, ran);
+        Assert.All(answers, Assert.False);
+    }
+    /// <summary>An accessibility screen with navigable widgets at the given centres (300 x 40 each).</summary>
+    private UIWidgetNavigation[] Widgets(bool accessibility, params (float X, float Y)[] centres)
+    {
+        var (screen, _) = Screen("uicontainer_settings_accessibility");
+        if (accessibility) screen.AddComponent<UIContainerSettingsAccessibility>();
+        var widgets = centres.Select((centre, index) =>
+        {
+            var rect = Node("widget_" + index, screen.transform, 40).GetComponent<RectTransform>();
+            (rect.anchorMin, rect.anchorMax, rect.pivot, rect.sizeDelta) = (Vector2.one / 2, Vector2.one / 2, Vector2.one / 2, new Vector2(300, 40));
+            rect.anchoredPosition = new Vector2(centre.X, centre.Y);
+            return rect.gameObject.AddComponent<UIWidgetNavigation>();
+        }).ToArray();
+        Navigable(screen, widgets);
+        return widgets;
+    }
+
+    [Fact]
+    public void Navigation_FindWidgetPicksTheNearestWidgetInTheNextRowOrTheSameRow()
+    {
+        // A and B share a row; C (slightly off) and D share the next row; E is further down.
+        var w = Widgets(true, (-200, 100), (200, 100), (-180, 40), (200, 40), (0, -60));
+        var navigator = New<UINavigator>();
+        Assert.Equal(w[2], navigator.FindWidget(Vector3.down, w[0]));
+        Assert.Equal(w[3], navigator.FindWidget(Vector3.down, w[1]));
+        Assert.Equal(w[4], navigator.FindWidget(Vector3.down, w[3]));
+        Assert.Equal(w[1], navigator.FindWidget(Vector3.right, w[0]));
+        Assert.Equal(w[2], navigator.FindWidget(Vector3.left, w[3]));
+    }
+
+    [Fact]
+    public void Navigation_TiesGoSidewaysRowEndsHoldAndEdgesAndOtherScreensUseTheGamesSearch()
+    {
+        var w = Widgets(true, (-200, 100), (200, 100), (-200, 40));
+        var other = Widgets(false, (-200, 100), (-200, 40));
+        var navigator = New<UINavigator>();
+        var find = AccessTools.Method(typeof(UINavigator), nameof(UINavigator.FindWidget));
+        UIWidgetNavigation diagonal = null, rowEnd = w[0];
+        Assert.Empty(Recording(() => (diagonal, rowEnd) = (navigator.FindWidget(new Vector3(1, -1, 0), w[0]), navigator.FindWidget(Vector3.right, w[1])), find));
+        Assert.Equal(w[1], diagonal);
+        Assert.Null(rowEnd);
+        Assert.Equal(2, Recording(() => { navigator.FindWidget(Vector3.up, w[0]); navigator.FindWidget(Vector3.down, other[0]); }, find).Count);
+    }
+
+    [Fact]
+    public void Navigation_FocusStaysOnTheResolutionRowWhileTheDisplayChanges()
+    {
+        var screen = QualityScreen();
+        var manager = New<UINavigationManager>();
+        screen.m_resolutionSlider.GetComponent<UIWidgetNavigation>().m_uiNavigationManager = manager;
+        screen.m_qualitySlider.GetComponent<UIWidgetNavigation>().m_uiNavigationManager = manager;
+        screen.Awake();
+        var group = screen.m_resolutionSlider.transform.parent.parent.parent;
+        var resolution = group.Find("pc_row_0").GetComponentInChildren<UIWidgetNavigation>();
+        var quality = screen.m_qualitySlider.GetComponent<UIWidgetNavigation>();
+        (Native.Input, Native.Selected) = (1329525373, resolution);
+        var choices = PcSettings.Resolution.Choices.Length;
+        Assert.True(choices > 1);
+        PcSettings.Set(PcSettings.Resolution, (PcSettings.Resolution.Value + 1) % choices);
+        try
+        {
+            Thread.Sleep(400);
+            Call("DisplayPatches", "Tick");
+            Assert.Equal(PcSettings.Resolution.Choices[PcSettings.Resolution.Value], $"{UnityEngine.Screen.width} x {UnityEngine.Screen.height}");
+
+            // The screen rebuilds: the manager turns off and loses its selection; the mod selects the row again.
+            (Native.Active, Native.Selected) = (false, null);
+            Call("MenuPatches", "LateUpdate");
+            Assert.Equal(resolution, Native.Selected);
+            // A pointer report is dropped; the game's own reselection on a controller report is undone.
+            var update = AccessTools.Method(typeof(ControlMapping), nameof(ControlMapping.UpdateLastInputType));
+            Assert.Empty(Recording(() => ControlMapping.UpdateLastInputType(unchecked((InputType)(int)0xA79E8BA2)), update));
+            Native.Active = true;
+            var moved = new Harmony("tests.gamepatches.menu.moved");
+            moved.Patch(AccessTools.Method(typeof(UINavigationManager), nameof(UINavigationManager.OnUpdateLastInputType)),
+                prefix: new HarmonyMethod(typeof(Native).GetMethod(nameof(Native.SelectFirst))) { priority = Priority.Last });
+            Native.First = quality;
+            try { manager.OnUpdateLastInputType((InputType)1329525373); }
+            finally { moved.UnpatchAll(moved.Id); }
+            Assert.Equal(resolution, Native.Selected);
+        }
+        finally { UnityEngine.Screen.SetResolution(1920, 1080, FullScreenMode.FullScreenWindow); }
+    }
+    [Theory]
+    [InlineData("version = 7\nbloom = 0\n", "bloom", 1)]
+    [InlineData("version = 2\nbloom = 0\n", "bloom", 1)]
+    [InlineData("version = 6\ncamera_height = 9\n", "camera_height", 4)]
+    [InlineData("version = 6\nshadow_quality = 4\n", "shadow_quality", 3)]
+    [InlineData("version = 6\nfps = 50 ; 80 fps\nvsync = off\n", "fps", 50)]
+    [InlineData("version = 6\nfps = 50\nvsync = off\n", "vsync", 1)]
+    [InlineData("version = 4\nfps = 4\n", "fps", 115)]
+    [InlineData("version = 5\nfps = 4\n", "fps", 4)]
+    [InlineData("version = 5\ncharacter_shadows = 2\n", "character_shadows", 1)]
+    [InlineData("version = 4\nanti_aliasing = 2\n", "anti_aliasing", 2)]
+    public void SettingsFile_MigrationAndRangeLimits(string file, string key, int expected)
+    {
+        PcSettings.Reset(All);
+        var folder = Path.Combine(session.Folder, "limits");
+        Directory.CreateDirectory(Path.Combine(folder, "PCSaveData"));
+        File.WriteAllText(Path.Combine(folder, "PCSaveData", "pc_graphics.ini"), file);
+        try
+        {
+            PcSettings.Load(folder);
+            Assert.Equal(expected, PcSettings.Get(key));
+        }
+        finally { PcSettings.Load(session.Folder); }
     }
 }

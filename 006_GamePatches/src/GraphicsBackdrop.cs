@@ -150,7 +150,7 @@ internal static class GraphicsBackdrop
     static void Fit(RectTransform card, Transform root)
     {
         // One array is reused for every call, so Fit allocates nothing per text.
-        corners ??= new(4);
+        corners ??= new(4L);
         Vector2 min = new(float.MaxValue, float.MaxValue), max = new(float.MinValue, float.MinValue);
         foreach (TMP_Text text in root.GetComponentsInChildren<TMP_Text>(false))
         {

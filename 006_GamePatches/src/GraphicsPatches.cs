@@ -435,7 +435,7 @@ internal static class GraphicsPatches
                 clone.m_RendererFeatureMap.Clear();
                 // The list is rebuilt one entry longer, keeping every existing index the same, so
                 // cameras that already point at those indices are not affected.
-                var renderers = new Il2CppReferenceArray<ScriptableRendererData>(original.Length + 1);
+                var renderers = new Il2CppReferenceArray<ScriptableRendererData>(original.Length + 1L);
                 for (var i = 0; i < original.Length; i++) renderers[i] = original[i];
                 index = original.Length;
                 renderers[index] = clone;

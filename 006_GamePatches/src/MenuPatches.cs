@@ -433,7 +433,7 @@ internal static class MenuPatches
                 if (navigation == original) found = true;
             if (!found) continue;
             // A new native array is allocated because an Il2Cpp array cannot grow in place.
-            var array = new Il2CppReferenceArray<UIWidgetNavigation>(container.m_navigableWidgets.Length + added.Count);
+            var array = new Il2CppReferenceArray<UIWidgetNavigation>((long)container.m_navigableWidgets.Length + added.Count);
             for (int index = 0; index < container.m_navigableWidgets.Length; index++)
                 array[index] = container.m_navigableWidgets[index];
             for (int index = 0; index < added.Count; index++)

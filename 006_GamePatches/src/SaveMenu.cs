@@ -156,8 +156,10 @@ internal static class SaveMenu
 
     private static void Ask(Button button, string question)
     {
-        // A question left unanswered goes back to the button's own label.
-        if (pending && pending != button && open) Fill();
+        // A question left unanswered goes back to the button's own label (rebuilding the rows would
+        // destroy the button now asking).
+        if (pending && pending != button && open)
+            pending.GetComponentInChildren<TextMeshProUGUI>().text = Translations.Text(pending.name == "delete" ? "Delete" : "New Game");
         pending = button;
         pendingUntil = Time.unscaledTime + ConfirmSeconds;
         if (button) button.GetComponentInChildren<TextMeshProUGUI>().text = Translations.Text(question);

@@ -1,3 +1,6 @@
+using HarmonyLib;
+using Il2CppTelmeTia;
+
 namespace GamePatches;
 
 /// <summary>
@@ -37,5 +40,17 @@ internal static class SkillPatches
         var held = PcSettings.Get("lightdash_north") != 0 && GameplayPatches.ControllerNorth() != 0;
         LightdashPressed = held && !northHeld;
         northHeld = held;
+    }
+
+    [HarmonyPatch(typeof(CharacterAbility_HomingAttackAirLightspeedDash), nameof(CharacterAbility_HomingAttackAirLightspeedDash.HomingAttackActivated))]
+    private static class LightdashNorth
+    {
+        /// <summary>
+        /// With lightdash_north on, the north button's press starts the ring lightdash instead of a second jump.
+        /// </summary>
+        private static void Postfix(ref bool __result)
+        {
+            if (PcSettings.Get("lightdash_north") != 0) __result = LightdashPressed;
+        }
     }
 }

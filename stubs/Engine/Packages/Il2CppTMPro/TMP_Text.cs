@@ -17,8 +17,11 @@ namespace Il2CppTMPro
         public void SetText(string sourceText, bool syncTextInputBox) => text = sourceText;
         public bool havePropertiesChanged { get; set; }
         public TMP_FontAsset font { get; set; }
-        public Material fontSharedMaterial { get; set; }
-        public Material fontMaterial { get => fontSharedMaterial; set => fontSharedMaterial = value; }
+        Material sharedMaterial, instanceMaterial;
+        /// <summary>The font's material unless one is set.</summary>
+        public Material fontSharedMaterial { get => sharedMaterial ? sharedMaterial : font ? font.material : null; set { sharedMaterial = value; instanceMaterial = null; } }
+        /// <summary>This label's own copy of the shared material, made on first use.</summary>
+        public Material fontMaterial { get => instanceMaterial ? instanceMaterial : instanceMaterial = fontSharedMaterial ? new Material(fontSharedMaterial) : null; set => fontSharedMaterial = value; }
         public float fontSize { get; set; } = 36;
         public float fontSizeMin { get; set; } = 18;
         public float fontSizeMax { get; set; } = 72;

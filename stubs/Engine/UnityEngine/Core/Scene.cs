@@ -37,7 +37,12 @@ namespace UnityEngine
 
         internal ObjectState ObjState => EngineState.Of<ObjectState>(Pointer);
 
-        public string name { get => ObjState.Name; set => ObjState.Name = value ?? ""; }
+        // A component's name is its GameObject's name, as in the engine.
+        public string name
+        {
+            get => this is Component c && c.gameObject is GameObject g ? g.name : ObjState.Name;
+            set { if (this is Component c && c.gameObject is GameObject g) g.name = value; else ObjState.Name = value ?? ""; }
+        }
         public HideFlags hideFlags { get => ObjState.HideFlags; set => ObjState.HideFlags = value; }
         public int GetInstanceID() => Pointer.GetHashCode();
         internal bool IsAlive => !ObjState.Destroyed;
@@ -258,10 +263,17 @@ namespace UnityEngine
         public static T CreateInstance<T>() where T : ScriptableObject
         {
             var so = (T)SceneGraph.Construct(typeof(T));
+            // Resources.FindObjectsOfTypeAll finds the instances created in memory, as the engine's does.
+            SceneGraph.RegisterAsset(so);
             SceneGraph.Call(so, "Awake"); SceneGraph.Call(so, "OnEnable");
             return so;
         }
-        public static ScriptableObject CreateInstance(Il2CppSystem.Type type) => (ScriptableObject)SceneGraph.Construct(SceneGraph.ManagedType(type));
+        public static ScriptableObject CreateInstance(Il2CppSystem.Type type)
+        {
+            var so = (ScriptableObject)SceneGraph.Construct(SceneGraph.ManagedType(type));
+            SceneGraph.RegisterAsset(so);
+            return so;
+        }
     }
 
     internal sealed class TransformState

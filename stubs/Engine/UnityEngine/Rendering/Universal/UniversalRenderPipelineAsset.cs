@@ -18,7 +18,7 @@ namespace UnityEngine.Rendering.Universal
         public float m_RenderScale { get; set; } = 1f;
         public float renderScale { get => m_RenderScale; set => m_RenderScale = Mathf.Clamp(value, 0.1f, 2f); }
         public int m_DefaultRendererIndex { get; set; }
-        public Il2CppReferenceArray<ScriptableRendererData> m_RendererDataList { get; set; } = new Il2CppReferenceArray<ScriptableRendererData>(0);
-        public Il2CppReferenceArray<ScriptableRenderer> m_Renderers { get; set; } = new Il2CppReferenceArray<ScriptableRenderer>(0);
+        public Il2CppReferenceArray<ScriptableRendererData> m_RendererDataList { get; set; } = new Il2CppReferenceArray<ScriptableRendererData>(0L);
+        public Il2CppReferenceArray<ScriptableRenderer> m_Renderers { get; set; } = new Il2CppReferenceArray<ScriptableRenderer>(0L);
     }
 }
