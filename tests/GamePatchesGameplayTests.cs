@@ -60,6 +60,8 @@ public class GamePatchesGameplayTests : IClassFixture<GamePatchesGameplayTests.S
         {
             foreach (var owner in new[] { "GameplayPatches", "SkillPatches" }) PcSettings.Changed -= Changed(owner);
             Harmony.UnpatchAll(Harmony.Id);
+            // A pending settings write would bring the folder back.
+            PcSettings.Flush();
             Directory.Delete(Folder, true);
         }
     }

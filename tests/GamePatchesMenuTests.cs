@@ -122,7 +122,7 @@ public class GamePatchesMenuTests : IClassFixture<GamePatchesStartTests.Session>
 
     private static PcOption Option(string key) => All.Single(o => o.Key == key);
 
-    /// <summary>A UI node: a GameObject with a RectTransform (and the components given) under parent.</summary>
+    /// <summary>A UI node: a GameObject with a RectTransform under parent (a root node is destroyed after the test).</summary>
     private GameObject Node(string name, Transform parent, float height = 60)
     {
         var node = new GameObject(name);
@@ -343,12 +343,24 @@ public class GamePatchesMenuTests : IClassFixture<GamePatchesStartTests.Session>
         Assert.Empty(notifications.GetComponentsInChildren<LocalisedUIString>(true));
         Assert.Equal("Game Options", Text(notifications.transform, "label"));
         Assert.Equal(Vector3.zero, pause.transform.localScale);
+        var hud = Node("uicontainer_game_hud", canvas.transform);
+        var hudPause = Node("group_pause_button", hud.transform).transform;
+        hud.AddComponent<UIContainerGameHUD>().Start();
+        hudPause.localScale = Vector3.one;
+        Call("MenuPatches", "LateUpdate");
+        Assert.Equal(Vector3.zero, hudPause.localScale);
+        // A promotion shown later in the menu is hidden on the next check (twice a second).
+        var promotion = Node("[Default] HLCrossPromo_LaunchButton", canvas.transform);
+        Thread.Sleep(550);
+        Call("MenuPatches", "Tick");
+        Assert.False(promotion.activeSelf);
 
         var whatsNew = Node("button_whats_new", canvas.transform).AddComponent<UIWidgetButtonImageTexture>();
         whatsNew.Start();
         Assert.False(whatsNew.gameObject.activeSelf);
         var dialog = Node("uicontainer_whats_new", canvas.transform).AddComponent<UIContainerWhatsNew>();
         var version = ScriptableObject.CreateInstance<ApplicationVersionDefinition>();
+        built.Add(version);
         var qualifies = true;
         var ran = Recording(() => { dialog.Start(); qualifies = version.MeetsAllRequirements(); },
             AccessTools.Method(typeof(UIContainerWhatsNew), nameof(UIContainerWhatsNew.Action_Close)),
