@@ -110,15 +110,14 @@ public class GamePatchesGameplayTests : IClassFixture<GamePatchesGameplayTests.S
     private sealed class Undo(Action action) : IDisposable { public void Dispose() => action(); }
 
     // The game's native getters are not here: a prefix stands in for the answer the scene needs.
-    private static IDisposable Answer(MethodBase getter, bool value)
+    private static IDisposable Answer(MethodBase getter)
     {
         var harmony = new Harmony("tests.gamepatches.gameplay.answer." + getter.DeclaringType!.Name + getter.Name);
-        harmony.Patch(getter, prefix: new HarmonyMethod(typeof(GamePatchesGameplayTests).GetMethod(value ? nameof(True) : nameof(False), BindingFlags.Static | BindingFlags.NonPublic)));
+        harmony.Patch(getter, prefix: new HarmonyMethod(typeof(GamePatchesGameplayTests).GetMethod(nameof(True), BindingFlags.Static | BindingFlags.NonPublic)));
         return new Undo(() => harmony.UnpatchAll(harmony.Id));
     }
 
     private static bool True(ref bool __result) { __result = true; return false; }
-    private static bool False(ref bool __result) { __result = false; return false; }
 
     // Job 6: gameplay options.
     [Fact]
@@ -205,7 +204,7 @@ public class GamePatchesGameplayTests : IClassFixture<GamePatchesGameplayTests.S
     {
         var lightdash = new CharacterAbility_HomingAttackAirLightspeedDash(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CharacterAbility_HomingAttackAirLightspeedDash>.NativeClassPtr));
         var method = AccessTools.Method(typeof(CharacterAbility_HomingAttackAirLightspeedDash), nameof(CharacterAbility_HomingAttackAirLightspeedDash.HomingAttackActivated));
-        using var secondJump = Answer(method, true);
+        using var secondJump = Answer(method);
         Assert.True(lightdash.HomingAttackActivated(null));
         Set("lightdash_north", 1);
         Call("SkillPatches", "UpdateInput");
@@ -225,7 +224,7 @@ public class GamePatchesGameplayTests : IClassFixture<GamePatchesGameplayTests.S
         settings.m_relativeOffset = new Vector3(0, 3, -6);
         proxy.m_settings = settings;
         seen.Clear();
-        using var character = Answer(AccessTools.Method(typeof(CameraProxyTarget), nameof(CameraProxyTarget.TargetIsCharacter)), true);
+        using var character = Answer(AccessTools.Method(typeof(CameraProxyTarget), nameof(CameraProxyTarget.TargetIsCharacter)));
         using var _ = Observe(AccessTools.Method(typeof(CameraProxyTarget), nameof(CameraProxyTarget.InternalUpdate)), nameof(Offsets), prefix: true);
         Set("camera_height", 0);
         proxy.InternalUpdate();
@@ -369,8 +368,8 @@ public class GamePatchesGameplayTests : IClassFixture<GamePatchesGameplayTests.S
         var harmony = new Harmony("tests.gamepatches.gameplay.cursor");
         harmony.Patch(AccessTools.PropertyGetter(typeof(ControlMapping), nameof(ControlMapping.LastInputType)),
             prefix: new HarmonyMethod(typeof(GamePatchesGameplayTests).GetMethod(nameof(LastInput), BindingFlags.Static | BindingFlags.NonPublic)));
-        using var initialised = Answer(AccessTools.PropertyGetter(typeof(Actor), nameof(Actor.Initialised)), true);
-        using var brain = Answer(AccessTools.PropertyGetter(typeof(CharacterBrain), nameof(CharacterBrain.Enabled)), true);
+        using var initialised = Answer(AccessTools.PropertyGetter(typeof(Actor), nameof(Actor.Initialised)));
+        using var brain = Answer(AccessTools.PropertyGetter(typeof(CharacterBrain), nameof(CharacterBrain.Enabled)));
         try
         {
             lastInput = default;

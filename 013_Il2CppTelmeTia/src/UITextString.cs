@@ -62,7 +62,7 @@ public class UITextString : Il2CppSystem.Object
     public unsafe void Apply([Optional] Il2CppReferenceArray<Il2CppSystem.Object> args)
     {
         if (args == null)
-            args = new Il2CppReferenceArray<Il2CppSystem.Object>(0);
+            args = new Il2CppReferenceArray<Il2CppSystem.Object>(0L);
 
         System.IntPtr exc = default(System.IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
