@@ -203,7 +203,9 @@ namespace UnityEngine
             switch (original)
             {
                 case GameObject go:
-                    var copy = CloneGameObject(go, parent, true);
+                    var clones = new Dictionary<Object, Object>();
+                    var copy = CloneGameObject(go, parent, true, clones);
+                    Remap(clones);
                     if (copy.activeInHierarchy) ActivationChanged(copy, true);
                     return copy;
                 case Component c:
@@ -218,9 +220,10 @@ namespace UnityEngine
             }
         }
 
-        static GameObject CloneGameObject(GameObject go, Transform parent, bool top)
+        static GameObject CloneGameObject(GameObject go, Transform parent, bool top, Dictionary<Object, Object> clones)
         {
             var copy = new GameObject(top ? go.name + "(Clone)" : go.name);
+            clones[go] = copy;
             copy.GoState.Active = go.GoState.Active;
             copy.GoState.Layer = go.GoState.Layer;
             copy.GoState.Tag = go.GoState.Tag;
@@ -230,6 +233,7 @@ namespace UnityEngine
             copy.transform.TState.LocalRotation = t.localRotation;
             copy.transform.TState.LocalScale = t.localScale;
             CopyFields(t, copy.transform);
+            clones[t] = copy.transform;
             if (parent != null) { copy.transform.TState.Parent = parent; parent.Children.Add(copy.transform); }
             foreach (var c in go.GoState.Components.ToList())
             {
@@ -240,9 +244,29 @@ namespace UnityEngine
                 cc.name = copy.name;
                 CopyFields(c, cc);
                 copy.GoState.Components.Add(cc);
+                clones[c] = cc;
             }
-            foreach (var child in t.Children.ToList()) CloneGameObject(child.gameObject, copy.transform, false);
+            foreach (var child in t.Children.ToList()) CloneGameObject(child.gameObject, copy.transform, false, clones);
             return copy;
+        }
+
+        /// <summary>As the engine does on Instantiate: references inside the cloned hierarchy point at the
+        /// copies, in a plain script's fields and in a wrapper's native reference fields.</summary>
+        static unsafe void Remap(Dictionary<Object, Object> clones)
+        {
+            var byPointer = clones.ToDictionary(kv => kv.Key.Pointer, kv => kv.Value.Pointer);
+            foreach (var copy in clones.Values)
+            {
+                int slots = NativeRuntime.Slots(NativeRuntime.ClassOf(copy.ObjectClass));
+                for (int i = 0; i < slots; i++)
+                {
+                    var slot = (IntPtr*)((byte*)copy.Pointer + NativeRuntime.HeaderSize + i * NativeRuntime.SlotSize);
+                    if (byPointer.TryGetValue(*slot, out var target)) *slot = target;
+                }
+                for (var t = copy.GetType(); t != null && t.Assembly != typeof(SceneGraph).Assembly; t = t.BaseType)
+                    foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                        if (f.GetValue(copy) is Object o && clones.TryGetValue(o, out var mapped)) f.SetValue(copy, mapped);
+            }
         }
 
         static unsafe void CopyFields(Object from, Object to)
