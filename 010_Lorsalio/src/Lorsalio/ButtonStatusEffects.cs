@@ -1,8 +1,7 @@
-using Il2CppRTLTMPro;
+using RTLTMPro;
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.UI;
-using HLCurveAnimatedGraphic = Il2CppLorsalio.HLCurveAnimatedGraphic;
 
 namespace Lorsalio
 {

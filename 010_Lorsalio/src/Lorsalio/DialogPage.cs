@@ -1,5 +1,3 @@
-using GuiPageTransition = Il2CppLorsalio.GuiPageTransition;
-
 namespace Lorsalio
 {
 	public class DialogPage : GuiPage

@@ -5,7 +5,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Events;
 using Object = UnityEngine.Object;
-using GuiPageTransition = Il2CppLorsalio.GuiPageTransition;
 
 namespace Lorsalio
 {

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Events;
-using UIOrientation = Il2CppLorsalio.UIOrientation;
 
 namespace Lorsalio
 {

@@ -1,3 +1,4 @@
+using Lorsalio.Localization;
 using TMPro;
 using UnityEngine;
 using UnityEngine.Events;
@@ -5,7 +6,6 @@ using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using UnityEngine.Serialization;
 using Lorsalio.Utils;
-using HLCurveAnimatedGraphic = Il2CppLorsalio.HLCurveAnimatedGraphic;
 
 namespace Lorsalio
 {
@@ -44,7 +44,7 @@ namespace Lorsalio
 
         #region Lifecycle
 
-        public override void OnEnable()
+        protected override void OnEnable()
         {
             base.OnEnable();
             // Snaps to Normal or Disabled on enable so the visuals match interactable state right
@@ -53,7 +53,7 @@ namespace Lorsalio
                 DoStateTransition(interactable ? SelectionState.Normal : SelectionState.Disabled, true);
         }
 
-        public override void OnDisable()
+        protected override void OnDisable()
         {
             StopAllCoroutines();
             // Selectables don't call OnDisable.

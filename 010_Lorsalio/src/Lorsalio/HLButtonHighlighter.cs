@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using ModifiedOnUISelection = Il2CppLorsalio.ModifiedOnUISelection;
 
 namespace Lorsalio
 {

@@ -170,7 +170,7 @@ namespace Lorsalio
             }
         }
 
-        public override void Awake()
+        protected override void Awake()
         {
             base.Awake();
 
@@ -232,7 +232,7 @@ namespace Lorsalio
             }
         }
 
-        public override void OnCanvasGroupChanged()
+        protected override void OnCanvasGroupChanged()
 {
             // Figure out if parent groups allow interaction
             // If no interaction is alowed - no change to interactable state.
@@ -276,7 +276,7 @@ namespace Lorsalio
             return m_interactable && m_groupsAllowInteraction;
         }
 
-        public override void OnDidApplyAnimationProperties()
+        protected override void OnDidApplyAnimationProperties()
         {
             if (Application.isPlaying)
             {
@@ -303,7 +303,7 @@ namespace Lorsalio
             }
         }
 
-        public override void OnEnable()
+        protected override void OnEnable()
         {
             base.OnEnable();
 
@@ -435,7 +435,7 @@ namespace Lorsalio
             }
         }
 
-        public override void OnDisable()
+        protected override void OnDisable()
         {
             base.OnDisable();
 
@@ -844,7 +844,7 @@ namespace Lorsalio
             m_onNavigateTowardEvent.AddListener(addToEvent);
         }
 
-        public override void OnDestroy() 
+        protected override void OnDestroy() 
         {
             if (EventSystem.current != null) 
             {

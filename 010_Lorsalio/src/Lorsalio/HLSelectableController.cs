@@ -5,8 +5,6 @@ using Lorsalio.Utils;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
-using UIInputType = Il2CppLorsalio.UIInputType;
-using EaseUtilities = Il2CppLorsalio.EaseUtilities;
 
 namespace Lorsalio
 {

@@ -5,7 +5,6 @@ using Lorsalio.Utils;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
-using UIInputType = Il2CppLorsalio.UIInputType;
 
 namespace Lorsalio
 {
@@ -60,9 +59,9 @@ namespace Lorsalio
             /// <summary>
             /// String to be shown in the overlay.
             /// </summary>
-            [HashEnum(typeof(Il2CppLorsalio.Enums.Strings))]
+            [HashEnum(typeof(Enums.Strings))]
             [Tooltip("String to be shown in the overlay.")]
-            public Il2CppLorsalio.Enums.Strings m_stringID = Il2CppLorsalio.Enums.Strings.MenuButtonBack;
+            public Enums.Strings m_stringID = Enums.Strings.MenuButtonBack;
             
             /// <summary>
             /// Preferred Input post LPI
@@ -81,7 +80,7 @@ namespace Lorsalio
                         return m_provider.Text;
 
                     // Unknown gives an empty string instead of a string-table lookup.
-                    if (m_stringID == Il2CppLorsalio.Enums.Strings.Unknown)
+                    if (m_stringID == Enums.Strings.Unknown)
                         return "";
                     return StringManager.GetString((int) m_stringID);
                 }

@@ -1,5 +1,4 @@
 using UnityEngine;
-using GuiPageTransition = Il2CppLorsalio.GuiPageTransition;
 
 namespace Lorsalio
 {

@@ -44,11 +44,11 @@ namespace Lorsalio {
     // "Logic" variables
     private bool m_wasPointerDownAndInside; // Yes, it relies on this for a lot of stuff :(
 
-    public override void OnEnable() {
+    protected override void OnEnable() {
       base.OnEnable();
     }
 
-    public override void OnDisable() {
+    protected override void OnDisable() {
       base.OnDisable();
       // Dropping the flag stops a press cut off by disabling from clicking or raising up events
       // after re-enable.

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.EventSystems;
-using HLCurveAnimatedGraphicCurveCollection = Il2CppLorsalio.HLCurveAnimatedGraphicCurveCollection;
 
 namespace Lorsalio {
     public class UIClickable : UISelectable, IPointerClickHandler, ISubmitHandler {
@@ -59,13 +58,13 @@ namespace Lorsalio {
             }
         }
 
-        public override void Awake() {
+        protected override void Awake() {
         }
 
-        public override void OnEnable() {
+        protected override void OnEnable() {
         }
 
-        public override void OnDisable() {
+        protected override void OnDisable() {
         }
 
         private void CacheLocalTransform() {
@@ -90,7 +89,7 @@ namespace Lorsalio {
         protected override void DoStateTransition(SelectionState state, bool instant) {
         }
 
-        public override void OnRectTransformDimensionsChange() {
+        protected override void OnRectTransformDimensionsChange() {
         }
 
         protected IEnumerator AnimateOnPress(bool instant = false) {

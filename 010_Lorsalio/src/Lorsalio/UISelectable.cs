@@ -7,7 +7,6 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using UnityEngine.Events;
-using VibrationManager = Il2CppLorsalio.VibrationManager;
 
 namespace Lorsalio
 {
@@ -393,7 +392,7 @@ namespace Lorsalio
          * Like when the object becomes interactable or non-interactable. A list is cached at awake, 
          * then updated when a graphic is added/removed wherever that is executed.
          */
-        public override void Awake()
+        protected override void Awake()
         {
             m_selectableController = UISelectableController.Instance;
             m_inputBridge = InputBridge.Instance;
@@ -444,7 +443,7 @@ namespace Lorsalio
         /// Re-evaluates whether the cached parent CanvasGroups allow interaction. On first call, caches all CanvasGroups
         /// parenting this object and registers this selectable with each of them.
         /// </summary>
-        public override void OnCanvasGroupChanged()
+        protected override void OnCanvasGroupChanged()
         {
             // Figure out if parent groups allow interaction
             // If no interaction is alowed - then we need
@@ -498,7 +497,7 @@ namespace Lorsalio
             return m_groupsAllowInteraction && Interactable;
         }
         
-        public override void OnDidApplyAnimationProperties()
+        protected override void OnDidApplyAnimationProperties()
         {
             m_highlightEnabled = IsHighlighted(null) && m_groupsAllowInteraction;
 
@@ -518,7 +517,7 @@ namespace Lorsalio
             }
         }
 
-        public override void OnEnable()
+        protected override void OnEnable()
         {
             var navigation = m_navigation;
             if (navigation.mode == UnityEngine.UI.Navigation.Mode.Automatic)
@@ -559,7 +558,7 @@ namespace Lorsalio
             
         }
 
-        public override void OnDisable()
+        protected override void OnDisable()
         {
             if(Debugging.UI.LogSailorBearHighlight)
                 Debug.Log(isActiveAndEnabled ? $"{name}'s (UISelectable) enable state is: [Enabled]" : $"{name}'s (UISelectable) enable state is: [Disabled]", this);
@@ -982,7 +981,7 @@ namespace Lorsalio
             Navigation.selectAction.AddListener(addToEvent);
         }
 
-        public override void OnDestroy() {
+        protected override void OnDestroy() {
             if (HighlightParentTransform == null || this is UIMosaicSelectable)
                 return;
             

@@ -4,11 +4,11 @@ using System.Collections.Generic;
 using UnityEngine.Serialization;
 using UnityEngine;
 using UnityEngine.UI;
+using UI;
 using UnityEngine.SceneManagement;
 using Lorsalio.Utils;
 using UnityEngine.Events;
-using UIInputType = Il2CppLorsalio.UIInputType;
-using EaseUtilities = Il2CppLorsalio.EaseUtilities;
+using Audio;
 
 namespace Lorsalio {
     //Holds an array of buttons in your app, the location of a potential button highlighter and

@@ -219,8 +219,8 @@ namespace Lorsalio
             public InputSupplier m_inputSupplierToListenFor;
 
             [Tooltip("String to be shown in the overlay.")]
-            [HashEnum(typeof(Il2CppLorsalio.Enums.Strings))]
-            public Il2CppLorsalio.Enums.Strings m_stringID;
+            [HashEnum(typeof(Enums.Strings))]
+            public Enums.Strings m_stringID;
 
             private ISelectedButtonInputTextProvider m_provider;
             /// <summary>
@@ -238,7 +238,7 @@ namespace Lorsalio
 
             /// <summary>
             /// Supplies an instance of object implementing ISelectedButtonInputTextProvider for the button name.
-            /// If null it defaults to the Il2CppLorsalio.Enums.Strings.
+            /// If null it defaults to the Enums.Strings.
             /// </summary>
             /// <param name="provider"></param>
             public void SetProvider(ISelectedButtonInputTextProvider provider)

@@ -182,7 +182,7 @@ namespace Lorsalio
             target.alpha = alpha;
         }
 
-        public static void SetAlpha(this Graphic target, float alpha)
+        public static void SetAlpha(Graphic target, float alpha)
         {
             if (target == null) return;
             if (target.color.a == alpha) return;
@@ -205,7 +205,7 @@ namespace Lorsalio
             target.fillAmount = fillAmount;
         }
 
-        public static void SetGradient(UnityEngine.Gradient target, Color startColor, Color endColor)
+        public static void SetGradient(Gradient target, Color startColor, Color endColor)
         {
             Color MutateColor(Color c)
             {
