@@ -17,11 +17,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         protected static IntPtr Allocate(long length, int elementSize)
         {
-            var klass = Il2CppClassPointerStore<Il2CppSystem.Object>.NativeClassPtr;
-            nuint size = (nuint)(DataOffset + Math.Max(length, 0) * elementSize + 8);
-            var p = (IntPtr)NativeMemory.AlignedAlloc(size, 16);
-            NativeMemory.Clear((void*)p, size);
-            *(IntPtr*)p = klass;
+            var p = NativeRuntime.Alloc(Il2CppClassPointerStore<Il2CppSystem.Object>.NativeClassPtr, DataOffset + Math.Max(length, 0) * elementSize + 8);
             *(long*)((byte*)p + LengthOffset) = length;
             return p;
         }

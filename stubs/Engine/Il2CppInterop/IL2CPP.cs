@@ -2,6 +2,7 @@
 // runtime, answered by the in-process runtime stand-in (NativeRuntime). No game method runs:
 // a method call returns a fresh zeroed box and no exception.
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
@@ -119,10 +120,7 @@ namespace Il2CppInterop.Runtime
         public static IntPtr ManagedStringToIl2Cpp(string str)
         {
             if (str == null) return IntPtr.Zero;
-            var klass = NativeRuntime.ForManaged(typeof(string));
-            int size = 20 + 2 * str.Length + 2;
-            var p = (IntPtr)NativeMemory.AllocZeroed((nuint)size);
-            *(IntPtr*)p = klass;
+            var p = NativeRuntime.Alloc(NativeRuntime.ForManaged(typeof(string)), 20 + 2 * str.Length + 2);
             *(int*)((byte*)p + 16) = str.Length;
             fixed (char* c = str) Buffer.MemoryCopy(c, (byte*)p + 20, 2 * str.Length, 2 * str.Length);
             return p;
@@ -139,11 +137,11 @@ namespace Il2CppInterop.Runtime
             if (isFieldPointer)
             {
                 if (RuntimeTypes.IsReference(typeof(T))) objectPointer = *(IntPtr*)objectPointer;
-                else if (typeof(T).IsValueType) return Marshal.PtrToStructure<T>(objectPointer);
+                else if (typeof(T).IsValueType) return Unsafe.Read<T>((void*)objectPointer);
             }
             if (typeof(T) == typeof(string)) return (T)(object)Il2CppStringToManaged(objectPointer);
             if (objectPointer == IntPtr.Zero) return default;
-            if (typeof(T).IsValueType) return Marshal.PtrToStructure<T>(objectPointer + NativeRuntime.HeaderSize);
+            if (typeof(T).IsValueType) return Unsafe.Read<T>((void*)(objectPointer + NativeRuntime.HeaderSize));
             return (T)(object)Il2CppObjectPool.Get(typeof(T), objectPointer);
         }
 
@@ -152,8 +150,6 @@ namespace Il2CppInterop.Runtime
 
         public static T PointerToValueGeneric<T>(void* objectPointer, bool isFieldPointer, bool valueTypeWouldBeBoxed)
             => PointerToValueGeneric<T>((IntPtr)objectPointer, isFieldPointer, valueTypeWouldBeBoxed);
-
-        public static T ResolveICall<T>(string signature) where T : Delegate => null;
     }
 
     internal static class RuntimeTypes

@@ -38,8 +38,6 @@ namespace Il2CppInterop.Runtime
                 NativeRuntime.Bind(value, typeof(T));
             }
         }
-
-        public static Type CreatedTypeRedirect;
     }
 }
 
@@ -67,8 +65,6 @@ namespace Il2CppInterop.Runtime.InteropTypes
 
         public IntPtr ObjectClass => IL2CPP.il2cpp_object_get_class(pointer);
 
-        public bool WasCollected => false;
-
         public T Cast<T>() where T : Il2CppObjectBase
         {
             var result = TryCast<T>();
@@ -81,7 +77,7 @@ namespace Il2CppInterop.Runtime.InteropTypes
             if (this is T same) return same;
             bool interfaceWrapper = typeof(T).BaseType == typeof(Il2CppObjectBase);
             if (!interfaceWrapper && !NativeRuntime.IsAssignable(ObjectClass, typeof(T))) return null;
-            return (T)Il2CppObjectPool.Create(typeof(T), pointer);
+            return (T)Il2CppObjectPool.Get(typeof(T), pointer);
         }
 
         public override string ToString() => GetType().FullName;
@@ -101,11 +97,19 @@ namespace Il2CppInterop.Runtime.Runtime
         /// else a new T over the pointer.</summary>
         public static T Get<T>(IntPtr ptr) => (T)Get(typeof(T), ptr);
 
-        internal static object Get(Type type, IntPtr ptr)
+        internal static unsafe object Get(Type type, IntPtr ptr)
         {
             if (ptr == IntPtr.Zero) return null;
             if (Bound.TryGetValue(ptr, out var existing) && type.IsInstanceOfType(existing)) return existing;
             if (type == typeof(string)) return IL2CPP.Il2CppStringToManaged(ptr);
+            if (existing == null && *(IntPtr*)ptr == IntPtr.Zero && typeof(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase).IsAssignableFrom(type))
+            {
+                // The zeroed result of a game call, which has no class: the object it stands for is a
+                // zeroed one of the type asked for, sized for that type's fields.
+                var result = Create(type, NativeRuntime.ObjectNew(NativeRuntime.ClassPtrOf(type)));
+                Bound.TryAdd(ptr, (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)result);
+                return result;
+            }
             return Create(type, ptr);
         }
 

@@ -17,9 +17,7 @@ namespace Il2CppInterop.Runtime.Runtime
         public IntPtr TypeHandle;
         public string Assembly, Namespace, Name;
         public Type Managed;
-        public NativeClass GenericDefinition;
-        public NativeClass[] GenericArguments;
-        public NativeClass DeclaringClass;
+        public bool Initialized;
         public readonly List<string> Fields = new List<string>();
         public int BaseFieldCount = -1;
         public string FullName => string.IsNullOrEmpty(Namespace) ? Name : Namespace + "." + Name;
@@ -86,18 +84,13 @@ namespace Il2CppInterop.Runtime.Runtime
         public static NativeClass Nested(IntPtr outer, string name)
         {
             var o = ClassOf(outer);
-            var c = Class(o?.Assembly ?? "", (o == null ? "?" : o.FullName) + "/", name);
-            c.DeclaringClass = o;
-            return c;
+            return Class(o?.Assembly ?? "", (o == null ? "?" : o.FullName) + "/", name);
         }
 
         public static NativeClass Generic(NativeClass definition, NativeClass[] arguments)
         {
             var name = definition.Name + "[" + string.Join(",", Array.ConvertAll(arguments, a => a == null ? "?" : a.Assembly + ":" + a.FullName)) + "]";
-            var c = Class(definition.Assembly, definition.Namespace, name);
-            c.GenericDefinition = definition;
-            c.GenericArguments = arguments;
-            return c;
+            return Class(definition.Assembly, definition.Namespace, name);
         }
 
         /// <summary>Records the managed wrapper type of a class, so that its base types are known.</summary>
@@ -192,36 +185,41 @@ namespace Il2CppInterop.Runtime.Runtime
 
         public static int Slots(NativeClass c) => c == null ? 0 : BaseSlots(c) + c.Fields.Count;
 
-        static readonly ConcurrentDictionary<Type, Func<IntPtr>> StoreReaders = new ConcurrentDictionary<Type, Func<IntPtr>>();
+        static readonly ConcurrentDictionary<Type, IntPtr> StorePointers = new ConcurrentDictionary<Type, IntPtr>();
 
         /// <summary>Il2CppClassPointerStore&lt;T&gt;.NativeClassPtr for a managed type known only at run time.</summary>
         public static IntPtr ClassPtrOf(Type t)
         {
             if (t.ContainsGenericParameters) return IntPtr.Zero;
-            var read = StoreReaders.GetOrAdd(t, type =>
-            {
-                var prop = typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetProperty("NativeClassPtr");
-                return () => (IntPtr)prop.GetValue(null);
-            });
-            return read();
+            if (StorePointers.TryGetValue(t, out var known)) return known;
+            var ptr = (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(t).GetProperty("NativeClassPtr").GetValue(null);
+            if (ptr != IntPtr.Zero) StorePointers[t] = ptr;
+            return ptr;
         }
 
-        public static IntPtr ObjectNew(IntPtr klass, int slots)
+        /// <summary>Zeroed, 16-byte aligned native memory whose header records the class.</summary>
+        public static IntPtr Alloc(IntPtr klass, long size)
         {
-            int size = HeaderSize + SlotSize * (slots + 2);
-            if (size < 256) size = 256;
             var p = (IntPtr)NativeMemory.AlignedAlloc((nuint)size, 16);
             NativeMemory.Clear((void*)p, (nuint)size);
             *(IntPtr*)p = klass;
             return p;
         }
 
+        public static IntPtr ObjectNew(IntPtr klass, int slots)
+        {
+            return Alloc(klass, Math.Max(256, HeaderSize + SlotSize * (slots + 2)));
+        }
+
         public static IntPtr ObjectNew(IntPtr klass)
         {
             var c = ClassOf(klass);
-            if (c?.Managed != null)
+            if (c?.Managed != null && !c.Initialized)
+            {
                 for (var t = c.Managed; t != null && t != typeof(object); t = t.BaseType)
                     if (!t.ContainsGenericParameters) RuntimeHelpers.RunClassConstructor(t.TypeHandle);
+                c.Initialized = true;
+            }
             return ObjectNew(klass, Slots(c));
         }
 

@@ -87,32 +87,6 @@ namespace Il2CppInterop.Common.Attributes
     }
 }
 
-namespace Il2CppInterop.Runtime.Attributes
-{
-    public class HideFromIl2CppAttribute : Attribute { }
-}
-
-namespace Cpp2ILInjected
-{
-    // Stand-in for the attributes that Cpp2IL writes into decompiled code.
-    public class TokenAttribute : Attribute
-    {
-        public string Token;
-    }
-
-    public class AddressAttribute : Attribute
-    {
-        public string RVA, Offset, VA, Slot;
-    }
-
-    public class FieldOffsetAttribute : Attribute
-    {
-        public string Offset;
-    }
-}
-
-namespace Il2CppInterop { internal static class NamespaceAnchor { } }
-namespace Il2CppInterop.Common { internal static class NamespaceAnchor { } }
 namespace Il2CppInterop.Common.Maps { internal static class NamespaceAnchor { } }
 namespace Il2CppInterop.Common.XrefScans { internal static class NamespaceAnchor { } }
 namespace Il2CppInterop.Runtime.Enums { internal static class NamespaceAnchor { } }

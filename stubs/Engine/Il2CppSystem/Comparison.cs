@@ -8,7 +8,7 @@ namespace Il2CppSystem
     public class Comparison<T> : MulticastDelegate
     {
         public Comparison(IntPtr pointer) : base(pointer) { }
-        public virtual int Invoke(T x, T y) => (int)Run(x, y);
+        public virtual int Invoke(T x, T y) => Run<int>(x, y);
         public static implicit operator Comparison<T>(System.Comparison<T> d) => DelegateSupport.ConvertDelegate<Comparison<T>>(d);
     }
 }

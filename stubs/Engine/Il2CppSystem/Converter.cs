@@ -8,7 +8,7 @@ namespace Il2CppSystem
     public class Converter<TInput, TOutput> : MulticastDelegate
     {
         public Converter(IntPtr pointer) : base(pointer) { }
-        public virtual TOutput Invoke(TInput input) => (TOutput)Run(input);
+        public virtual TOutput Invoke(TInput input) => Run<TOutput>(input);
         public static implicit operator Converter<TInput, TOutput>(System.Converter<TInput, TOutput> d) => DelegateSupport.ConvertDelegate<Converter<TInput, TOutput>>(d);
     }
 }

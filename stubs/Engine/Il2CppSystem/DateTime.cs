@@ -5,7 +5,5 @@ namespace Il2CppSystem
     public struct DateTime
     {
         public ulong _dateData;
-
-        public long Ticks => (long)(_dateData & 0x3FFFFFFFFFFFFFFF);
     }
 }

@@ -15,8 +15,6 @@ namespace Il2CppSystem
 
         public Object() : base() { }
 
-        public virtual string ToString_Il2Cpp() => base.ToString();
-
         /// <summary>The corlib's virtual Equals(object) that wrappers override; by default the managed Equals.</summary>
         public virtual bool Equals(Object obj) => Equals((object)obj);
 
@@ -112,6 +110,9 @@ namespace Il2CppSystem
         }
 
         protected object Run(params object[] args) => Managed?.DynamicInvoke(args);
+
+        /// <summary>The managed delegate's result; the default where there is none (a native delegate).</summary>
+        protected TResult Run<TResult>(params object[] args) => Run(args) is TResult result ? result : default;
     }
 
     public class MulticastDelegate : Delegate
@@ -150,21 +151,21 @@ namespace Il2CppSystem
     public class Func<TResult> : MulticastDelegate
     {
         public Func(IntPtr pointer) : base(pointer) { }
-        public virtual TResult Invoke() => (TResult)Run();
+        public virtual TResult Invoke() => Run<TResult>();
         public static implicit operator Func<TResult>(System.Func<TResult> f) => DelegateSupport.ConvertDelegate<Func<TResult>>(f);
     }
 
     public class Func<T, TResult> : MulticastDelegate
     {
         public Func(IntPtr pointer) : base(pointer) { }
-        public virtual TResult Invoke(T arg) => (TResult)Run(arg);
+        public virtual TResult Invoke(T arg) => Run<TResult>(arg);
         public static implicit operator Func<T, TResult>(System.Func<T, TResult> f) => DelegateSupport.ConvertDelegate<Func<T, TResult>>(f);
     }
 
     public class Func<T1, T2, TResult> : MulticastDelegate
     {
         public Func(IntPtr pointer) : base(pointer) { }
-        public virtual TResult Invoke(T1 arg1, T2 arg2) => (TResult)Run(arg1, arg2);
+        public virtual TResult Invoke(T1 arg1, T2 arg2) => Run<TResult>(arg1, arg2);
         public static implicit operator Func<T1, T2, TResult>(System.Func<T1, T2, TResult> f) => DelegateSupport.ConvertDelegate<Func<T1, T2, TResult>>(f);
     }
 }

@@ -8,7 +8,7 @@ namespace Il2CppSystem
     public class Predicate<T> : MulticastDelegate
     {
         public Predicate(IntPtr pointer) : base(pointer) { }
-        public virtual bool Invoke(T obj) => (bool)Run(obj);
+        public virtual bool Invoke(T obj) => Run<bool>(obj);
         public static implicit operator Predicate<T>(System.Predicate<T> d) => DelegateSupport.ConvertDelegate<Predicate<T>>(d);
     }
 }
