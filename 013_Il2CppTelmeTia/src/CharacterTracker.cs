@@ -445,10 +445,6 @@ public class CharacterTracker : Il2CppSystem.Object
 	}
 
 	/// <summary>
-	/// Reports the current look-ahead state held natively. It does not recompute anything on this
-	/// side.
-	/// </summary>
-	/// <summary>
 	/// Moves the tracker along a jump: from the given position, rotation and velocity over deltaTime;
 	/// true when the jump is being tracked.
 	/// </summary>
@@ -471,6 +467,10 @@ public class CharacterTracker : Il2CppSystem.Object
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
 	}
+	/// <summary>
+	/// Reports the current look-ahead state held natively. It does not recompute anything on this
+	/// side.
+	/// </summary>
 	public unsafe bool LookAheadIsOnTracker()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

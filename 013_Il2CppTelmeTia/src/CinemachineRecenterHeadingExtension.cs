@@ -55,7 +55,7 @@ public class CinemachineRecenterHeadingExtension : Il2CppCinemachine.Cinemachine
 		return __result == IntPtr.Zero ? null : Il2CppObjectPool.Get<CameraRecenterHeadingDefinition>(__result);
 	}
 
-	public virtual unsafe void Awake()
+	public override unsafe void Awake()
 	{
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_Awake_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -81,7 +81,7 @@ public class CinemachineRecenterHeadingExtension : Il2CppCinemachine.Cinemachine
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public virtual unsafe void OnDestroy()
+	public override unsafe void OnDestroy()
 	{
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_OnDestroy_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);

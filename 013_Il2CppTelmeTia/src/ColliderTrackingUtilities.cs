@@ -24,17 +24,10 @@ public class ColliderTrackingUtilities : Il2CppSystem.Object
 	{
 	}
 
-	public class RaycastTransform : Il2CppSystem.Object
+	/// <summary>
+	/// A native value type: callers read and write it inline at a field address.
+	/// </summary>
+	public struct RaycastTransform
 	{
-		static RaycastTransform()
-		{
-			Il2CppClassPointerStore<ColliderTrackingUtilities.RaycastTransform>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ColliderTrackingUtilities>.NativeClassPtr, "RaycastTransform");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ColliderTrackingUtilities.RaycastTransform>.NativeClassPtr);
-		}
-
-		public RaycastTransform(IntPtr pointer)
-			: base(pointer)
-		{
-		}
 	}
 }

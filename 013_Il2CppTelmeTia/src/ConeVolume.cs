@@ -24,17 +24,10 @@ public class ConeVolume : UnityEngine.MonoBehaviour
 	{
 	}
 
-	public class ConeDescription : Il2CppSystem.Object
+	/// <summary>
+	/// A native value type: callers read and write it inline at a field or argument address.
+	/// </summary>
+	public struct ConeDescription
 	{
-		static ConeDescription()
-		{
-			Il2CppClassPointerStore<ConeVolume.ConeDescription>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConeVolume>.NativeClassPtr, "ConeDescription");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConeVolume.ConeDescription>.NativeClassPtr);
-		}
-
-		public ConeDescription(IntPtr pointer)
-			: base(pointer)
-		{
-		}
 	}
 }

@@ -1,2 +1,0 @@
-// Makes the namespace Il2CppTelmeTia.Scripting.Audio exist: a `using` in this folder names it and no type of the tree is in it.
-namespace Il2CppTelmeTia.Scripting.Audio { internal static class NamespaceAnchor { } }
