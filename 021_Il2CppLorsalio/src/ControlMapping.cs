@@ -16,8 +16,8 @@ public class ControlMapping : Il2CppSystem.Object
     {
         Il2CppClassPointerStore<ControlMapping>.NativeClassPtr = IL2CPP.GetIl2CppClass("JaldeVan.Runtime.dll", "Lorsalio", "ControlMapping");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControlMapping>.NativeClassPtr);
-        NativeMethodInfoPtr_get_LastInputType_Public_Static_get_InputType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControlMapping>.NativeClassPtr, false, "get_LastInputType", "InputType");
-        NativeMethodInfoPtr_UpdateLastInputType_Public_Static_Void_InputType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControlMapping>.NativeClassPtr, false, "UpdateLastInputType", "System.Void", "InputType");
+        NativeMethodInfoPtr_get_LastInputType_Public_Static_get_InputType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControlMapping>.NativeClassPtr, false, "get_LastInputType", "Lorsalio.InputType");
+        NativeMethodInfoPtr_UpdateLastInputType_Public_Static_Void_InputType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ControlMapping>.NativeClassPtr, false, "UpdateLastInputType", "System.Void", "Lorsalio.InputType");
     }
 
     public static unsafe InputType LastInputType

@@ -17,8 +17,8 @@ public class UINavigator : Il2CppSystem.Object
     {
         Il2CppClassPointerStore<UINavigator>.NativeClassPtr = IL2CPP.GetIl2CppClass("JaldeVan.Runtime.dll", "Lorsalio", "UINavigator");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UINavigator>.NativeClassPtr);
-        NativeMethodInfoPtr_FindWidget_Public_Uiwidgetnavigation_Vector3_UIWidgetNavigation_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UINavigator>.NativeClassPtr, false, "FindWidget", "UIWidgetNavigation", "Vector3", "UIWidgetNavigation");
-        NativeMethodInfoPtr_CanBeNavigated_Public_Bool_UIWidgetNavigation_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UINavigator>.NativeClassPtr, false, "CanBeNavigated", "System.Boolean", "UIWidgetNavigation");
+        NativeMethodInfoPtr_FindWidget_Public_Uiwidgetnavigation_Vector3_UIWidgetNavigation_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UINavigator>.NativeClassPtr, false, "FindWidget", "Lorsalio.UIWidgetNavigation", "UnityEngine.Vector3", "Lorsalio.UIWidgetNavigation");
+        NativeMethodInfoPtr_CanBeNavigated_Public_Bool_UIWidgetNavigation_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UINavigator>.NativeClassPtr, false, "CanBeNavigated", "System.Boolean", "Lorsalio.UIWidgetNavigation");
     }
 
     public unsafe UIWidgetNavigation FindWidget(Vector3 direction, UIWidgetNavigation caller)

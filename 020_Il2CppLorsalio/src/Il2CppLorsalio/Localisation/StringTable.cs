@@ -16,7 +16,7 @@ public class StringTable : Il2CppSystem.Object
     {
         Il2CppClassPointerStore<StringTable>.NativeClassPtr = IL2CPP.GetIl2CppClass("DorreTo.Runtime.dll", "Lorsalio.Localisation", "StringTable");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<StringTable>.NativeClassPtr);
-        NativeMethodInfoPtr_get_StringsLanguage_Public_Static_get_Languages_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StringTable>.NativeClassPtr, false, "get_StringsLanguage", "Languages");
+        NativeMethodInfoPtr_get_StringsLanguage_Public_Static_get_Languages_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StringTable>.NativeClassPtr, false, "get_StringsLanguage", "Lorsalio.Enums.Languages");
     }
 
     public static unsafe Languages StringsLanguage

@@ -17,7 +17,7 @@ public class GCController : Il2CppSystem.Object
         Il2CppClassPointerStore<GCController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Apple.GameController.dll", "Apple.GameController.Controller", "GCController");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GCController>.NativeClassPtr);
         NativeMethodInfoPtr_get_IsConnected_Public_get_bool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GCController>.NativeClassPtr, false, "get_IsConnected", "System.Boolean");
-        NativeMethodInfoPtr_get_InputState_Public_get_GCControllerInputState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GCController>.NativeClassPtr, false, "get_InputState", "GCControllerInputState");
+        NativeMethodInfoPtr_get_InputState_Public_get_GCControllerInputState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GCController>.NativeClassPtr, false, "get_InputState", "Apple.GameController.Controller.GCControllerInputState");
     }
 
     public unsafe bool IsConnected
