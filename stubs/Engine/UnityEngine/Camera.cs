@@ -10,7 +10,14 @@ namespace UnityEngine
         public Camera(IntPtr pointer) : base(pointer) { }
         public Camera() : base() { }
 
-        public static Camera main => allCameras.FirstOrDefault(c => c.CompareTag("MainCamera")) ?? allCameras.FirstOrDefault();
+        public static Camera main
+        {
+            get
+            {
+                var all = allCameras;
+                return all.FirstOrDefault(c => c.CompareTag("MainCamera")) ?? all.FirstOrDefault();
+            }
+        }
         public static Camera current => main;
         public static Camera[] allCameras => Object.FindObjectsOfType<Camera>().ToArray();
         public static int allCamerasCount => allCameras.Length;

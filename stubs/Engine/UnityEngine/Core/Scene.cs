@@ -260,18 +260,15 @@ namespace UnityEngine
         public ScriptableObject(IntPtr pointer) : base(pointer) { }
         public ScriptableObject() : base() { }
 
-        public static T CreateInstance<T>() where T : ScriptableObject
+        public static T CreateInstance<T>() where T : ScriptableObject => (T)CreateInstance(typeof(T));
+        public static ScriptableObject CreateInstance(Il2CppSystem.Type type) => CreateInstance(SceneGraph.ManagedType(type));
+
+        static ScriptableObject CreateInstance(Type type)
         {
-            var so = (T)SceneGraph.Construct(typeof(T));
+            var so = (ScriptableObject)SceneGraph.Construct(type);
             // Resources.FindObjectsOfTypeAll finds the instances created in memory, as the engine's does.
             SceneGraph.RegisterAsset(so);
             SceneGraph.Call(so, "Awake"); SceneGraph.Call(so, "OnEnable");
-            return so;
-        }
-        public static ScriptableObject CreateInstance(Il2CppSystem.Type type)
-        {
-            var so = (ScriptableObject)SceneGraph.Construct(SceneGraph.ManagedType(type));
-            SceneGraph.RegisterAsset(so);
             return so;
         }
     }

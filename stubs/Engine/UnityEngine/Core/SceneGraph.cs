@@ -72,7 +72,6 @@ namespace UnityEngine
         {
             var t = (Transform)Construct(type);
             t.CompState.GameObject = go;
-            t.name = go.name;
             go.GoState.Components.Insert(0, t);
             return t;
         }
@@ -96,7 +95,6 @@ namespace UnityEngine
             }
             var comp = (Component)Construct(type);
             comp.CompState.GameObject = go;
-            comp.name = go.name;
             go.GoState.Components.Add(comp);
             foreach (var req in type.GetCustomAttributes<RequireComponent>(true))
                 foreach (var r in new[] { req.m_Type0, req.m_Type1, req.m_Type2 })
@@ -118,7 +116,12 @@ namespace UnityEngine
             {
                 if (!c.IsAlive || c is Transform) continue;
                 if (active) Awake(c);
-                else if (!(c is Behaviour b) || b.enabled) Call(c, "OnDisable");
+                else
+                {
+                    // As in the engine, deactivating a GameObject stops its coroutines.
+                    Coroutines.StopAll(c);
+                    if (!(c is Behaviour b) || b.enabled) Call(c, "OnDisable");
+                }
             }
             foreach (var child in go.transform.Children.ToList())
                 if (child.gameObject.activeSelf) ActivationChanged(child.gameObject, active);
@@ -241,7 +244,6 @@ namespace UnityEngine
                 var cc = (Component)Construct(c.GetType());
                 cc.CompState.GameObject = copy;
                 cc.CompState.Enabled = c.CompState.Enabled;
-                cc.name = copy.name;
                 CopyFields(c, cc);
                 copy.GoState.Components.Add(cc);
                 clones[c] = cc;
@@ -304,7 +306,7 @@ namespace UnityEngine
         {
             Time.Advance(deltaTime);
             BeforeUpdate?.Invoke();
-            var behaviours = SceneGraph.AllObjects(false).OfType<MonoBehaviour>().Where(b => b.isActiveAndEnabled).ToList();
+            var behaviours = ActiveBehaviours();
             foreach (var b in behaviours)
                 if (!b.CompState.Started && b.IsAlive) { b.CompState.Started = true; SceneGraph.Call(b, "Start"); }
             foreach (var b in behaviours) if (b.isActiveAndEnabled) SceneGraph.Call(b, "Update");
@@ -317,9 +319,11 @@ namespace UnityEngine
 
         public static void OnGUI()
         {
-            foreach (var b in SceneGraph.AllObjects(false).OfType<MonoBehaviour>().Where(b => b.isActiveAndEnabled).ToList())
-                SceneGraph.Call(b, "OnGUI");
+            foreach (var b in ActiveBehaviours()) SceneGraph.Call(b, "OnGUI");
         }
+
+        /// <summary>The enabled behaviours on active GameObjects, at the moment asked.</summary>
+        static List<MonoBehaviour> ActiveBehaviours() => SceneGraph.AllObjects(false).OfType<MonoBehaviour>().ToList();
     }
 
     public class YieldInstruction : Il2CppSystem.Object
@@ -337,6 +341,7 @@ namespace UnityEngine
         internal IEnumerator Root;
         internal bool Done;
         internal double WaitUntil;
+        internal int StartFrame;
     }
 
     public sealed class WaitForSeconds : YieldInstruction
@@ -398,7 +403,8 @@ namespace UnityEngine
 
         public static Coroutine Start(MonoBehaviour owner, IEnumerator routine)
         {
-            var co = new Coroutine { Owner = owner, Root = routine };
+            // It runs to its first yield now and resumes from the next frame on, as in the engine.
+            var co = new Coroutine { Owner = owner, Root = routine, StartFrame = Time.frameCount };
             co.Stack.Push(routine);
             Advance(co);
             if (!co.Done) lock (Running) Running.Add(co);
@@ -414,7 +420,7 @@ namespace UnityEngine
             List<Coroutine> now; lock (Running) now = Running.ToList();
             foreach (var co in now)
             {
-                if (!co.Done && co.Owner.IsAlive && co.Owner.gameObject != null && co.Owner.gameObject.activeInHierarchy && Time.timeAsDouble >= co.WaitUntil) Advance(co);
+                if (!co.Done && co.Owner.IsAlive && co.StartFrame != Time.frameCount && Time.timeAsDouble >= co.WaitUntil) Advance(co);
             }
             lock (Running) Running.RemoveAll(c => c.Done || !c.Owner.IsAlive);
         }

@@ -103,7 +103,6 @@ namespace UnityEngine
         public static event LogCallback logMessageReceived;
         public static event LogCallback logMessageReceivedThreaded;
         public static event Action quitting;
-        public static event Action<bool> focusChanged;
 
         public static int targetFrameRate { get; set; } = -1;
         public static bool runInBackground { get; set; }
@@ -129,13 +128,13 @@ namespace UnityEngine
         public static void Quit() { QuitRequested = true; quitting?.Invoke(); }
         public static void Quit(int exitCode) => Quit();
 
-        internal static void Log(string condition, string stackTrace, LogType type)
+        internal static void Log(string condition, LogType type)
         {
+            if (logMessageReceived == null && logMessageReceivedThreaded == null) return;
+            var stackTrace = Environment.StackTrace;
             logMessageReceived?.Invoke(condition, stackTrace, type);
             logMessageReceivedThreaded?.Invoke(condition, stackTrace, type);
         }
-
-        internal static void SetFocus(bool focus) { isFocused = focus; focusChanged?.Invoke(focus); }
     }
 
     public enum LogType { Error, Assert, Warning, Log, Exception }
@@ -146,7 +145,7 @@ namespace UnityEngine
         {
             var text = message?.ToString() ?? "Null";
             if (type == LogType.Error || type == LogType.Exception) Console.Error.WriteLine(text); else Console.WriteLine(text);
-            Application.Log(text, Environment.StackTrace, type);
+            Application.Log(text, type);
         }
 
         public static void Log(object message) => Write(LogType.Log, message);

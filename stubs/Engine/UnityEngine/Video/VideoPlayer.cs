@@ -20,8 +20,8 @@ namespace UnityEngine.Video
             EngineLoop.BeforeUpdate += () =>
             {
                 VideoPlayer[] now;
-                lock (Active) now = Active.ToArray();
-                foreach (var p in now) p.Step(Time.deltaTime);
+                lock (Active) { Active.RemoveAll(p => !p.IsAlive); now = Active.ToArray(); }
+                foreach (var p in now) if (p.isActiveAndEnabled) p.Step(Time.deltaTime);
             };
         }
 
