@@ -202,6 +202,8 @@ namespace UnityEngine
         {
             for (var t = go.transform; t != null; t = t.parent) yield return t.gameObject;
         }
+        /// <summary>The components of type T on this GameObject that are not disabled behaviours on an active object.</summary>
+        internal IEnumerable<T> ActiveComponents<T>() => Of(gameObject).Where(c => !(c is Behaviour b) || b.isActiveAndEnabled).OfType<T>();
         static IEnumerable<T> Match<T>(IEnumerable<GameObject> gos) => gos.SelectMany(Of).OfType<T>();
 
         public T GetComponent<T>() => Match<T>(new[] { gameObject }).FirstOrDefault();

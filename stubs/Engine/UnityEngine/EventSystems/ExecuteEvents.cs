@@ -36,7 +36,7 @@ namespace UnityEngine.EventSystems
 
         static IEnumerable<T> Handlers<T>(GameObject target)
             => target == null || !target.activeInHierarchy ? Enumerable.Empty<T>()
-               : target.GetComponents<Component>().Where(c => !(c is Behaviour b) || b.isActiveAndEnabled).OfType<T>();
+               : target.transform.ActiveComponents<T>();
 
         public static bool Execute<T>(GameObject target, BaseEventData eventData, EventFunction<T> functor) where T : IEventSystemHandler
         {

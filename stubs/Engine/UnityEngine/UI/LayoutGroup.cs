@@ -29,7 +29,7 @@ namespace UnityEngine.UI
             foreach (Transform t in rectTransform)
             {
                 if (!(t is RectTransform rect) || !rect.gameObject.activeInHierarchy) continue;
-                if (rect.GetComponents<Component>().OfType<ILayoutIgnorer>().Any(i => !(i is Behaviour b && !b.isActiveAndEnabled) && i.ignoreLayout)) continue;
+                if (rect.ActiveComponents<ILayoutIgnorer>().Any(i => i.ignoreLayout)) continue;
                 m_RectChildren.Add(rect);
             }
         }

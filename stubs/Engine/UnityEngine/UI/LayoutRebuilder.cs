@@ -18,19 +18,17 @@ namespace UnityEngine.UI
 
         public static void MarkLayoutForRebuild(RectTransform rect) { }
 
-        static IEnumerable<T> Active<T>(Transform t) => t.GetComponents<Component>().Where(c => !(c is Behaviour b) || b.isActiveAndEnabled).OfType<T>();
-
         static void PerformInputs(Transform t, System.Action<ILayoutElement> action)
         {
             if (!t.gameObject.activeInHierarchy) return;
             foreach (Transform child in t) PerformInputs(child, action);
-            foreach (var e in Active<ILayoutElement>(t)) action(e);
+            foreach (var e in t.ActiveComponents<ILayoutElement>()) action(e);
         }
 
         static void PerformControllers(Transform t, System.Action<ILayoutController> action)
         {
             if (!t.gameObject.activeInHierarchy) return;
-            var controllers = Active<ILayoutController>(t).ToList();
+            var controllers = t.ActiveComponents<ILayoutController>().ToList();
             foreach (var c in controllers.Where(c => c is ILayoutSelfController)) action(c);
             foreach (var c in controllers.Where(c => !(c is ILayoutSelfController))) action(c);
             foreach (Transform child in t) PerformControllers(child, action);

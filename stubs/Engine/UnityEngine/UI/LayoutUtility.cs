@@ -21,9 +21,8 @@ namespace UnityEngine.UI
         {
             if (rect == null) return 0;
             float min = defaultValue; int maxPriority = int.MinValue;
-            foreach (var e in rect.GetComponents<Component>().OfType<ILayoutElement>())
+            foreach (var e in rect.ActiveComponents<ILayoutElement>())
             {
-                if (e is Behaviour b && !b.isActiveAndEnabled) continue;
                 if (e is ILayoutIgnorer ig && ig.ignoreLayout) continue;
                 int priority = e.layoutPriority;
                 if (priority < maxPriority) continue;

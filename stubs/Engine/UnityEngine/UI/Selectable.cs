@@ -15,12 +15,9 @@ namespace UnityEngine.UI
         public Selectable(IntPtr pointer) : base(pointer) { }
         protected Selectable() : base() { }
 
-        static readonly List<Selectable> s_Selectables = new List<Selectable>();
-        public static Selectable[] allSelectablesArray { get { lock (s_Selectables) return s_Selectables.Where(s => s != null && s.IsActive()).ToArray(); } }
+        public static Selectable[] allSelectablesArray => SceneGraph.AllObjects(false).OfType<Selectable>().Where(s => s.IsActive()).ToArray();
         public static int allSelectableCount => allSelectablesArray.Length;
 
-        bool m_Registered;
-        void Register() { if (m_Registered) return; m_Registered = true; lock (s_Selectables) s_Selectables.Add(this); }
 
         protected Navigation m_Navigation = Navigation.defaultNavigation;
         protected Transition m_Transition = Transition.ColorTint;
@@ -41,7 +38,7 @@ namespace UnityEngine.UI
             get => m_Interactable;
             set { if (m_Interactable == value) return; m_Interactable = value; if (!value && EventSystem.current != null && EventSystem.current.currentSelectedGameObject == gameObject) EventSystem.current.SetSelectedGameObject(null); OnSetProperty(); }
         }
-        public virtual bool IsInteractable() { Register(); var g = GetComponentInParent<CanvasGroup>(); return m_Interactable && (g == null || g.interactable); }
+        public virtual bool IsInteractable() { var g = GetComponentInParent<CanvasGroup>(); return m_Interactable && (g == null || g.interactable); }
 
         protected SelectionState currentSelectionState
         {
@@ -59,7 +56,6 @@ namespace UnityEngine.UI
 
         protected virtual void DoStateTransition(SelectionState state, bool instant)
         {
-            Register();
             if (m_Transition != Transition.ColorTint || m_TargetGraphic == null) return;
             var c = state switch
             {
@@ -77,7 +73,6 @@ namespace UnityEngine.UI
 
         public virtual void Select()
         {
-            Register();
             if (EventSystem.current == null || EventSystem.current.alreadySelecting) return;
             EventSystem.current.SetSelectedGameObject(gameObject);
         }
