@@ -8,17 +8,6 @@ namespace UnityEngine
         public Renderer(IntPtr pointer) : base(pointer) { }
         public Renderer() : base() { }
 
-        static Renderer()
-        {
-            // Instantiate copies a renderer's settings with it.
-            SceneGraph.StateCopiers.Add((from, to) =>
-            {
-                if (from is Renderer a && to is Renderer b)
-                    (b.enabled, b.sharedMaterials, b.shadowCastingMode, b.receiveShadows, b.sortingOrder, b.motionVectorGenerationMode) =
-                        (a.enabled, a.sharedMaterials, a.shadowCastingMode, a.receiveShadows, a.sortingOrder, a.motionVectorGenerationMode);
-            });
-        }
-
         public bool enabled { get; set; } = true;
         public bool isVisible => enabled && gameObject != null && gameObject.activeInHierarchy;
         public Material material { get => sharedMaterial; set => sharedMaterial = value; }

@@ -265,10 +265,30 @@ namespace UnityEngine
                     var slot = (IntPtr*)((byte*)copy.Pointer + NativeRuntime.HeaderSize + i * NativeRuntime.SlotSize);
                     if (byPointer.TryGetValue(*slot, out var target)) *slot = target;
                 }
-                for (var t = copy.GetType(); t != null && t.Assembly != typeof(SceneGraph).Assembly; t = t.BaseType)
-                    foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                        if (f.GetValue(copy) is Object o && clones.TryGetValue(o, out var mapped)) f.SetValue(copy, mapped);
+                foreach (var f in CopiedFields(copy.GetType()))
+                {
+                    var value = f.GetValue(copy);
+                    if (value is Object o && clones.TryGetValue(o, out var mapped)) f.SetValue(copy, mapped);
+                    else if (value is Object[] array)
+                        for (int i = 0; i < array.Length; i++)
+                            if (array[i] != null && clones.TryGetValue(array[i], out var element)) array[i] = element;
+                }
             }
+        }
+
+        /// <summary>The managed fields that Instantiate copies: every field of the game's scripts; of the
+        /// stand-ins' own classes, the values, strings and object references (and arrays of them), which is
+        /// the serialized state the engine copies; their runtime lists and listeners start afresh.</summary>
+        static IEnumerable<FieldInfo> CopiedFields(Type type)
+        {
+            for (var t = type; t != null && t != typeof(Il2CppSystem.Object); t = t.BaseType)
+                foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    var ft = f.FieldType;
+                    if (t.Assembly != typeof(SceneGraph).Assembly || ft.IsValueType || ft == typeof(string)
+                        || typeof(Object).IsAssignableFrom(ft) || ft.IsArray && typeof(Object).IsAssignableFrom(ft.GetElementType()))
+                        yield return f;
+                }
         }
 
         static unsafe void CopyFields(Object from, Object to)
@@ -277,12 +297,14 @@ namespace UnityEngine
             int slots = NativeRuntime.Slots(klass);
             if (slots > 0) Buffer.MemoryCopy((byte*)from.Pointer + NativeRuntime.HeaderSize, (byte*)to.Pointer + NativeRuntime.HeaderSize, slots * NativeRuntime.SlotSize, slots * NativeRuntime.SlotSize);
             foreach (var state in StateCopiers) state(from, to);
-            for (var t = from.GetType(); t != null && t.Assembly != typeof(SceneGraph).Assembly; t = t.BaseType)
-                foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                    f.SetValue(to, f.GetValue(from));
+            foreach (var f in CopiedFields(from.GetType()))
+            {
+                var value = f.GetValue(from);
+                f.SetValue(to, value is Object[] array && f.DeclaringType.Assembly == typeof(SceneGraph).Assembly ? array.Clone() : value);
+            }
         }
 
-        /// <summary>Stand-in components whose state must travel with Instantiate register a copier here.</summary>
+        /// <summary>Stand-in components whose state is kept per native object, not in fields, register a copier here.</summary>
         public static readonly List<Action<Object, Object>> StateCopiers = new List<Action<Object, Object>>();
     }
 
