@@ -50,6 +50,10 @@ internal static class AchievementPatches
     /// </summary>
     internal static void Load(string directory)
     {
+        // The state of an earlier folder does not carry over into this one.
+        foreach (var entry in entries.Values) (entry.Progress, entry.Target, entry.Unlocked) = (0, 1, false);
+        reported.Clear();
+        dirty = false;
         path = Path.Combine(directory, "PCSaveData", "pc_achievements.ini");
         if (!File.Exists(path)) return;
         foreach (var line in File.ReadLines(path))

@@ -38,8 +38,6 @@ internal static partial class CameraInterpolation
         history.Fov = camera.fieldOfView;
         history.Time = now;
 
-        var player = PlayerForCamera(camera);
-        CapturePlayer(history, player, advance, !same);
-        if (history.PlayerReady && history.PlayerVisual) PlayerRenderAttachments.Capture(player!, history.PlayerVisual!, history.Attachments);
+        CapturePlayer(history, PlayerForCamera(camera), advance, !same);
     }
 }

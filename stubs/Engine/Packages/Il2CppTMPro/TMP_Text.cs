@@ -12,10 +12,9 @@ namespace Il2CppTMPro
         protected TMP_Text() : base() { }
 
         protected string m_text = "";
-        public virtual string text { get => m_text; set { if (m_text == value) return; m_text = value ?? ""; havePropertiesChanged = true; SetVerticesDirty(); SetLayoutDirty(); } }
+        public virtual string text { get => m_text; set { if (m_text == value) return; m_text = value ?? ""; SetVerticesDirty(); SetLayoutDirty(); } }
         public void SetText(string sourceText) => text = sourceText;
         public void SetText(string sourceText, bool syncTextInputBox) => text = sourceText;
-        public bool havePropertiesChanged { get; set; }
         public TMP_FontAsset font { get; set; }
         Material sharedMaterial, instanceMaterial;
         /// <summary>The font's material unless one is set.</summary>
@@ -23,28 +22,18 @@ namespace Il2CppTMPro
         /// <summary>This label's own copy of the shared material, made on first use.</summary>
         public Material fontMaterial { get => instanceMaterial ? instanceMaterial : instanceMaterial = fontSharedMaterial ? new Material(fontSharedMaterial) : null; set => fontSharedMaterial = value; }
         public float fontSize { get; set; } = 36;
-        public float fontSizeMin { get; set; } = 18;
-        public float fontSizeMax { get; set; } = 72;
         public bool enableAutoSizing { get; set; }
         public FontStyles fontStyle { get; set; }
         public TextAlignmentOptions alignment { get; set; } = TextAlignmentOptions.TopLeft;
         public TextOverflowModes overflowMode { get; set; }
         public bool enableWordWrapping { get; set; } = true;
         public bool richText { get; set; } = true;
-        public bool isRightToLeftText { get; set; }
         public float characterSpacing { get; set; }
-        public float wordSpacing { get; set; }
         public float lineSpacing { get; set; }
         public Vector4 margin { get; set; }
-        public int maxVisibleCharacters { get; set; } = 99999;
         public float outlineWidth { get; set; }
         public bool extraPadding { get; set; }
         public Color32 outlineColor { get; set; } = new Color32(0, 0, 0, 255);
-        public Color32 faceColor { get; set; } = new Color32(255, 255, 255, 255);
         public float alpha { get => color.a; set { var c = color; c.a = value; color = c; } }
-        public bool enableVertexGradient { get; set; }
-        public TMP_ColorGradient colorGradientPreset { get; set; }
-        public bool autoSizeTextContainer { get; set; }
-        public virtual void ForceMeshUpdate(bool ignoreActiveState = false, bool forceTextReparsing = false) => havePropertiesChanged = false;
     }
 }

@@ -9,8 +9,5 @@ namespace Il2CppTMPro
     {
         public TextMeshProUGUI(IntPtr pointer) : base(pointer) { }
         protected TextMeshProUGUI() : base() { }
-
-        /// <summary>The Il2Cpp shape: wrapper subclasses override a public Awake.</summary>
-        public new virtual void Awake() { }
     }
 }

@@ -11,6 +11,5 @@ namespace TMPro
         public TMP_FontAsset() : base() { }
 
         public Material material { get; set; }
-        public System.Collections.Generic.List<TMP_FontAsset> fallbackFontAssetTable { get; set; } = new System.Collections.Generic.List<TMP_FontAsset>();
     }
 }
