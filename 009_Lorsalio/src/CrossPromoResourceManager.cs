@@ -255,7 +255,7 @@ namespace Lorsalio
         /// <summary>
         /// The last segment of a URL or path, e.g. "a.png" for "http://host/img/a.png".
         /// </summary>
-        private static string GetFilenameFromURL(string url)
+        internal static string GetFilenameFromURL(string url)
         {
             return url.Substring(url.LastIndexOf('/') + 1);
         }

@@ -48,7 +48,7 @@ namespace Lorsalio
 		{
 			m_downloadManager.StartDownloadMetaData(
 				m_config._MetaDataURL_k__BackingField,
-				GetFilenameFromURL(m_config._MetaDataURL_k__BackingField),
+				CrossPromoResourceManager.GetFilenameFromURL(m_config._MetaDataURL_k__BackingField),
 				OnMetaDataDownloaded,
 				onMetaDataDownloadCompleted
 			);
@@ -78,7 +78,7 @@ namespace Lorsalio
     
 		private void VerifyAndDownloadRequiredAsset(CrossPromoTexture texture, ICollection<string> localFiles, SpriteType spriteType)
 		{
-			var filename = GetFilenameFromURL(texture.URL);
+			var filename = CrossPromoResourceManager.GetFilenameFromURL(texture.URL);
 			if (!localFiles.Contains(filename))
 			{
 				// Set before the request is made. The download manager may drop the request if it
@@ -127,7 +127,7 @@ namespace Lorsalio
 				return null;
 			}
 
-			var fileName = GetFilenameFromURL(texMeta.URL);
+			var fileName = CrossPromoResourceManager.GetFilenameFromURL(texMeta.URL);
 			if (m_imagePool[spriteType].TryGet(fileName, out var resource))
 			{
 				return resource;
@@ -163,8 +163,8 @@ namespace Lorsalio
 			AssetUtil.SaveAsset(data, localFilePath);
 
 			var image = AssetUtil.LoadAsset(localFilePath);
-			m_imagePool[spriteType].Add(GetFilenameFromURL(localFilePath), image);
-			m_downloadedFileNames.Add(GetFilenameFromURL(localFilePath));
+			m_imagePool[spriteType].Add(CrossPromoResourceManager.GetFilenameFromURL(localFilePath), image);
+			m_downloadedFileNames.Add(CrossPromoResourceManager.GetFilenameFromURL(localFilePath));
 
 			var anyPendingDownload = false;
 			// The loop does not depend on type. Because the download manager always reports false,
@@ -182,13 +182,5 @@ namespace Lorsalio
 			}
 		}
 		#endregion
-
-		/// <summary>
-		/// The last segment of a URL or path; a bare file name is returned as it is.
-		/// </summary>
-		private static string GetFilenameFromURL(string url)
-		{
-			return url.Substring(url.LastIndexOf('/') + 1);
-		}
 	}
 }

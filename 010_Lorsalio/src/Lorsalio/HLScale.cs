@@ -8,9 +8,12 @@ namespace Lorsalio
     /// </summary>
     public static class HLScale
     {
+        static CanvasScaler scaler;
+
         public static float GetGlobalScale()
         {
-            CanvasScaler scaler = Object.FindObjectOfType<CanvasScaler>();
+            // The scene search runs again only once the scaler found last is gone.
+            if (scaler == null) scaler = Object.FindObjectOfType<CanvasScaler>();
             return scaler != null ? scaler.scaleFactor : 1f;
         }
     }

@@ -55,11 +55,9 @@ public class AdvancedBinder : MonoBehaviour
 
 	protected virtual void OnEnable()
 	{
+		// Each node refreshes itself when it is enabled; refreshing here too would run the nodes
+		// enabled after the binder before they have woken.
 		cachedNodes = GetComponents<BinderNode>().ToArray();
-		foreach (BinderNode node in cachedNodes)
-		{
-			node.Refresh();
-		}
 	}
 
 	protected virtual void OnDisable()
