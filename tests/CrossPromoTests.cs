@@ -18,12 +18,7 @@ using CrossPromoConfig = Il2CppLorsalio.CrossPromoConfig;
 
 namespace Tests
 {
-    /// <summary>Tests that pump the engine loop and change the engine's global state run alone.</summary>
-    [CollectionDefinition("Engine loop, run alone", DisableParallelization = true)]
-    public class EngineLoopCollection { }
-
     /// <summary>The plain cross-promotion code of 009: ad data, download and cache, full-screen view.</summary>
-    [Collection("Engine loop, run alone")]
     public class CrossPromoTests : IDisposable
     {
         readonly string persistentDataPath = Application.persistentDataPath;
@@ -232,9 +227,6 @@ namespace Tests
             public void TriggerCrossPromoEvent(string eventName, CrossPromoEvent.Ad eventData) => Events.Add((eventName, eventData));
         }
 
-        static void SetField(object target, string name, object value) =>
-            target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
-
         [Fact]
         public void FullScreenViewPagesThroughTheAdsAndOpensTheShownAdsStoreLink()
         {
@@ -247,12 +239,12 @@ namespace Tests
                 go.transform.SetParent(view.transform);
                 return go.AddComponent<CrossPromoPage>();
             }
-            SetField(view, "m_contentScroller", new GameObject("scroller").AddComponent<ScrollRect>());
-            SetField(view, "m_scrolledContent", new GameObject("content").AddComponent<RectTransform>());
-            SetField(view, "m_pipHorizontalGroup", new GameObject("pips").AddComponent<RectTransform>());
-            SetField(view, "m_pageBasePrev", Page("prev"));
-            SetField(view, "m_pageBaseCurrent", Page("current"));
-            SetField(view, "m_pageBaseNext", Page("next"));
+            UIFrameworkTests.Set(view, "m_contentScroller", new GameObject("scroller").AddComponent<ScrollRect>());
+            UIFrameworkTests.Set(view, "m_scrolledContent", new GameObject("content").AddComponent<RectTransform>());
+            UIFrameworkTests.Set(view, "m_pipHorizontalGroup", new GameObject("pips").AddComponent<RectTransform>());
+            UIFrameworkTests.Set(view, "m_pageBasePrev", Page("prev"));
+            UIFrameworkTests.Set(view, "m_pageBaseCurrent", Page("current"));
+            UIFrameworkTests.Set(view, "m_pageBaseNext", Page("next"));
             root.SetActive(true);
 
             var crossPromo = new RecordingCrossPromo();

@@ -21,18 +21,15 @@ using UnityEngine.Rendering.Universal;
 using UnityEngine.SceneManagement;
 using Xunit;
 using Object = UnityEngine.Object;
+using static Tests.GamePatchesStartTests;
 
 namespace Tests;
 
 public class GamePatchesGraphicsTests : IClassFixture<GamePatchesGraphicsTests.Session>, IDisposable
 {
-    private static readonly Assembly Mod = typeof(Patches).Assembly;
     private readonly List<Object> built = new();
     private readonly List<(PcOption Option, int Value)> changed = new();
     private readonly Session session;
-
-    private static object Call(string type, string method, params object[] args) =>
-        Mod.GetType("GamePatches." + type)!.GetMethod(method, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)!.Invoke(null, args);
 
     /// <summary>
     /// The mod over a temporary game folder, with the patches of the jobs tested here applied as the

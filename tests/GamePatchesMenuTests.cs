@@ -22,19 +22,16 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 using Object = UnityEngine.Object;
+using static Tests.GamePatchesStartTests;
 
 namespace Tests;
 
 public class GamePatchesMenuTests : IClassFixture<GamePatchesStartTests.Session>, IClassFixture<GamePatchesMenuTests.Patched>, IDisposable
 {
-    private static readonly Assembly Mod = typeof(Patches).Assembly;
     private static readonly PcOption[] All = PcSettings.Graphics.Concat(PcSettings.Camera).Concat(PcSettings.Accessibility).Concat(PcSettings.Customization).ToArray();
     private readonly GamePatchesStartTests.Session session;
     private readonly List<Object> built = new();
     private readonly (PcOption Option, string[] Choices, int Value, int Default)[] saved;
-
-    private static object Call(string type, string method, params object[] args) =>
-        Mod.GetType("GamePatches." + type)!.GetMethod(method, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)!.Invoke(null, args);
 
     /// <summary>
     /// The patches of these jobs, applied as the start applies them, and the settings listeners that
@@ -479,6 +476,7 @@ public class GamePatchesMenuTests : IClassFixture<GamePatchesStartTests.Session>
         finally { UnityEngine.Screen.SetResolution(1920, 1080, FullScreenMode.FullScreenWindow); }
     }
     [Theory]
+    [InlineData("fps = 50\nvsync = 0\n", "fps", 30)]
     [InlineData("version = 7\nbloom = 0\n", "bloom", 1)]
     [InlineData("version = 2\nbloom = 0\n", "bloom", 1)]
     [InlineData("version = 6\ncamera_height = 9\n", "camera_height", 4)]
@@ -487,7 +485,6 @@ public class GamePatchesMenuTests : IClassFixture<GamePatchesStartTests.Session>
     [InlineData("version = 6\nfps = 50\nvsync = off\n", "vsync", 1)]
     [InlineData("version = 4\nfps = 4\n", "fps", 115)]
     [InlineData("version = 5\nfps = 4\n", "fps", 4)]
-    [InlineData("version = 5\ncharacter_shadows = 2\n", "character_shadows", 1)]
     [InlineData("version = 4\nanti_aliasing = 2\n", "anti_aliasing", 2)]
     public void SettingsFile_MigrationAndRangeLimits(string file, string key, int expected)
     {

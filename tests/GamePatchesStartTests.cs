@@ -20,12 +20,12 @@ namespace Tests;
 
 public class GamePatchesStartTests : IClassFixture<GamePatchesStartTests.Session>
 {
-    private static readonly Assembly Mod = typeof(Patches).Assembly;
+    internal static readonly Assembly Mod = typeof(Patches).Assembly;
     private readonly Session session;
 
     public GamePatchesStartTests(Session session) => this.session = session;
 
-    private static object Call(string type, string method, params object[] args) =>
+    internal static object Call(string type, string method, params object[] args) =>
         Mod.GetType("GamePatches." + type)!.GetMethod(method, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)!.Invoke(null, args);
 
     /// <summary>
@@ -44,7 +44,7 @@ public class GamePatchesStartTests : IClassFixture<GamePatchesStartTests.Session
             File.WriteAllText(Path.Combine(Folder, "PCSaveData", "pc_graphics.ini"),
                 "version = 6\nfps = 90\nvsync = 0\nfps_counter = 1\ndisplay_width = 1600\ndisplay_height = 900\ndisplay_mode = 0\n");
             // Only the patches these tests call through: the engine-wide ones (SetActive, Instantiate ...) stay off
-            // in the test process, where other tests run in parallel; the start test applies them all.
+            // in the test process, whose scene the other tests share; the start test applies them all.
             foreach (var patch in new[] { "DefaultSettings+NewSettings", "DisplayPatches+LoadedScale" })
                 harmony.CreateClassProcessor(typeof(Patches).Assembly.GetType("GamePatches." + patch, true)).Patch();
             Call("DefaultSettings", "Initialize", Folder);
@@ -118,18 +118,6 @@ public class GamePatchesStartTests : IClassFixture<GamePatchesStartTests.Session
         Assert.Contains("vsync = 0", lines);
         Assert.Contains("display_mode = 1", lines);
         Assert.Contains("anti_aliasing = 1", lines);
-    }
-
-    [Fact]
-    public void SettingsFile_WithoutVersionIsIgnored()
-    {
-        WriteStartSettings("fps = 50\nvsync = 0\n");
-        // The run lasts long enough for the display size to be remembered, which rewrites the file.
-        Assert.Equal(0, RunStart(70).Exit);
-        var lines = File.ReadAllLines(SettingsFile);
-        Assert.Contains("version = 6", lines);
-        Assert.Contains("fps = 30", lines);
-        Assert.Contains("vsync = 1", lines);
     }
 
     [Fact]

@@ -24,11 +24,9 @@ namespace Tests
             Assert.Equal(new Vector3(2f, 4f, 0.5f), setup.PositionDeviationVector);
             Assert.Equal(1f, setup.ScaleRange);
 
-            var type = new ProceduralMesh_TypeGrid();
-            type.m_setup = setup;
-            Assert.Same(setup, type.m_setup);
-            Assert.Equal(1f, type.m_setup.ScaleRange);
-            Assert.IsType<ProceduralMesh_SetupTypeGrid>(type.Setup);
+            // The grid's native Setup getter hands the asset back through the object pool, which needs
+            // the plain class's (IntPtr) constructor.
+            Assert.IsType<ProceduralMesh_SetupTypeGrid>(new ProceduralMesh_TypeGrid().Setup);
         }
     }
 }

@@ -6,7 +6,6 @@ using Xunit;
 namespace Tests
 {
     /// <summary>013's plain ScaleToTarget: the transform follows its curve to the target over scaled time, and back.</summary>
-    [Collection("Engine loop, run alone")]
     public class ScaleToTargetTests
     {
         // Piecewise curve: at a quarter of the time it has covered a tenth of the way, not a quarter.

@@ -14,7 +14,6 @@ using Xunit;
 namespace Tests
 {
     /// <summary>The splash screen of 005 (and 011's player): clip choice, playback, then the gameplay level.</summary>
-    [Collection("Engine loop, run alone")]
     public class SplashScreenTests
     {
         static readonly string[] ClipNames = { "p_932x406", "p_788x354", "p_1024x374", "l_932x406", "l_788x354", "l_1024x374" };
@@ -62,9 +61,6 @@ namespace Tests
             });
         }
 
-        static void SetField(object target, string name, object value) =>
-            target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
-
         static (SplashScreenPlayer Player, VideoPlayer Video) NewPlayer()
         {
             var go = new GameObject("splash");
@@ -72,11 +68,11 @@ namespace Tests
             var player = go.AddComponent<SplashScreenPlayer>();
             var video = go.GetComponent<VideoPlayer>();
             // What the scene holds: the player's video component, the frame rate, and the loop-point event wired to Action_OnVideoCompleted.
-            SetField(player, "_videoPlayer", video);
-            SetField(player, "m_targetFPS", 30);
+            UIFrameworkTests.Set(player, "_videoPlayer", video);
+            UIFrameworkTests.Set(player, "m_targetFPS", 30);
             var loopPoint = new UnityEvent();
             loopPoint.AddListener(player.Action_OnVideoCompleted);
-            SetField(player, "m_onPlayerLoopPointReached", loopPoint);
+            UIFrameworkTests.Set(player, "m_onPlayerLoopPointReached", loopPoint);
             go.SetActive(true);
             return (player, video);
         }
@@ -135,7 +131,7 @@ namespace Tests
             var player = go.AddComponent<RalvoTra.Arcade.SplashScreen.SplashScreenPlayer>();
             var loopPoint = new UnityEvent();
             loopPoint.AddListener(player.Action_OnVideoCompleted);
-            SetField(player, "m_onPlayerLoopPointReached", loopPoint);
+            UIFrameworkTests.Set(player, "m_onPlayerLoopPointReached", loopPoint);
             go.SetActive(true);
 
             Frames(2);

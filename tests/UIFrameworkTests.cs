@@ -12,7 +12,7 @@ namespace Tests
     public class UIFrameworkTests
     {
         // Sets a serialized field as the scene data would.
-        static void Set(object target, string field, object value)
+        internal static void Set(object target, string field, object value)
         {
             for (var t = target.GetType(); t != null; t = t.BaseType)
             {
