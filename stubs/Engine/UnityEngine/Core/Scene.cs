@@ -76,7 +76,14 @@ namespace UnityEngine
 
         public static T Instantiate<T>(T original) where T : Object => (T)SceneGraph.Clone(original, null);
         public static T Instantiate<T>(T original, Transform parent) where T : Object => (T)SceneGraph.Clone(original, parent);
-        public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object => (T)SceneGraph.Clone(original, parent);
+        public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object
+        {
+            var clone = (T)SceneGraph.Clone(original, parent);
+            var from = original is GameObject go ? go.transform : (original as Component)?.transform;
+            var to = clone is GameObject g ? g.transform : (clone as Component)?.transform;
+            if (worldPositionStays && to != null) to.SetPositionAndRotation(from.position, from.rotation);
+            return clone;
+        }
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
         {
             var clone = (T)SceneGraph.Clone(original, null);
@@ -251,8 +258,6 @@ namespace UnityEngine
         public void StopCoroutine(Coroutine routine) => Coroutines.Stop(routine);
         public void StopCoroutine(IEnumerator routine) => Coroutines.Stop(this, routine);
         public void StopAllCoroutines() => Coroutines.StopAll(this);
-        public void Invoke(string methodName, float time) => Coroutines.Start(this, Coroutines.Delayed(this, methodName, time));
-        public void CancelInvoke() => Coroutines.StopAll(this);
         public bool useGUILayout { get; set; } = true;
         public static void print(object message) => Debug.Log(message);
     }

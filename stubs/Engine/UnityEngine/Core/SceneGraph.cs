@@ -417,12 +417,6 @@ namespace UnityEngine
             while (routine != null && routine.MoveNext()) yield return routine.Current;
         }
 
-        public static IEnumerator Delayed(MonoBehaviour owner, string method, float time)
-        {
-            yield return new WaitForSeconds(time);
-            SceneGraph.Call(owner, method);
-        }
-
         public static Coroutine Start(MonoBehaviour owner, IEnumerator routine)
         {
             // It runs to its first yield now and resumes from the next frame on, as in the engine.
