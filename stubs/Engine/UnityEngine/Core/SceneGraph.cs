@@ -129,8 +129,8 @@ namespace UnityEngine
 
         static readonly Dictionary<(Type, string), MethodInfo> Messages = new Dictionary<(Type, string), MethodInfo>();
 
-        /// <summary>Calls an engine message (Awake, Start, Update ...) that the script's own class
-        /// declares, as the engine does; the stand-in's base classes declare none.</summary>
+        /// <summary>Calls an engine message (Awake, Start, Update ...) that the object's class or a base
+        /// class below the engine's MonoBehaviour/ScriptableObject declares, as the engine does.</summary>
         public static void Call(object target, string message)
         {
             MethodInfo m;
@@ -139,7 +139,7 @@ namespace UnityEngine
             {
                 if (!Messages.TryGetValue((type, message), out m))
                 {
-                    for (var t = type; t != null && t.Assembly != typeof(SceneGraph).Assembly; t = t.BaseType)
+                    for (var t = type; t != null && t != typeof(MonoBehaviour) && t != typeof(ScriptableObject) && t != typeof(Behaviour) && t != typeof(Component); t = t.BaseType)
                     {
                         m = t.GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
                         if (m != null) break;

@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine.EventSystems.EventSystem (com.unity.ugui): the current selection and input module.
-// The first EventSystem made becomes current (the engine does so when it is enabled).
+// The first EventSystem enabled becomes current, as in the engine.
 using System;
 
 namespace UnityEngine.EventSystems
@@ -7,7 +7,9 @@ namespace UnityEngine.EventSystems
     public class EventSystem : UIBehaviour
     {
         public EventSystem(IntPtr pointer) : base(pointer) { }
-        protected EventSystem() : base() { if (current == null) current = this; }
+        protected EventSystem() : base() { }
+
+        public override void OnEnable() { if (current == null) current = this; }
 
         static EventSystem s_Current;
         public static EventSystem current { get => s_Current == null ? null : s_Current; set => s_Current = value; }
