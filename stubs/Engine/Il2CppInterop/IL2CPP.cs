@@ -29,11 +29,16 @@ namespace Il2CppInterop.Runtime
 
         public static void il2cpp_runtime_class_init(IntPtr klass) { }
 
+        /// <summary>The field's offset, kept in its handle once the class hierarchy's slots are known, so
+        /// that each field access after the first costs one read.</summary>
         public static ushort il2cpp_field_get_offset(IntPtr field)
         {
+            if (field != IntPtr.Zero && *(ushort*)field != 0) return *(ushort*)field;
             var f = NativeRuntime.FieldOf(field);
             if (f == null) return NativeRuntime.HeaderSize;
-            return (ushort)(NativeRuntime.HeaderSize + NativeRuntime.SlotSize * (NativeRuntime.BaseSlots(f.Class) + f.Index));
+            var offset = (ushort)(NativeRuntime.HeaderSize + NativeRuntime.SlotSize * (NativeRuntime.BaseSlots(f.Class) + f.Index));
+            if (f.Class == null || f.Class.BaseFieldCount >= 0) *(ushort*)field = offset;
+            return offset;
         }
 
         /// <summary>Static fields read as zero: the caller's variable is left as it is.</summary>
