@@ -265,13 +265,15 @@ namespace UnityEngine
 
 namespace UnityEngine.SceneManagement
 {
+    /// <summary>A handle, as in the engine, so that wrappers can read and write it inline in native
+    /// memory; the scene manager keeps each handle's name and build index.</summary>
     public struct Scene
     {
         internal int handle;
-        public string name { get; internal set; }
-        public int buildIndex { get; internal set; }
+        public string name => SceneManager.Info(handle).Name;
+        public int buildIndex => SceneManager.Info(handle).BuildIndex;
         public bool isLoaded => true;
-        public bool IsValid() => name != null;
+        public bool IsValid() => handle != 0;
         public int rootCount => 0;
     }
 
@@ -279,14 +281,19 @@ namespace UnityEngine.SceneManagement
 
     public static class SceneManager
     {
-        static Scene active = new Scene { name = "GameplayLevel", buildIndex = 0, handle = 1 };
+        static readonly List<(string Name, int BuildIndex)> Scenes = new List<(string, int)> { ("GameplayLevel", 0) };
+        static Scene active = new Scene { handle = 1 };
+        internal static (string Name, int BuildIndex) Info(int handle) => handle > 0 && handle <= Scenes.Count ? Scenes[handle - 1] : (null, -1);
         public static readonly List<(string Name, LoadSceneMode Mode)> LoadRequests = new List<(string, LoadSceneMode)>();
 
         public static Scene GetActiveScene() => active;
         public static bool SetActiveScene(Scene scene) { active = scene; return true; }
-        static int created = 1;
         /// <summary>An empty scene with that name (not made active).</summary>
-        public static Scene CreateScene(string sceneName) => new Scene { name = sceneName, buildIndex = -1, handle = ++created };
+        public static Scene CreateScene(string sceneName)
+        {
+            Scenes.Add((sceneName, -1));
+            return new Scene { handle = Scenes.Count };
+        }
         public static int sceneCount => 1;
         public static Scene GetSceneAt(int index) => active;
         public static Scene GetSceneByName(string name) => name == active.name ? active : default;
