@@ -219,6 +219,76 @@ namespace Tests
         }
 
         [Fact]
+        public void StringFormatterNodes()
+        {
+            Assert.Equal("3 of 5", Node<StringFormatter>(n => { n.String = In("{0} of {1}"); n.Arg1 = In(3); n.Arg2 = In(5); }).Output.Value);
+            Assert.Equal("a-f", Node<StringFormatter_6Args>(n => { n.String = In("{0}-{5}"); n.Arg1 = In("a"); n.Arg6 = In("f"); }).Output.Value);
+            Assert.Null(Node<StringFormatter>(n => n.Arg1 = In(3)).Output.Value);
+        }
+
+        [Fact]
+        public void TimeNodes()
+        {
+            void Formats(TimeSpanToString n)
+            {
+                n.GreaterThanDayFormatString = In("{0}d {1}h");
+                n.GreaterThanHourFormatString = In("{1}h {2}m");
+                n.GreaterThanMinFormatString = In("{2}m {3}s");
+                n.LessThanMinFormatString = In("{3}s");
+            }
+            var span = new TimeSpan(1, 2, 0, 0);
+            Assert.Equal("1d 2h", Node<TimeSpanToString>(n => { Formats(n); n.Input = In(span); }).Output.Value);
+            Assert.Equal("2h 5m", Node<TimeSpanToString>(n => { Formats(n); n.Input = In(new TimeSpan(2, 5, 9)); }).Output.Value);
+            Assert.Equal("45s", Node<TimeSpanToString>(n => { Formats(n); n.Input = In(TimeSpan.FromSeconds(45)); }).Output.Value);
+            Assert.Null(Node<TimeSpanToString>(n => n.Input = In(span)).Output.Value);
+            Assert.Equal(1, Node<TimeSpanToDays>(n => n.Input = In(span)).Output.Value);
+            Assert.Equal(93600, Node<TimeSpanToSeconds>(n => n.Input = In(span)).Output.Value);
+            Assert.Equal(new DateTime(1970, 1, 2), Node<TimeStampToDateTime>(n => n.Ulong = In(86400UL)).Output.Value);
+            Assert.Equal(TimeSpan.FromSeconds(12.5), Node<TraversalTime>(n => { n.Distance = In(50f); n.UnitsPerSecond = In(4f); }).Time.Value);
+            Assert.Equal(TimeSpan.Zero, Node<TraversalTime>(n => n.Distance = In(50f)).Time.Value);
+        }
+
+        [Fact]
+        public void VectorNodes()
+        {
+            var split = Node<Vector2Splitter>(n => n.First = In(new Vector2(1.5f, -2f)));
+            Assert.Equal((1.5f, -2f), (split.X.Value, split.Y.Value));
+            var built = Node<VectorBuilder>(n => { n.X = In(1f); n.Y = In(2f); n.Z = In(3f); });
+            Assert.Equal(new Vector2(1f, 2f), built.Vector2Output.Value);
+            Assert.Equal(new Vector3(1f, 2f, 3f), built.Vector3Output.Value);
+            Assert.Equal(default(Vector4), built.Vector4Output.Value);
+            Assert.Equal(5f, Node<VectorDistance>(n => { n.First = In(new Vector2(1f, 1f)); n.Second = In(new Vector2(4f, 5f)); }).Distance.Value);
+        }
+
+        [Fact]
+        public void NumberConditionalPicksTheBranchForTheComparison()
+        {
+            NumberConditionalColour Compare(int one, int two) => Node<NumberConditionalColour>(n =>
+            {
+                n.InputOne = In(one);
+                n.InputTwo = In(two);
+                n.IfEqual = In(Color.white);
+                n.IfLessThan = In(Color.red);
+                n.IfGreaterThan = In(Color.green);
+            });
+            Assert.Equal(Color.red, Compare(1, 2).Output.Value);
+            Assert.Equal(Color.white, Compare(2, 2).Output.Value);
+            Assert.Equal(Color.green, Compare(3, 2).Output.Value);
+            Assert.Equal(default(Color), Node<NumberConditionalColour>(n => { n.InputOne = In(1); n.IfLessThan = In(Color.red); }).Output.Value);
+        }
+
+        [Fact]
+        public void ProgressNode()
+        {
+            var start = new DateTime(2024, 3, 1);
+            var progress = Node<Progress>(n => { n.StartTime = In(start); n.EndTime = In(start.AddDays(4)); n.CurrentTime = In(start.AddDays(1)); });
+            Assert.Equal(TimeSpan.FromDays(1), progress.ElapsedTime.Value);
+            Assert.Equal(TimeSpan.FromDays(3), progress.RemainingTime.Value);
+            Assert.Equal(0.25f, progress.ProgressAmount.Value);
+            Assert.Equal(0f, Node<Progress>(n => { n.StartTime = In(start); n.EndTime = In(start.AddDays(4)); }).ProgressAmount.Value);
+        }
+
+        [Fact]
         public void FormatterNodes()
         {
             Assert.Equal("1.5 KB", Node<MemoryFormatter>(n => n.Input = In(1536)).Output.Value);

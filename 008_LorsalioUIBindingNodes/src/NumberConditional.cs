@@ -41,10 +41,21 @@ namespace Lorsalio.UI.Binding.Nodes
 
 		public override void Refresh()
 		{
+			// InputOne is compared with InputTwo: less than takes IfLessThan, greater than IfGreaterThan.
+			if (this.InputOne.GetIfR(out int one) && this.InputTwo.GetIfR(out int two)
+				&& (one == two ? this.IfEqual : one < two ? this.IfLessThan : this.IfGreaterThan).GetIfR(out T value))
+			{
+				this.Output.Value = value;
+			}
 		}
 
 		protected override void SetUpBindReferenceFields()
 		{
+			this.SetupBindReference(out this.InputOne, nameof(this.InputOne));
+			this.SetupBindReference(out this.InputTwo, nameof(this.InputTwo));
+			this.SetupBindReference(out this.IfEqual, nameof(this.IfEqual));
+			this.SetupBindReference(out this.IfLessThan, nameof(this.IfLessThan));
+			this.SetupBindReference(out this.IfGreaterThan, nameof(this.IfGreaterThan));
 		}
 	}
 }

@@ -40,10 +40,19 @@ namespace Lorsalio.UI.Binding.Nodes
 
 		public override void Refresh()
 		{
+			if (this.StartTime.GetIfR(out DateTime start) && this.EndTime.GetIfR(out DateTime end) && this.CurrentTime.GetIfR(out DateTime current))
+			{
+				this.ElapsedTime.Value = current - start;
+				this.RemainingTime.Value = end - current;
+				this.ProgressAmount.Value = (float)((current - start).TotalSeconds / (end - start).TotalSeconds);
+			}
 		}
 
 		protected override void SetUpBindReferenceFields()
 		{
+			this.SetupBindReference(out this.StartTime, nameof(this.StartTime));
+			this.SetupBindReference(out this.EndTime, nameof(this.EndTime));
+			this.SetupBindReference(out this.CurrentTime, nameof(this.CurrentTime));
 		}
 	}
 }

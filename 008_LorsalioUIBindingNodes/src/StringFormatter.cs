@@ -43,5 +43,22 @@ namespace Lorsalio.UI.Binding.Nodes
 		/// </summary>
 		[NodeOutput]
 		public readonly Bindable<string> Output;
+
+		public override void Refresh()
+		{
+			if (this.String.GetIfR(out string format))
+			{
+				this.Output.Value = string.Format(format, this.Arg1.GetValue(), this.Arg2.GetValue(), this.Arg3.GetValue(), this.Arg4.GetValue());
+			}
+		}
+
+		protected override void SetUpBindReferenceFields()
+		{
+			this.SetupBindReference(out this.String, nameof(this.String));
+			this.SetupBindReference(out this.Arg1, nameof(this.Arg1));
+			this.SetupBindReference(out this.Arg2, nameof(this.Arg2));
+			this.SetupBindReference(out this.Arg3, nameof(this.Arg3));
+			this.SetupBindReference(out this.Arg4, nameof(this.Arg4));
+		}
 	}
 }

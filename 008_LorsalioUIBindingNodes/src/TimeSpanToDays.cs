@@ -27,5 +27,18 @@ namespace Lorsalio.UI.Binding.Nodes
 		/// </summary>
 		[NodeOutput]
 		public readonly Bindable<int> Output;
+
+		public override void Refresh()
+		{
+			if (this.Input.GetIfR(out System.TimeSpan span))
+			{
+				this.Output.Value = span.Days;
+			}
+		}
+
+		protected override void SetUpBindReferenceFields()
+		{
+			this.SetupBindReference(out this.Input, nameof(this.Input));
+		}
 	}
 }

@@ -47,5 +47,27 @@ namespace Lorsalio.UI.Binding.Nodes
 		/// </summary>
 		[NodeOutput]
 		public readonly Bindable<string> Output;
+
+		public override void Refresh()
+		{
+			if (this.Input.GetIfR(out System.TimeSpan span))
+			{
+				BindReference format = span.TotalDays >= 1 ? this.GreaterThanDayFormatString : span.TotalHours >= 1 ? this.GreaterThanHourFormatString : span.TotalMinutes >= 1 ? this.GreaterThanMinFormatString : this.LessThanMinFormatString;
+				// The chosen format string reads {0} days, {1} hours, {2} minutes and {3} seconds, e.g. "{0}d {1}h".
+				if (format.GetIfR(out string text))
+				{
+					this.Output.Value = string.Format(text, span.Days, span.Hours, span.Minutes, span.Seconds);
+				}
+			}
+		}
+
+		protected override void SetUpBindReferenceFields()
+		{
+			this.SetupBindReference(out this.Input, nameof(this.Input));
+			this.SetupBindReference(out this.GreaterThanDayFormatString, nameof(this.GreaterThanDayFormatString));
+			this.SetupBindReference(out this.GreaterThanHourFormatString, nameof(this.GreaterThanHourFormatString));
+			this.SetupBindReference(out this.GreaterThanMinFormatString, nameof(this.GreaterThanMinFormatString));
+			this.SetupBindReference(out this.LessThanMinFormatString, nameof(this.LessThanMinFormatString));
+		}
 	}
 }

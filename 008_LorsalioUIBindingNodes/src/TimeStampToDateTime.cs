@@ -26,5 +26,19 @@ namespace Lorsalio.UI.Binding.Nodes
 		/// </summary>
 		[NodeOutput]
 		public readonly Bindable<System.DateTime> Output;
+
+		public override void Refresh()
+		{
+			// The timestamp counts seconds since the Unix epoch (UTC).
+			if (this.Ulong.GetIfR(out ulong stamp))
+			{
+				this.Output.Value = System.DateTime.UnixEpoch.AddSeconds(stamp);
+			}
+		}
+
+		protected override void SetUpBindReferenceFields()
+		{
+			this.SetupBindReference(out this.Ulong, nameof(this.Ulong));
+		}
 	}
 }

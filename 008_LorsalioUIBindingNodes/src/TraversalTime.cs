@@ -31,5 +31,19 @@ namespace Lorsalio.UI.Binding.Nodes
 		/// </summary>
 		[NodeOutput]
 		public readonly Bindable<System.TimeSpan> Time;
+
+		public override void Refresh()
+		{
+			if (this.Distance.GetIfR(out float distance) && this.UnitsPerSecond.GetIfR(out float speed))
+			{
+				this.Time.Value = System.TimeSpan.FromSeconds(distance / speed);
+			}
+		}
+
+		protected override void SetUpBindReferenceFields()
+		{
+			this.SetupBindReference(out this.Distance, nameof(this.Distance));
+			this.SetupBindReference(out this.UnitsPerSecond, nameof(this.UnitsPerSecond));
+		}
 	}
 }

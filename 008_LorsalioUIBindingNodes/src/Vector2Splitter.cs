@@ -29,5 +29,19 @@ namespace Lorsalio.UI.Binding.Nodes
 
 		[NodeOutput]
 		public readonly Bindable<float> Y;
+
+		public override void Refresh()
+		{
+			if (this.First.GetIfR(out Vector2 vector))
+			{
+				this.X.Value = vector.x;
+				this.Y.Value = vector.y;
+			}
+		}
+
+		protected override void SetUpBindReferenceFields()
+		{
+			this.SetupBindReference(out this.First, nameof(this.First));
+		}
 	}
 }

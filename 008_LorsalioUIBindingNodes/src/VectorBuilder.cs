@@ -47,5 +47,30 @@ namespace Lorsalio.UI.Binding.Nodes
 
 		[NodeOutput]
 		public readonly Bindable<Vector4> Vector4Output;
+
+		public override void Refresh()
+		{
+			// Each output is built once the inputs it needs are there: X and Y, then Z, then W.
+			if (this.X.GetIfR(out float x) && this.Y.GetIfR(out float y))
+			{
+				this.Vector2Output.Value = new Vector2(x, y);
+				if (this.Z.GetIfR(out float z))
+				{
+					this.Vector3Output.Value = new Vector3(x, y, z);
+					if (this.W.GetIfR(out float w))
+					{
+						this.Vector4Output.Value = new Vector4(x, y, z, w);
+					}
+				}
+			}
+		}
+
+		protected override void SetUpBindReferenceFields()
+		{
+			this.SetupBindReference(out this.X, nameof(this.X));
+			this.SetupBindReference(out this.Y, nameof(this.Y));
+			this.SetupBindReference(out this.Z, nameof(this.Z));
+			this.SetupBindReference(out this.W, nameof(this.W));
+		}
 	}
 }

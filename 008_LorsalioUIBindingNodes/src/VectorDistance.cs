@@ -31,5 +31,19 @@ namespace Lorsalio.UI.Binding.Nodes
 		/// </summary>
 		[NodeOutput]
 		public readonly Bindable<float> Distance;
+
+		public override void Refresh()
+		{
+			if (this.First.GetIfR(out Vector2 first) && this.Second.GetIfR(out Vector2 second))
+			{
+				this.Distance.Value = Vector2.Distance(first, second);
+			}
+		}
+
+		protected override void SetUpBindReferenceFields()
+		{
+			this.SetupBindReference(out this.First, nameof(this.First));
+			this.SetupBindReference(out this.Second, nameof(this.Second));
+		}
 	}
 }
