@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
-using System.Threading.Tasks;
 using Apple.Arcade.SplashScreen;
 using UnityEngine;
 using UnityEngine.Events;
@@ -116,33 +115,54 @@ namespace Tests
             });
         }
 
-        public class ClipProvider : MonoBehaviour, RalvoTra.Arcade.SplashScreen.Interfaces.ISplashScreenVideoProvider
-        {
-            public Task<VideoClip> GetSplashScreenVideo() => Task.FromResult(new VideoClip { name = "splash", length = 0.2 });
-        }
-
-        [Fact]
-        public void RalvoTraPlayerPlaysTheProvidedClipAndLoadsTheGameplayLevelAtItsEnd()
+        static VideoPlayer NewRalvoTraPlayer()
         {
             SceneManager.LoadRequests.Clear();
             var go = new GameObject("splash");
             go.SetActive(false);
-            go.AddComponent<ClipProvider>();
+            go.AddComponent<RalvoTra.Arcade.SplashScreen.SplashScreenVideoProvider>();
             var player = go.AddComponent<RalvoTra.Arcade.SplashScreen.SplashScreenPlayer>();
             var loopPoint = new UnityEvent();
             loopPoint.AddListener(player.Action_OnVideoCompleted);
             UIFrameworkTests.Set(player, "m_onPlayerLoopPointReached", loopPoint);
             go.SetActive(true);
+            Frames(3);
+            return go.GetComponent<VideoPlayer>();
+        }
 
-            Frames(2);
-            var video = go.GetComponent<VideoPlayer>();
-            Assert.Equal("splash", video.clip.name);
-            Assert.True(video.isPaused);
-            Assert.Empty(SceneManager.LoadRequests);
+        [Theory]
+        [InlineData(1000, 2400, ScreenOrientation.Portrait, "p_932x406")]
+        [InlineData(1920, 1080, ScreenOrientation.LandscapeLeft, "l_788x354")]
+        public void RalvoTraPlayerPlaysItsProvidersClipAndLoadsTheGameplayLevelAtItsLoopPoint(int width, int height, ScreenOrientation orientation, string expected)
+        {
+            WithScreen(width, height, orientation, () =>
+            {
+                var video = NewRalvoTraPlayer();
+                Assert.Equal(expected, video.clip.name);
+                Assert.True(video.isPrepared);
+                Assert.True(video.isPaused);
+                Assert.Equal(0, video.frame);
+                Assert.Empty(SceneManager.LoadRequests);
 
-            video.Play();
-            Frames(5);
-            Assert.Equal(("GameplayLevel", LoadSceneMode.Additive), SceneManager.LoadRequests.Single());
+                video.Play();
+                Frames(5);
+                Assert.Equal(("GameplayLevel", LoadSceneMode.Additive), SceneManager.LoadRequests.Single());
+            });
+        }
+
+        [Fact]
+        public void RalvoTraPlayerWithoutAClipStaysOnTheSplash()
+        {
+            // Unlike 005's player, 011's sets the missing clip and prepares it: nothing plays and nothing loads.
+            Resources.Add("l_788x354", null);
+            try
+            {
+                var video = NewRalvoTraPlayer();
+                Assert.Null(video.clip);
+                Assert.False(video.isPrepared);
+                Assert.Empty(SceneManager.LoadRequests);
+            }
+            finally { Resources.Add("l_788x354", new VideoClip { name = "l_788x354", length = 0.2 }); }
         }
     }
 }
