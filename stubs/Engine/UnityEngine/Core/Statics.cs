@@ -116,6 +116,8 @@ namespace UnityEngine
         public static string productName { get; set; } = "Game";
         public static string companyName { get; set; } = "";
         public static string identifier { get; set; } = "";
+        /// <summary>The package name of the store that installed the game; empty when none did.</summary>
+        public static string installerName { get; set; } = "";
         public static string unityVersion => "2022.3";
         public static string dataPath { get; set; } = Path.Combine(AppContext.BaseDirectory, "Game_Data");
         public static string streamingAssetsPath => Path.Combine(dataPath, "StreamingAssets");
