@@ -5,7 +5,7 @@ namespace Lorsalio
 {
     /// <summary>
     /// Stores downloaded image files and loads them back as sprites. A relative path is taken under
-    /// Application.persistentDataPath.
+    /// Application.persistentDataPath. Also makes a sprite of a loaded texture.
     /// </summary>
     public static class AssetUtil
     {
@@ -22,6 +22,14 @@ namespace Lorsalio
                 return null;
             }
 
+            return tex.ToSprite();
+        }
+
+        /// <summary>
+        /// A sprite of the whole texture, pivot at its centre.
+        /// </summary>
+        public static Sprite ToSprite(this Texture2D tex)
+        {
             return Sprite.Create(tex, new Rect(0, 0, tex.width, tex.height), new Vector2(0.5f, 0.5f));
         }
     }

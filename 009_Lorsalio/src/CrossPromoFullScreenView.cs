@@ -134,6 +134,7 @@ namespace Lorsalio
 
         private void ReleaseImageTexture(CrossPromoPageBase page)
         {
+            m_crossPromo.ReleaseFullScreenTexture(page.GetSprite());
         }
 
         /// <summary>

@@ -150,14 +150,18 @@ namespace Lorsalio
             if (tex == null)
             {
                 Debug.LogError($"Couldn't load texture for cross promo. Skipping ad {m_currentAd}");
-                // A failed texture drops the ad; m_currentAd stays, now pointing at the next ad or
-                // past the end.
+                // A failed texture drops the ad; m_currentAd stays, now pointing at the next ad, or
+                // wraps to the first when the last one was dropped.
                 m_ads = m_crossPromo.RemoveAdAtIndex(m_ads, m_currentAd);
                 if (m_ads.Length == 0)
                 {
                     Debug.LogError($"Couldn't load textures for cross promos. Disabling crosspromo object!");
                     gameObject.SetActive(false);
                     return;
+                }
+                if (m_currentAd >= m_ads.Length)
+                {
+                    m_currentAd = 0;
                 }
                 return;
             }
@@ -186,9 +190,9 @@ namespace Lorsalio
         public void Action_LaunchCrossPromo()
         {
             ++m_impressionCount;
-            // Steps back one because Update already advanced past the shown icon; this gives -1
-            // when the cycle wrapped to 0.
-            RequestFullScreenView(m_currentAd - 1);
+            // Steps back one because Update already advanced past the shown icon; when the cycle
+            // wrapped to 0, the shown icon is the last ad's.
+            RequestFullScreenView(m_currentAd > 0 ? m_currentAd - 1 : m_ads.Length - 1);
         }
     }
 }

@@ -37,15 +37,17 @@ namespace Lorsalio
 
         public override void SetSprite(Sprite sprite)
         {
+            Image.sprite = sprite;
         }
 
         public override Sprite GetSprite()
         {
-            return null;
+            return Image.sprite;
         }
 
         public override void SetText(string text)
         {
+            ButtonTextField.text = text;
         }
 
         public override void SetReadyState(bool isReady)

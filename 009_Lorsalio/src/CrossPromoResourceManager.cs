@@ -59,22 +59,28 @@ namespace Lorsalio
                 {
                     if (success)
                     {
-                        VerifyAdResources(JsonUtility.FromJson<CrossPromoMetaData>(File.ReadAllText(metaDataFilePath)).Ads);
+                        var metaData = JsonUtility.FromJson<CrossPromoMetaData>(File.ReadAllText(metaDataFilePath));
+                        VerifyAdResources(metaData.Ads);
+                        // Saved with the local file names the cache gave the ads' images.
+                        File.WriteAllText(metaDataFilePath, JsonUtility.ToJson(metaData));
                     }
                     metaDataDownloadCallback?.Invoke(success);
                 }
             );
         }
 
+        /// <summary>
+        /// The saved metadata of the last download, or empty when there is none.
+        /// </summary>
         public string RequestMetaData()
         {
-            // not used by this manager
-            return "";
+            var metaDataFilePath = m_localFolder + GetFilenameFromURL(m_config._MetaDataURL_k__BackingField);
+            return File.Exists(metaDataFilePath) ? File.ReadAllText(metaDataFilePath) : "";
         }
         
         /// <summary>
         /// The same file listing is used for both steps, so files queued in this call are not
-        /// deleted in it.
+        /// deleted in it. Each texture gets the local file name of its cached image.
         /// </summary>
         public void VerifyAdResources(CrossPromoAd[] ads)
         {
@@ -85,20 +91,21 @@ namespace Lorsalio
 
         private void VerifyAndDownloadRequiredAssets(string[] localFiles, CrossPromoAd[] ads)
         {
-            foreach (var ad in ads)
+            for (var i = 0; i < ads.Length; i++)
             {
-                VerifyAndDownloadRequiredAsset(ad.IconTexture, localFiles);
-                VerifyAndDownloadRequiredAsset(ad.FullScreenTexture, localFiles);
+                VerifyAndDownloadRequiredAsset(ref ads[i].IconTexture, localFiles);
+                VerifyAndDownloadRequiredAsset(ref ads[i].FullScreenTexture, localFiles);
             }
         }
 
-        private void VerifyAndDownloadRequiredAsset(CrossPromoTexture texture, string[] localFiles)
+        private void VerifyAndDownloadRequiredAsset(ref CrossPromoTexture texture, string[] localFiles)
         {
             var url = new Uri(texture.URL);
 
             // For example, a path of /img/a.png gives "<folder><md5 of /img/a.png>.a.png". Files
             // are named by the whole path, so identical names in different folders do not collide.
             var localFilePath = $"{m_localFolder}{Md5Sum(url.AbsolutePath)}.{url.Segments[url.Segments.Length - 1]}";
+            texture.LocalFileName = Path.GetFileName(localFilePath);
             if (localFiles.All(f => !string.Equals(f, localFilePath)))
             {
                 m_downloadManager.StartDownload(

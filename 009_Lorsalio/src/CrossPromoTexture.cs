@@ -10,8 +10,8 @@ namespace Lorsalio
         public string LocalFileName;
 
         /// <summary>
-        /// LocalFileName starts null and is meant to be assigned once the texture is stored on
-        /// disk.
+        /// LocalFileName starts null; the resource manager fills in the name of the cached image
+        /// when it checks the ads.
         /// </summary>
         public CrossPromoTexture(string url, Vector2Int resolution)
         {
