@@ -6,7 +6,6 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
-using System.Security.Cryptography;
 using System.Text;
 using System.Text.Json;
 using System.Threading;
@@ -81,9 +80,6 @@ namespace Tests
             return b;
         }
 
-        static string CacheName(string urlPath) =>
-            Convert.ToHexStringLower(MD5.HashData(Encoding.UTF8.GetBytes(urlPath))) + "." + urlPath.Substring(urlPath.LastIndexOf('/') + 1);
-
         static string NewPersistentFolder()
         {
             var dir = Path.Combine(Path.GetTempPath(), "crosspromo-" + Guid.NewGuid().ToString("N"));
@@ -140,49 +136,6 @@ namespace Tests
         }
 
         [Fact]
-        public void AdImagesAreDownloadedCachedAndReadBackWithoutTheServer()
-        {
-            var folder = NewPersistentFolder();
-            var host = new GameObject("coroutines").AddComponent<CoroutineHost>();
-            var config = new CrossPromoConfig();
-            CrossPromoAd ad;
-            using (var server = new LocalServer())
-            {
-                string Url(string path) => server.Root + path.TrimStart('/');
-                ad = new CrossPromoAd
-                {
-                    Name = "A",
-                    IconTexture = new CrossPromoTexture(Url("/img/icon_a.png"), default),
-                    FullScreenTexture = new CrossPromoTexture(Url("/img/main_a.png"), default),
-                };
-                server.Files["/img/icon_a.png"] = Png(64, 64);
-                server.Files["/img/main_a.png"] = Png(640, 360);
-                server.Files["/ads.json"] = Encoding.UTF8.GetBytes(
-                    $@"{{""Ads"":[{{""Name"":""A"",""IconTexture"":{{""URL"":""{ad.IconTexture.URL}""}},""FullScreenTexture"":{{""URL"":""{ad.FullScreenTexture.URL}""}}}}]}}");
-                config._MetaDataURL_k__BackingField = Url("/ads.json");
-
-                var downloads = new CrossPromoDownloadManager(config, host);
-                var resources = new CrossPromoResourceManager(config, downloads);
-                bool? metaDataResult = null;
-                resources.DownloadMetaData(ok => metaDataResult = ok);
-                PumpUntil(() => metaDataResult != null && !downloads.HasPendingDownloads);
-
-                Assert.True(metaDataResult);
-                Assert.Equal(3, server.Requests);
-                Assert.True(File.Exists(Path.Combine(folder, CacheName("/img/icon_a.png"))));
-                Assert.True(File.Exists(Path.Combine(folder, CacheName("/img/main_a.png"))));
-                Assert.Empty(Directory.GetFiles(folder, "*.download"));
-            }
-
-            var cached = new CrossPromoResourceManager(config, new CrossPromoDownloadManager(config, host));
-            var sprite = cached.RequestFullScreenTexture(ad.FullScreenTexture);
-            Assert.NotNull(sprite);
-            Assert.Equal(640, sprite.texture.width);
-            Assert.Equal(360, sprite.texture.height);
-            Assert.Same(sprite, cached.RequestFullScreenTexture(ad.FullScreenTexture));
-        }
-
-        [Fact]
         public void AFailedDownloadReportsFalseAndLeavesNoFile()
         {
             var folder = NewPersistentFolder();
@@ -200,80 +153,133 @@ namespace Tests
             Assert.Empty(Directory.GetFiles(folder));
         }
 
-        sealed class RecordingCrossPromo : ICrossPromo
+        /// <summary>The folder HL's one cross promo caches in, whichever test makes it.</summary>
+        static readonly string CrossPromoFolder =
+            Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "crosspromo-" + Guid.NewGuid().ToString("N"))).FullName;
+
+        /// <summary>Serves the metadata and the images there are, and syncs HL's cross promo from it.</summary>
+        static CrossPromo Sync(LocalServer server, (string Name, string Store, int Size, bool IconServed)[] ads, string firstAd)
         {
-            public readonly List<(string Name, CrossPromoEvent.Ad Data)> Events = new List<(string, CrossPromoEvent.Ad)>();
-#pragma warning disable CS0067
-            public event Action<CrossPromoMetaData> Initialised;
-            public event Action<CrossPromoMetaData, int> FullScreenViewRequested;
-            public event Action<CrossPromoAd, int> LaunchButtonShown;
-            public event Action<CrossPromoAd> FullScreenViewShown;
-            public event Action<CrossPromoAd> FullScreenButtonClicked;
-            public event Action FullScreenViewClosed;
-#pragma warning restore CS0067
-            public bool IsReady() => true;
-            public Sprite RequestIconTexture(CrossPromoTexture iconTexture) => null;
-            public void ReleaseIconTexture(Sprite texture) { }
-            public Sprite RequestFullScreenTexture(CrossPromoTexture fullScreenTexture) => null;
-            public void ReleaseFullScreenTexture(Sprite texture) { }
-            public void RequestFullScreenView(int currentAd) { }
-            public void RaiseImpressionEvent(CrossPromoAd ad, int impressionCount) { }
-            public void RaiseFullScreenClosedEvent() { }
-            public void RaiseFullScreenImpression(CrossPromoAd ad) { }
-            public void RaiseFullScreenButtonClicked(CrossPromoAd ad) { }
-            public bool LoadAndSetFullScreenSprite(string localFileName, Action<Sprite> setSprite) => true;
-            public string GetStoreUrl() => "https://store.example/this-game";
-            public bool IsAmazon() => false;
-            public void TriggerCrossPromoEvent(string eventName, CrossPromoEvent.Ad eventData) => Events.Add((eventName, eventData));
+            string Url(string path) => server.Root + path.TrimStart('/');
+            var entries = ads.Select(ad =>
+            {
+                if (ad.IconServed)
+                    server.Files[$"/icon_{ad.Name}.png"] = Png(ad.Size, ad.Size);
+                server.Files[$"/main_{ad.Name}.png"] = Png(ad.Size * 10, 50);
+                return $@"{{""Name"":""{ad.Name}"",""StoreURL"":""{ad.Store}"",""IconTexture"":{{""URL"":""{Url($"/icon_{ad.Name}.png")}""}},""FullScreenTexture"":{{""URL"":""{Url($"/main_{ad.Name}.png")}""}}}}";
+            });
+            server.Files["/ads.json"] = Encoding.UTF8.GetBytes(
+                $@"{{""FirstAd"":""{firstAd}"",""PressToPlayString"":""PLAY NOW"",""Ads"":[{string.Join(",", entries)}]}}");
+            Application.persistentDataPath = CrossPromoFolder;
+            Lorsalio.HL.CrossPromoConfig._MetaDataURL_k__BackingField = Url("/ads.json");
+
+            var crossPromo = Lorsalio.HL.GetSystem<CrossPromo>();
+            Assert.True(crossPromo.Initialize());
+            PumpUntil(crossPromo.IsReady);
+            return crossPromo;
+        }
+
+        static T Add<T>(GameObject parent, string name) where T : Component
+        {
+            var go = new GameObject(name);
+            go.transform.SetParent(parent.transform);
+            return go.AddComponent<T>();
+        }
+
+        static CrossPromoLaunchButton LaunchButton(bool firstAdFirst)
+        {
+            var root = new GameObject("launch button");
+            root.SetActive(false);
+            var button = root.AddComponent<CrossPromoLaunchButton>();
+            UIFrameworkTests.Set(button, "m_content", new GameObject("content"));
+            UIFrameworkTests.Set(button, "m_iconImage", Add<Image>(root, "icon"));
+            UIFrameworkTests.Set(button, "m_forceUseFirstAdIndexOnInitialise", firstAdFirst);
+            root.SetActive(true);
+            return button;
+        }
+
+        static int IconSize(CrossPromoLaunchButton button) => ((Image)Get(button, "m_iconImage")).sprite.texture.width;
+
+        static object Get(object target, string field) =>
+            target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+
+        [Fact]
+        public void LaunchButtonCyclesTheSyncedAdsAndThePlacementShowsThemAndOpensTheirStoreLinks()
+        {
+            CrossPromo crossPromo;
+            using (var server = new LocalServer())
+                crossPromo = Sync(server, new[] { ("a", "https://store.example/a", 10, true), ("b", "https://store.example/b", 20, true), ("c", "", 30, true) }, "b");
+
+            // From the cache alone: the button starts at the first ad, shows one icon a frame and asks for the one shown.
+            var button = LaunchButton(true);
+            EngineLoop.Frame(1f / 60f);
+            Assert.Equal(20, IconSize(button));
+            EngineLoop.Frame(1f / 60f);
+            Assert.Equal(30, IconSize(button));
+            int requested = -1;
+            crossPromo.FullScreenViewRequested += (metaData, index) => requested = index;
+            button.Action_LaunchCrossPromo();
+            Assert.Equal(2, requested);
+
+            var root = new GameObject("placement");
+            root.SetActive(false);
+            var view = Add<CrossPromoFullScreenView>(root, "fullscreen");
+            CrossPromoPage Page(string name)
+            {
+                var page = Add<CrossPromoPage>(view.gameObject, name);
+                page.Image = page.gameObject.AddComponent<Image>();
+                page.ButtonTextField = Add<Text>(page.gameObject, "button text");
+                UIFrameworkTests.Set(view, "m_pageBase" + name, page);
+                return page;
+            }
+            var pages = new[] { Page("Prev"), Page("Current"), Page("Next") };
+            UIFrameworkTests.Set(view, "m_contentScroller", Add<ScrollRect>(root, "scroller"));
+            UIFrameworkTests.Set(view, "m_scrolledContent", Add<RectTransform>(root, "content"));
+            UIFrameworkTests.Set(view, "m_pipHorizontalGroup", Add<RectTransform>(root, "pips"));
+            var placement = root.AddComponent<CrossPromoFullScreenPlacement>();
+            UIFrameworkTests.Set(placement, "m_fullScreenView", view);
+            root.SetActive(true);
+            EngineLoop.Frame(1f / 60f);
+
+            Assert.Equal(new[] { 100, 200, 300 }, pages.Select(p => p.GetSprite().texture.width));
+            Assert.All(pages, p => Assert.Equal("PLAY NOW", p.ButtonTextField.text));
+
+            var clicks = new List<CrossPromoEvent.Ad>();
+            Lorsalio.HL.Events.Subscribe<CrossPromoEvent.Ad>(clicks.Add);
+            Application.OpenedUrls.Clear();
+            view.Action_OpenAd();
+            view.Action_GoToNextAd();
+            view.Action_OpenAd();
+            Assert.Equal(new[] { "https://store.example/b", "https://play.google.com/store/apps/details?id=" + Application.identifier }, Application.OpenedUrls);
+            Assert.Equal(new[] { "b", "c" }, clicks.Select(c => c.name));
+            Assert.Equal(Application.OpenedUrls, clicks.Select(c => c.url));
+            Assert.Equal("google", clicks[0].retailer);
+
+            placement.Action_Close();
+            Assert.False(root.activeSelf);
         }
 
         [Fact]
-        public void FullScreenViewPagesThroughTheAdsAndOpensTheShownAdsStoreLink()
+        public void AnAdWhoseIconCannotBeLoadedIsDroppedAndWithNoneLeftTheButtonHides()
         {
-            var root = new GameObject("fullscreen");
-            root.SetActive(false);
-            var view = root.AddComponent<CrossPromoFullScreenView>();
-            CrossPromoPage Page(string name)
-            {
-                var go = new GameObject(name);
-                go.transform.SetParent(view.transform);
-                return go.AddComponent<CrossPromoPage>();
-            }
-            UIFrameworkTests.Set(view, "m_contentScroller", new GameObject("scroller").AddComponent<ScrollRect>());
-            UIFrameworkTests.Set(view, "m_scrolledContent", new GameObject("content").AddComponent<RectTransform>());
-            UIFrameworkTests.Set(view, "m_pipHorizontalGroup", new GameObject("pips").AddComponent<RectTransform>());
-            UIFrameworkTests.Set(view, "m_pageBasePrev", Page("prev"));
-            UIFrameworkTests.Set(view, "m_pageBaseCurrent", Page("current"));
-            UIFrameworkTests.Set(view, "m_pageBaseNext", Page("next"));
-            root.SetActive(true);
+            CrossPromo crossPromo;
+            using (var server = new LocalServer())
+                crossPromo = Sync(server, new[] { ("d", "", 40, true), ("e", "", 50, false) }, "");
 
-            var crossPromo = new RecordingCrossPromo();
-            var meta = new CrossPromoMetaData
-            {
-                Ads = new[]
-                {
-                    new CrossPromoAd { Name = "A", StoreURL = "https://store.example/a" },
-                    new CrossPromoAd { Name = "B", StoreURL = "https://store.example/b" },
-                    new CrossPromoAd { Name = "C", StoreURL = "" },
-                },
-            };
-            Application.OpenedUrls.Clear();
+            var button = LaunchButton(false);
+            EngineLoop.Frame(1f / 60f);
+            Assert.Equal(40, IconSize(button));
+            EngineLoop.Frame(1f / 60f);
+            Assert.Single((CrossPromoAd[])Get(button, "m_ads"));
+            // The dropped ad was the last: the cycle goes on from the first.
+            ((Image)Get(button, "m_iconImage")).sprite = null;
+            EngineLoop.Frame(1f / 60f);
+            Assert.Equal(40, IconSize(button));
 
-            view.Show(crossPromo, meta, 1);
-            view.Action_OpenAd();
-            view.Action_GoToNextAd();
-            view.Action_OpenAd();
-            view.Action_GoToNextAd();
-            view.Action_OpenAd();
-            view.Action_GoToPreviousAd();
-            view.Action_GoToPreviousAd();
-            view.Action_OpenAd();
-
-            Assert.Equal(new[] { "https://store.example/b", "https://store.example/this-game", "https://store.example/a", "https://store.example/b" },
-                         Application.OpenedUrls);
-            Assert.All(crossPromo.Events, e => Assert.Equal("ad_click", e.Name));
-            Assert.Equal(new[] { "B", "C", "A", "B" }, crossPromo.Events.Select(e => e.Data.name));
-            Assert.Equal("google", crossPromo.Events[0].Data.retailer);
+            var saved = JsonUtility.FromJson<CrossPromoMetaData>(crossPromo.GetSavedMetaJson());
+            File.Delete(Path.Combine(CrossPromoFolder, saved.Ads[0].IconTexture.LocalFileName));
+            EngineLoop.Frame(1f / 60f);
+            Assert.False(button.gameObject.activeSelf);
         }
     }
 }
