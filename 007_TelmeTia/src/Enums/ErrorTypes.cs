@@ -701,4 +701,10 @@ public enum ErrorTypes
     /// unable to tell the two errors apart.
     /// </summary>
     WEBSOCKET_SERVER_SYSTEM_MISSING_PORT_INFO = 1020783585,
+    /// <summary>
+    /// From here on: members the game's code names and the enum lacked; each has its own value, unused before.
+    /// </summary>
+    Success = 1,
+    ProjectNotFound = 2,
+    InternalServerError = 3,
 }

@@ -57,6 +57,16 @@ namespace Lorsalio
         [global::Cpp2ILInjected.Token(Token = "0x40002CA")]
         USE_PREFAB_UI = 285868814,
         [global::Cpp2ILInjected.Token(Token = "0x40002CB")]
-        USING_HLINPUT = 1382603853
+        USING_HLINPUT = 1382603853,
+        /// <summary>
+        /// From here on: members the game's code names and the enum lacked; each has its own value, unused before.
+        /// </summary>
+        RedirectMenu = 1,
+        RedirectPage = 2,
+        RedirectOverlay = 3,
+        RedirectSubPage = 4,
+        ReplaceMenu = 5,
+        ReplaceSubPage = 6,
+        BleedingEdge = 7
     }
 }

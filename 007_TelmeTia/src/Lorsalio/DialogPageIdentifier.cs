@@ -7,6 +7,21 @@ namespace Lorsalio
     public enum DialogPageIdentifier
     {
         [global::Cpp2ILInjected.Token(Token = "0x40002E1")]
-        None = 0
+        None = 0,
+        /// <summary>
+        /// From here on: members the game's code names and the enum lacked; each has its own value, unused before.
+        /// </summary>
+        SendFriendRequest = 1,
+        ConfirmFriendRequest = 2,
+        AddFriend = 3,
+        AddFriendDM = 4,
+        RemoveFriend = 5,
+        AddTrader = 6,
+        InteractPageIdentifier = 7,
+        JoinGameWithPassword = 8,
+        UserReport = 9,
+        ForceLogout = 10,
+        SimpleModal = 11,
+        NoPage = 12
     }
 }

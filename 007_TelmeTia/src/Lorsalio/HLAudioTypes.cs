@@ -7,6 +7,14 @@ namespace Lorsalio
     public enum HLAudioTypes
     {
         [global::Cpp2ILInjected.Token(Token = "0x4000355")]
-        None = -1225125244
+        None = -1225125244,
+        /// <summary>
+        /// From here on: members the game's code names and the enum lacked; each has its own value, unused before.
+        /// </summary>
+        Master = 1,
+        BGM = 2,
+        UISFX = 3,
+        NO_AUDIO = 4,
+        NAVIGATE_TOWARDS_SELECTIONS = 5
     }
 }

@@ -23,6 +23,15 @@ namespace Lorsalio
         [global::Cpp2ILInjected.Token(Token = "0x4000364")]
         Stack = 1224951333,
         [global::Cpp2ILInjected.Token(Token = "0x4000365")]
-        Transition = 58017178
+        Transition = 58017178,
+        /// <summary>
+        /// From here on: members the game's code names and the enum lacked; each has its own value, unused before.
+        /// </summary>
+        PreserveChildren = 1,
+        AwaitAssetUpdates = 2,
+        AwaitChildDisplayState = 3,
+        AwaitVariableUpdates = 4,
+        AwaitInitialisation = 5,
+        AwaitHideAnimation = 6
     }
 }

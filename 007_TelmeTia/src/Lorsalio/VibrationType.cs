@@ -23,6 +23,15 @@ namespace Lorsalio
         [global::Cpp2ILInjected.Token(Token = "0x4000371")]
         NotificationWarning = -1550403097,
         [global::Cpp2ILInjected.Token(Token = "0x4000372")]
-        Selection = 764997063
+        Selection = 764997063,
+        /// <summary>
+        /// From here on: members the game's code names and the enum lacked; each has its own value, unused before.
+        /// </summary>
+        Weapon = 1,
+        SilencedWeapon = 2,
+        MassWeapon = 3,
+        Environment = 4,
+        Power = 5,
+        Button = 6
     }
 }

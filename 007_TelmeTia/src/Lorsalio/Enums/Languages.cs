@@ -142,6 +142,11 @@ namespace Lorsalio.Enums
         /// new language needs its own unused value and can go anywhere in the list.
         /// </summary>
         [global::Cpp2ILInjected.Token(Token = "0x40003AB")]
-        YucatecMaya = 793156065
+        YucatecMaya = 793156065,
+        /// <summary>
+        /// From here on: members the game's code names and the enum lacked; each has its own value, unused before.
+        /// </summary>
+        en = 1,
+        ja = 2
     }
 }
