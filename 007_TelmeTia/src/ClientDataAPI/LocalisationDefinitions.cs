@@ -9,8 +9,8 @@ namespace ClientDataAPI {
 
     
     /// <summary>
-    /// Message carrying the supported-language list and a string table. Encoding writes languages
-    /// first, then the table, and decoding reads them in the same order, so both sides must change
+    /// Message carrying the supported-language list and a string table. The bytes hold the languages
+    /// first, then the table, and decoding reads them in that order, so both sides must change
     /// together.
     /// </summary>
     public sealed class LocalisationDefinitions: EncodableMessage, DecodableMessage {
@@ -220,28 +220,11 @@ namespace ClientDataAPI {
         }
         
         /// <summary>
-        /// Writes with prepend calls, so the order bytes end up in depends on how NetworkBuffer
-        /// prepends. The length argument is not read.
+        /// Writes with prepend calls, back to front: the table first, then the languages from the
+        /// last one, then their count, so the bytes stand in the order decodeInto reads them. The
+        /// length argument is not read.
         /// </summary>
         private void encode(ref NetworkBuffer buffer, int length) {
-            if (m_supportedLanguages != null) {
-                
-                
-                int arrayLength = m_supportedLanguages.Length;
-                
-                buffer.prependInt32(arrayLength);
-                
-                for (int i = 0; i < arrayLength; ++i) {
-                    // Each element goes through its own encode, so each must fit the fixed
-                    // SupportedLanguage length that decode expects.
-                    buffer.prepend(m_supportedLanguages[i].encode());
-                }
-            }
-            else {
-                throw new System.Exception("[auto-generated] Field 'SupportedLanguages' is null");
-            }
-            
-            
             if (m_stringTable != null) {
                 
                 
@@ -251,8 +234,7 @@ namespace ClientDataAPI {
                 buffer.allocateLength((int)Enums.StringTableLengthType.FixedLength);
                 int initialOffset = buffer.offset;
                 
-                
-                
+                m_stringTable.encode(ref buffer);
                 
                 buffer.rewindSetOffset(initialOffset);
                 buffer.finialiseLength(fieldIndex, (int)Enums.StringTableLengthType.FixedLength);
@@ -262,6 +244,26 @@ namespace ClientDataAPI {
                 throw new System.Exception("[auto-generated] Field 'StringTable' is null");
             }
             
+            
+            if (m_supportedLanguages != null) {
+                
+                
+                int arrayLength = m_supportedLanguages.Length;
+                
+                for (int i = arrayLength - 1; i >= 0; --i) {
+                    // Each element goes through its own encode into a region of the fixed
+                    // SupportedLanguage length that decode steps over.
+                    buffer.allocateLength((int)Enums.SupportedLanguageLengthType.FixedLength);
+                    int elementOffset = buffer.offset;
+                    m_supportedLanguages[i].encode(ref buffer);
+                    buffer.rewindSetOffset(elementOffset);
+                }
+                
+                buffer.prependInt32(arrayLength);
+            }
+            else {
+                throw new System.Exception("[auto-generated] Field 'SupportedLanguages' is null");
+            }
         }
 
         public static LocalisationDefinitions decode(byte[] data) {
@@ -317,7 +319,9 @@ namespace ClientDataAPI {
             System.Collections.Generic.List<SupportedLanguage> supportedLanguages = new System.Collections.Generic.List<SupportedLanguage>();
             
             for (int i = 0; i < supportedLanguagesArrayLength; ++i) {
+                int elementPosition = buffer.Position;
                 supportedLanguages.Add(ClientDataAPI.SupportedLanguage.decode(ref buffer, (int)Enums.SupportedLanguageLengthType.FixedLength));
+                buffer.Position = elementPosition + (int)Enums.SupportedLanguageLengthType.FixedLength;
             }
             
             // An empty array, never null, when the count is zero.

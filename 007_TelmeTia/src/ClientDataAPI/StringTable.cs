@@ -6,9 +6,8 @@ using HLNetworking;
 namespace ClientDataAPI
 {
     /// <summary>
-    /// Wire layout: language varint, then an optional block tagged as field 1 holding a byte length
-    /// and the nested strings, then the hash string. The block is written only when m_strings is
-    /// non-null.
+    /// Wire layout: language varint, then a block tagged as field 1 holding a byte length and the
+    /// nested strings, then the hash string. When m_strings is null the block is written empty.
     /// </summary>
     public sealed class StringTable : EncodableMessage, DecodableMessage
     {
@@ -167,8 +166,7 @@ namespace ClientDataAPI
                 }
             }
 
-            // The block header is counted even when m_strings is null and encode writes nothing
-            // for it, so the result is an upper bound in that case.
+            // The block header is counted even when m_strings is null: encode then writes it empty.
             length += Int32Helpers.GetNumUnsetDefaultFieldsMaxBytesCount();
             length += IntHelpers.GetVarintBytesCount(1) + IntHelpers.GetVarintBytesCount(localised_string_bytes_length);
             length += localised_string_bytes_length;
@@ -220,6 +218,13 @@ namespace ClientDataAPI
                     // their own.
                     localised_string_element.encode(ref buffer);
                 }
+            }
+            else
+            {
+                // With no strings the block is still written, empty, so decodeInto never reads the
+                // hash's length byte as the block's tag.
+                buffer.EncodeVarint32(1);
+                buffer.EncodeVarint32(0);
             }
             
             string[] str_buf_2 = new string[1];

@@ -5,6 +5,10 @@ namespace Enums
     /// </summary>
     public enum StringTableLengthType
     {
-        FixedLength
+        /// <summary>
+        /// Bytes the string table takes in a LocalisationDefinitions (64 KiB); a table that encodes
+        /// to more does not fit, and encoding it throws.
+        /// </summary>
+        FixedLength = 65536
     }
 }

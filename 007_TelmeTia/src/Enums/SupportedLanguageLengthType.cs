@@ -5,6 +5,10 @@ namespace Enums
     /// </summary>
     public enum SupportedLanguageLengthType
     {
-        FixedLength
+        /// <summary>
+        /// Bytes each language takes in a LocalisationDefinitions: the most a SupportedLanguage
+        /// encodes to (two varints of at most five bytes and the one-byte bool).
+        /// </summary>
+        FixedLength = 11
     }
 }

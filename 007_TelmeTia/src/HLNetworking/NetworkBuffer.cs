@@ -147,16 +147,16 @@ namespace HLNetworking
         /// </summary>
         public void finialiseLength(int index)
         {
-            finialiseLength(index, index - m_offset);
+            prependInt32(index - m_offset);
         }
 
         /// <summary>
-        /// Treats the length bytes in front of index as one field and prepends its length.
+        /// Closes a field of a fixed length that ends at index: the cursor goes to its start. The
+        /// reader knows a fixed length, so none is written.
         /// </summary>
         public void finialiseLength(int index, int length)
         {
             m_offset = index - length;
-            prependInt32(length);
         }
 
         private void WriteByte(byte value)
