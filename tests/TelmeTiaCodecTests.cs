@@ -1,7 +1,11 @@
 using System;
+using System.Collections.Generic;
 using ClientDataAPI;
+using Enums;
 using HLNetworking;
+using Lorsalio;
 using Lorsalio.Analytics;
+using Lorsalio.Enums;
 using Xunit;
 
 namespace Tests
@@ -63,6 +67,43 @@ namespace Tests
         }
 
         [Fact]
+        public void StringTableWithoutStringsKeepsAOneByteHash()
+        {
+            StringTable back = StringTable.decode(new StringTable { Language = 2, Hash = "x" }.encode());
+
+            Assert.Equal((2, "x"), (back.Language, back.Hash));
+        }
+
+        [Fact]
+        public void LocalisationDefinitionsRoundTrips()
+        {
+            var definitions = new LocalisationDefinitions
+            {
+                SupportedLanguages = new[]
+                {
+                    new SupportedLanguage { Language = 861610717, LocalisedName = 5, IsRTL = false },
+                    new SupportedLanguage { Language = 1446156718, LocalisedName = -9, IsRTL = true },
+                },
+                StringTable = new StringTable
+                {
+                    Language = 1446156718,
+                    Strings = new[] { Localised("a", "Alpha", 0), Localised("b", "مرحبا", 1), Localised("c.key", "", 3) },
+                    Hash = "0123456789",
+                },
+            };
+
+            LocalisationDefinitions back = LocalisationDefinitions.decode(definitions.encode());
+
+            Assert.Equal(2, back.SupportedLanguages.Length);
+            Assert.Equal((861610717, 5, false), (back.SupportedLanguages[0].Language, back.SupportedLanguages[0].LocalisedName, back.SupportedLanguages[0].IsRTL));
+            Assert.Equal((1446156718, -9, true), (back.SupportedLanguages[1].Language, back.SupportedLanguages[1].LocalisedName, back.SupportedLanguages[1].IsRTL));
+            StringTable table = back.StringTable;
+            Assert.Equal((1446156718, "0123456789", 3), (table.Language, table.Hash, table.Strings.Length));
+            Assert.Equal(("b", "مرحبا", 1), (table.Strings[1].Id, table.Strings[1].Content, table.Strings[1].NumArgs));
+            Assert.Equal(("c.key", "", 3), (table.Strings[2].Id, table.Strings[2].Content, table.Strings[2].NumArgs));
+        }
+
+        [Fact]
         public void DispatcherDecodesByIdAndRaisesTheEvent()
         {
             byte[] bytes = new StringTable { Language = 1, Strings = new[] { Localised("k", "v", 1) }, Hash = "h" }.encode();
@@ -118,6 +159,23 @@ namespace Tests
         public void EnumValueMapsToItsString()
         {
             Assert.Equal("Boss", AnalyticsMissionType.Boss.GetString());
+        }
+
+        [Fact]
+        public void EnumTablesGiveEachMembersString()
+        {
+            Assert.Equal("HeavyTrigger", GameInput.HeavyTrigger.ToString());
+            Assert.Equal(("MouseYAxisInvert", "Friends", "DamageReceived", "Button"),
+                (GameInput.MouseYAxisInvert.GetString(), SubPageIdentifier.Friends.GetString(), VibrationEvent.DamageReceived.GetString(), VibrationType.Button.ToString()));
+            Assert.Equal(("UISFX", "Achievements"), (HLAudioTypes.UISFX.GetString(), DynamicPageEntry.Achievements.GetString()));
+            Assert.Equal("InternalServerError", ErrorTypes.InternalServerError.GetString());
+            Assert.Equal(("Japanese", "HAWK ASSIST", "↑ DURING JUMP"),
+                (Languages.ja.GetString(), Strings.ABILITY_LABEL_HAWK.GetString(), Strings.DASH_UP_LABEL.GetString()));
+
+            // A member a table lacks: the Lorsalio.Enums tables fall back to the member's name, the others throw.
+            Assert.Equal(("French", "Unknown"), (Languages.French.GetString(), Strings.Unknown.GetString()));
+            Assert.Throws<KeyNotFoundException>(() => MenuPageIdentifier.NoMenu.GetString());
+            Assert.Throws<KeyNotFoundException>(() => ErrorTypes.ACCOUNT_MANAGER_NO_DATABASE.GetString());
         }
     }
 }
