@@ -128,6 +128,7 @@ namespace Lorsalio
                 Destroy(m_objects[^1]);
                 m_objects.RemoveAt(m_objects.Count - 1);
             }
+            m_objectCount = 0;
         }
 
         #endregion
@@ -190,11 +191,13 @@ namespace Lorsalio
         protected void SetupContent()
         {
             if (m_dataCount > 0) {
-                // The pool size is the index of the entry at the far end of the scroll plus three
-                // extra rows.
-                m_maxObjectsRequired = IndexOfFirstEntry(1) + 3;
+                // The pool size is the number of rows that fit the viewport plus three extra rows,
+                // and no more than there are entries.
+                m_maxObjectsRequired = Mathf.Min(m_dataCount, Mathf.CeilToInt(ViewportSize / (ElementSize + m_spacing)) + 3);
                 if (m_objects.Count > m_maxObjectsRequired) {
                     RemoveObjects(m_objects.Count - m_maxObjectsRequired);
+                } else {
+                    AddNewObjectsToEnd(m_maxObjectsRequired - m_objectCount);
                 }
             } else {
                 m_maxObjectsRequired = 0;
@@ -212,22 +215,18 @@ namespace Lorsalio
 
         protected void PositionChanged(Vector2 normalizedPosition)
         {
-            float position = GetNormalizedPositionOnAxis(normalizedPosition);
+            // The scroll position in rows, compared with m_resizeOffset, the entry the first row
+            // shows; for example, 2.5 means the view starts halfway down the third entry.
+            float position = (GetNormalizedPositionOnAxis(normalizedPosition) * (ContentSize - ViewportSize) - StartPadding) / (ElementSize + m_spacing);
             bool dirty = false;
             // if near the end of the content start rearranging
-            while (position - m_resizeOffset > 1 - m_allowance && m_objectCount > 0) {
-                if (!dirty) { MoveFromEndToStart(1); dirty = true; } else MoveFromEndToStart(1);
-                // Keeps only the fractional part so the loop can end; for example, 1.2 becomes
-                // 0.2.
-                position -= Mathf.RoundToInt(position);
+            while (position - m_resizeOffset > 1 - m_allowance && m_objectCount > 0 && m_resizeOffset + m_objectCount < m_dataCount) {
+                if (!dirty) { MoveFromStartToEnd(-1); dirty = true; } else MoveFromStartToEnd(-1);
             }
 
             // if near the start of the content start rearranging
-            while (position - m_resizeOffset < m_allowance && m_objectCount > 0) {
-                if (!dirty) { MoveFromStartToEnd(-1); dirty = true; } else MoveFromStartToEnd(-1);
-                // Shifts the position up by whole units until it is back inside the allowance
-                // band.
-                position -= Mathf.RoundToInt(position) - 1;
+            while (position - m_resizeOffset < m_allowance && m_objectCount > 0 && m_resizeOffset > 0) {
+                if (!dirty) { MoveFromEndToStart(1); dirty = true; } else MoveFromEndToStart(1);
             }
 
             for (int i = 0; i < m_objects.Count; ++i) {
@@ -239,7 +238,7 @@ namespace Lorsalio
         {
             float end = 0;
             if (m_dataCount > 0)
-                end = PositionFromEntryIndex(m_dataCount) + EndPadding - ElementSize - m_spacing;
+                end = PositionFromEntryIndex(m_dataCount) + EndPadding - m_spacing;
 
             end -= m_internalPadding.top;
 
@@ -252,8 +251,8 @@ namespace Lorsalio
         protected void MoveFromEndToStart(int delta)
         {
             int indexToReset;
-            // The % binds to m_maxObjectsRequired only, so the index is not wrapped as a whole.
-            indexToReset = m_indexOfFirstEntry + m_maxObjectsRequired % m_dataCount - 1;
+            // The entry just before the first one shown.
+            indexToReset = m_indexOfFirstEntry - delta;
 
             float position = PositionFromEntryIndex(indexToReset);
             if (indexToReset < 0)
@@ -272,11 +271,9 @@ namespace Lorsalio
             // Adjust the resize offset
             m_resizeOffset -= delta;
 
-            // Update the first object data
-            m_indexOfFirstObject = (m_indexOfFirstObject + m_objects.Count - delta) % m_objects.Count;
-            // The result is clamped to zero on the next line, so a negative value here ends up at
-            // the first entry.
-            m_indexOfFirstEntry = (m_indexOfFirstEntry + m_dataCount - delta - m_maxObjectsRequired) % m_dataCount;
+            // Update the first object data: the pool list itself is turned, so the first row stays
+            // at m_indexOfFirstObject.
+            m_indexOfFirstEntry = (m_indexOfFirstEntry + m_dataCount - delta) % m_dataCount;
 
             m_indexOfFirstEntry = m_indexOfFirstEntry > 0 ? m_indexOfFirstEntry : 0;
         }
@@ -286,7 +283,7 @@ namespace Lorsalio
             int indexToReset;
             // Points at the entry just past the last one shown; it is not wrapped by the data
             // count.
-            indexToReset = m_indexOfFirstEntry + m_maxObjectsRequired - 1;
+            indexToReset = m_indexOfFirstEntry + m_maxObjectsRequired;
 
             float position = PositionFromEntryIndex(indexToReset);
             if (indexToReset < 0)
@@ -306,9 +303,8 @@ namespace Lorsalio
             // Adjust the resize offset
             m_resizeOffset -= delta;
 
-            // Update the first object data
-            m_indexOfFirstObject = (m_indexOfFirstObject + m_objects.Count + delta) % m_objects.Count;
-            m_indexOfFirstEntry = (m_indexOfFirstEntry + m_dataCount - delta + m_maxObjectsRequired) % m_dataCount;
+            // Update the first object data (the first row stays at m_indexOfFirstObject)
+            m_indexOfFirstEntry = (m_indexOfFirstEntry + m_dataCount - delta) % m_dataCount;
         }
 
         /// <summary>
@@ -352,6 +348,7 @@ namespace Lorsalio
                 else {
                     var newObj = Instantiate();
                     newObj.Initialise(m_data[entryi]);
+                    SetChildPosition(ref newObj, PositionFromEntryIndex(entryi));
                     ++m_objectCount;
                     m_objects.Add(newObj);
                 }

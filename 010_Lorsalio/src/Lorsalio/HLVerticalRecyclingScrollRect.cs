@@ -28,32 +28,33 @@ namespace Lorsalio
         protected override float ElementSize => ((RectTransform)m_listEntryPrefab.transform).rect.height;
 
         /// <summary>
-        /// In Unity's ScrollRect, 1 is the top of the content and 0 the bottom.
+        /// In Unity's ScrollRect, 1 is the top of the content and 0 the bottom; the list starts at
+        /// the top, so 0 here is the top.
         /// </summary>
         protected override float GetNormalizedPositionOnAxis(Vector2 normalizedPosition) {
-            return normalizedPosition.y;
+            return 1 - normalizedPosition.y;
         }
 
         /// <summary>
-        /// Every case anchors and pivots the row on the top edge (y = 1), so position offsets the
-        /// row's top from the content top.
+        /// Every case anchors and pivots the row on the top edge (y = 1), so position moves the
+        /// row's top down from the content top.
         /// </summary>
         protected override void SetChildPosition(ref T1 child, float position) {
             switch(m_childAlignment) {
                 case HorizontalAlignment.Left:
-                    child.RectTransform.anchoredPosition = new Vector2(0, position);
+                    child.RectTransform.anchoredPosition = new Vector2(0, -position);
                     child.RectTransform.anchorMin = new Vector2(0, 1);
                     child.RectTransform.anchorMax = new Vector2(0, 1);
                     child.RectTransform.pivot = new Vector2(0, 1);
                     break;
                 case HorizontalAlignment.Center:
-                    child.RectTransform.anchoredPosition = new Vector2(child.RectTransform.rect.width / 2, position);
+                    child.RectTransform.anchoredPosition = new Vector2(child.RectTransform.rect.width / 2, -position);
                     child.RectTransform.anchorMin = new Vector2(0.5f, 1);
                     child.RectTransform.anchorMax = new Vector2(0.5f, 1);
                     child.RectTransform.pivot = new Vector2(0.5f, 1);
                     break;
                 case HorizontalAlignment.Right:
-                    child.RectTransform.anchoredPosition = new Vector2(child.RectTransform.rect.width, position);
+                    child.RectTransform.anchoredPosition = new Vector2(child.RectTransform.rect.width, -position);
                     child.RectTransform.anchorMin = new Vector2(1, 1);
                     child.RectTransform.anchorMax = new Vector2(1, 1);
                     child.RectTransform.pivot = new Vector2(1, 1);
