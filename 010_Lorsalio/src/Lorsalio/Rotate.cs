@@ -9,8 +9,8 @@ namespace Lorsalio
     {
 
         /// <summary>
-        /// Each step is a quarter turn, done by shifting which vertex sits in each of the first
-        /// four slots.
+        /// Each step is a quarter turn, done by shifting what (uv, colour) each of the first four
+        /// corners shows.
         /// </summary>
         public enum Rotation
         {
@@ -27,18 +27,18 @@ namespace Lorsalio
 
         public override void ModifyMesh(VertexHelper vh)
         {
+            // The mesh's own corners, not its triangle stream (whose first four hold one corner twice).
             List<UIVertex> verts = new List<UIVertex>();
-            vh.GetUIVertexStream(verts);
+            for (int i = 0; i < vh.currentVertCount; i++) { UIVertex v = new UIVertex(); vh.PopulateUIVertex(ref v, i); verts.Add(v); }
 
             ModifyVertices(verts);
 
-            vh.Clear();
-            vh.AddUIVertexTriangleStream(verts);
+            for (int i = 0; i < verts.Count; i++) vh.SetUIVertex(verts[i], i);
         }
 
         /// <summary>
-        /// Indexes verts[0] to verts[3] directly, so the stream must hold at least four vertices.
-        /// Only those first four are reordered.
+        /// Indexes verts[0] to verts[3] directly, so the mesh must hold at least four corners.
+        /// Only those first four are turned.
         /// </summary>
         public void ModifyVertices(List<UIVertex> verts)
         {
@@ -46,6 +46,7 @@ namespace Lorsalio
             UIVertex u2 = verts[1];
             UIVertex u3 = verts[2];
             UIVertex u4 = verts[3];
+            Vector3[] corners = { u1.position, u2.position, u3.position, u4.position };
             switch (rotation)
             {
                 case Rotation.None:
@@ -72,6 +73,8 @@ namespace Lorsalio
                 default:
                     break;
             }
+            // Each corner stays in its place and shows what the vertex moved into its slot showed.
+            for (int i = 0; i < corners.Length; i++) { UIVertex v = verts[i]; v.position = corners[i]; verts[i] = v; }
         }
 
         /// <summary>
