@@ -20,6 +20,8 @@ public class UISoundEffectManager : MonoSingleton<UISoundEffectManager>
 		/// </summary>
 		public void PlayAudioClip (AudioClip clip, float volume = 1.0f)
 		{
+			m_audioSource.pitch = 1f;
+			m_audioSource.PlayOneShot(clip, volume);
 		}
 
 		/// <summary>
@@ -28,5 +30,7 @@ public class UISoundEffectManager : MonoSingleton<UISoundEffectManager>
 		/// <param name="semitoneChange">The number of semitones to offset the pitch with, positive being up, negative being down, 0 being no offset</param>
 		public void PlayAudioClipWithSemitoneOffset (AudioClip clip, int semitoneChange, float volume = 1.0f)
 		{
+			m_audioSource.pitch = Mathf.Pow(basePitch, semitoneChange);
+			m_audioSource.PlayOneShot(clip, volume);
 		}
 }
