@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using Lorsalio;
 using UnityEngine;
@@ -96,15 +97,108 @@ namespace Tests
             for (int i = 0; i < before.Count; i++)
                 Assert.Equal(new Vector3(100 - before[i].position.x, before[i].position.y), after[i].position);
 
-            // Rotate: a quarter turn moves each of the first four vertices one corner on.
+            // Rotate on an image: the corners stay; a quarter turn moves their uvs round by one, a half turn by two.
             var rotate = Effect<Rotate>(out rect);
-            Set(rotate, "rotation", Rotate.Rotation.Quarter);
-            vh = Quad(rect, Color.white);
-            before = Verts(vh);
-            rotate.ModifyMesh(vh);
-            after = Verts(vh);
-            Assert.Equal(before[3].position, after[0].position);
-            Assert.Equal(before[0].position, after[1].position);
+            var image = rotate.GetComponent<Image>();
+            var uvs = new[] { new Vector4(0, 0, 0, 0), new Vector4(0, 1, 0, 0), new Vector4(1, 1, 0, 0), new Vector4(1, 0, 0, 0) };
+            foreach (var (turn, by) in new[] { (Rotate.Rotation.Quarter, 1), (Rotate.Rotation.Half, 2) })
+            {
+                Set(rotate, "rotation", turn);
+                image.SetVerticesDirty();
+                image.Rebuild(CanvasUpdate.PreRender);
+                for (int i = 0; i < 4; i++)
+                {
+                    var v = new UIVertex();
+                    image.mesh.PopulateUIVertex(ref v, i);
+                    Assert.Equal(new Vector3(i < 2 ? rect.xMin : rect.xMax, i == 1 || i == 2 ? rect.yMax : rect.yMin), v.position);
+                    Assert.Equal(uvs[(i + 4 - by) % 4], v.uv0);
+                }
+            }
+        }
+
+        [Fact]
+        public void TriangleGradientColoursItsTriangleAlongTheDirection()
+        {
+            var triangle = Rect("Triangle", new Vector2(100, 50)).gameObject.AddComponent<TriangleGradient>();
+            Set(triangle, "m_startColour", Color.red);
+            Set(triangle, "m_endColour", Color.blue);
+            Set(triangle, "m_direction", Vector2.up);
+            Set(triangle, "m_scale", 0.5f);
+            Set(triangle, "m_offset", 0.25f);
+            triangle.Rebuild(CanvasUpdate.PreRender);
+
+            // Bottom left, top centre, bottom right; bottom to top runs a half gradient shifted a quarter on.
+            var verts = Verts(triangle.mesh);
+            Assert.Equal(new[] { new Vector3(-50, -25), new Vector3(0, 25), new Vector3(50, -25) }, verts.Select(v => v.position));
+            var mid = (Color32)new Color(0.5f, 0, 0.5f);
+            Assert.Equal(new[] { mid, (Color32)Color.blue, mid }, verts.Select(v => v.color));
+        }
+
+        [Fact]
+        public void SoundEffectManagerPlaysClipsAtTheirVolumeAndSemitonePitch()
+        {
+            var go = new GameObject("Sounds");
+            var source = go.AddComponent<AudioSource>();
+            var manager = go.AddComponent<UISoundEffectManager>();
+            Set(manager, "m_audioSource", source);
+            var clip = new AudioClip();
+
+            manager.PlayAudioClipWithSemitoneOffset(clip, 12, 0.5f);
+            Assert.Equal(2f, source.pitch, 3);
+            manager.PlayAudioClip(clip, 0.8f);
+            Assert.Equal(1f, source.pitch);
+            var shots = (List<(AudioClip, float)>)typeof(AudioSource).GetField("OneShots", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(source);
+            Assert.Equal(new[] { (clip, 0.5f), (clip, 0.8f) }, shots);
+        }
+
+        public class EntryRow : HLRecyclingScrollRectElement<int>
+        {
+            public int Entry = -1;
+            public override void Initialise(int data) => Entry = data;
+        }
+
+        public class EntryList : HLVerticalRecyclingScrollRect<EntryRow, int> { }
+
+        [Fact]
+        public void RecyclingScrollRectShowsTheEntriesInViewOnFewReusedRows()
+        {
+            // A scroll rect with a 100-high viewport; the content hangs from the viewport's top.
+            var viewport = Rect("Viewport", new Vector2(200, 100), Rect("Scroll", new Vector2(200, 100)));
+            var content = Rect("Content", Vector2.zero, viewport);
+            content.anchorMin = new Vector2(0, 1); content.anchorMax = Vector2.one; content.pivot = new Vector2(0.5f, 1);
+            content.anchoredPosition = Vector2.zero;
+            var scrollRect = viewport.parent.gameObject.AddComponent<HLScrollRect>();
+            scrollRect.viewport = viewport; scrollRect.content = content; scrollRect.horizontal = false;
+            var prefab = Rect("Row", new Vector2(200, 30)).gameObject.AddComponent<EntryRow>();
+            Set(prefab, "m_rectTransform", prefab.transform);
+
+            var go = new GameObject("List");
+            go.SetActive(false);
+            var list = go.AddComponent<EntryList>();
+            Set(list, "m_listEntryPrefab", prefab); Set(list, "m_scrollRect", scrollRect);
+            Set(list, "m_content", content); Set(list, "m_internalPadding", new RectOffset());
+            go.SetActive(true);
+            list.SetEntries(Enumerable.Range(0, 40).ToList());
+
+            // 4 rows fit the viewport, plus 3 spare; SetEntries leaves the scroll at 0 (the bottom).
+            var rows = content.GetComponentsInChildren<EntryRow>();
+            Assert.Equal(7, rows.Length);
+            foreach (var y in new[] { 0f, 0.5f, 0.52f, 0.9f, 1f, 0.3f, 0.31f, 0f })
+            {
+                scrollRect.verticalNormalizedPosition = y;
+                Assert.Equal(rows.ToHashSet(), content.GetComponentsInChildren<EntryRow>().ToHashSet());
+                var shown = rows.Select(r => r.Entry).ToList();
+                Assert.Equal(rows.Length, shown.Distinct().Count());
+                Assert.All(rows, r => Assert.Equal(-30f * r.Entry, r.RectTransform.anchoredPosition.y, 3));
+                float top = (1 - y) * (40 * 30 - 100);
+                for (int entry = (int)(top / 30); entry * 30 < top + 100; entry++)
+                    Assert.Contains(entry, shown);
+            }
+
+            // Disabling destroys the rows; enabling again builds the pool anew.
+            go.SetActive(false);
+            go.SetActive(true);
+            Assert.Equal(7, content.GetComponentsInChildren<EntryRow>().Length);
         }
 
         [Fact]
