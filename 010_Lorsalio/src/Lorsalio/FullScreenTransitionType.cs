@@ -9,5 +9,7 @@ namespace Lorsalio
     {
         Continuous,
         Held,
+        Error,
+        Notification,
     }
 }

@@ -22,5 +22,12 @@ namespace Lorsalio
         OnButtonUp,
         OnDisabledSelected,
         OnButtonExit,
+        ButtonPress,
+        DisabledButton,
+        OfflineButton,
+        ButtonDown,
+        ButtonUp,
+        ButtonExit,
+        Click,
 	}
 }

@@ -6,6 +6,16 @@ namespace Lorsalio
 	public enum UISystemClosureReason
 	{
 		StandardClose,
-		AppRestartClose
+		AppRestartClose,
+		CalledFromCode,
+		AppClosed,
+		Replaced,
+		PageBack,
+		NotSpecified,
+		ENTER_SUB_PAGE,
+		EXIT_SUB_PAGE,
+		CROSS_FADE,
+		CLOSED_BY_USER,
+		CLOSED_BY_FTUE
 	}
 }
