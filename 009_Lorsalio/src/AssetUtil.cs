@@ -16,13 +16,16 @@ namespace Lorsalio
 
         public static Sprite LoadAsset(string path)
         {
-            var tex = new Texture2D(4, 4, TextureFormat.ARGB32, false);
-            if (!tex.LoadImage(File.ReadAllBytes(Path.Combine(Application.persistentDataPath, path))))
-            {
-                return null;
-            }
+            return LoadTexture(path)?.ToSprite();
+        }
 
-            return tex.ToSprite();
+        /// <summary>
+        /// The image stored at the path, or null when the file holds no image.
+        /// </summary>
+        public static Texture2D LoadTexture(string path)
+        {
+            var tex = new Texture2D(4, 4, TextureFormat.ARGB32, false);
+            return tex.LoadImage(File.ReadAllBytes(Path.Combine(Application.persistentDataPath, path))) ? tex : null;
         }
 
         /// <summary>

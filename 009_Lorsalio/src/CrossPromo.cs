@@ -26,13 +26,10 @@ namespace Lorsalio
 
         private readonly CrossPromoConfig m_config;
         private readonly ICrossPromoResourceManager m_resourceManager;
-        private readonly string m_localFolder;
 
         public CrossPromo(CrossPromoConfig config, ICoroutineHandler coroutineHandler)
         {
             m_config = config;
-            // The cached images are read from the folder the resource manager stores them in.
-            m_localFolder = Application.persistentDataPath;
             m_resourceManager = new CrossPromoResourceManager(config, new CrossPromoDownloadManager(config, coroutineHandler));
             HL.Events.Subscribe<CrossPromoCommand.Show>(command => RequestFullScreenView(command.AdIndex));
         }
@@ -77,14 +74,13 @@ namespace Lorsalio
         /// </summary>
         public Texture2D LoadTexture(string localFileName)
         {
-            var path = Path.Combine(m_localFolder, localFileName ?? "");
-            if (string.IsNullOrEmpty(localFileName) || !File.Exists(path))
+            // The cached images are in the folder AssetUtil reads from.
+            if (string.IsNullOrEmpty(localFileName) || !File.Exists(Path.Combine(Application.persistentDataPath, localFileName)))
             {
                 return null;
             }
 
-            var tex = new Texture2D(4, 4, TextureFormat.ARGB32, false);
-            return tex.LoadImage(File.ReadAllBytes(path)) ? tex : null;
+            return AssetUtil.LoadTexture(localFileName);
         }
 
         public CrossPromoAd[] RemoveAdAtIndex(CrossPromoAd[] ads, int index)

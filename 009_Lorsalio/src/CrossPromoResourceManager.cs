@@ -48,9 +48,14 @@ namespace Lorsalio
             DeleteObsoleteFiles(Directory.GetFiles(m_localFolder), null);
         }
 
+        /// <summary>
+        /// Where the downloaded metadata is saved: its URL's file name in the local folder.
+        /// </summary>
+        private string MetaDataFilePath => m_localFolder + GetFilenameFromURL(m_config._MetaDataURL_k__BackingField);
+
         public void DownloadMetaData(Action<bool> metaDataDownloadCallback)
         {
-            var metaDataFilePath = m_localFolder + GetFilenameFromURL(m_config._MetaDataURL_k__BackingField);
+            var metaDataFilePath = MetaDataFilePath;
             m_downloadManager.StartDownload(
                 m_config._MetaDataURL_k__BackingField,
                 metaDataFilePath,
@@ -74,7 +79,7 @@ namespace Lorsalio
         /// </summary>
         public string RequestMetaData()
         {
-            var metaDataFilePath = m_localFolder + GetFilenameFromURL(m_config._MetaDataURL_k__BackingField);
+            var metaDataFilePath = MetaDataFilePath;
             return File.Exists(metaDataFilePath) ? File.ReadAllText(metaDataFilePath) : "";
         }
         
