@@ -149,17 +149,8 @@ internal static class AchievementMenu
         var font = AchievementToast.Font();
         if (!font) return false;
 
-        root = new GameObject("pc_achievements_menu");
-        Object.DontDestroyOnLoad(root);
-        var canvas = root.AddComponent<Canvas>();
-        canvas.renderMode = RenderMode.ScreenSpaceOverlay;
         // A very high sorting order draws the overlay above the game's own canvases.
-        canvas.sortingOrder = 31000;
-        var scaler = root.AddComponent<CanvasScaler>();
-        scaler.uiScaleMode = CanvasScaler.ScaleMode.ScaleWithScreenSize;
-        scaler.referenceResolution = new Vector2(1920f, 1080f);
-        // Matching height only keeps text sizes tied to screen height at any aspect ratio.
-        scaler.matchWidthOrHeight = 1;
+        root = Overlay("pc_achievements_menu", 31000);
         root.AddComponent<GraphicRaycaster>();
 
         var backdrop = Rect("backdrop", root.transform, Vector2.zero, Vector2.one);
@@ -360,7 +351,25 @@ internal static class AchievementMenu
         rect.offsetMax = offsetMax;
     }
 
-    private static RectTransform Rect(string name, Transform parent,
+    /// <summary>
+    /// A screen-space overlay canvas kept across scenes, scaled to a 1080-high screen.
+    /// </summary>
+    internal static GameObject Overlay(string name, int sortingOrder)
+    {
+        var root = new GameObject(name);
+        Object.DontDestroyOnLoad(root);
+        var canvas = root.AddComponent<Canvas>();
+        canvas.renderMode = RenderMode.ScreenSpaceOverlay;
+        canvas.sortingOrder = sortingOrder;
+        var scaler = root.AddComponent<CanvasScaler>();
+        scaler.uiScaleMode = CanvasScaler.ScaleMode.ScaleWithScreenSize;
+        scaler.referenceResolution = new Vector2(1920f, 1080f);
+        // Matching height only keeps text sizes tied to screen height at any aspect ratio.
+        scaler.matchWidthOrHeight = 1;
+        return root;
+    }
+
+    internal static RectTransform Rect(string name, Transform parent,
         Vector2 min, Vector2 max)
     {
         var rect = new GameObject(name).AddComponent<RectTransform>();

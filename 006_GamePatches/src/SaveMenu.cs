@@ -82,19 +82,11 @@ internal static class SaveMenu
         if (root) return true;
         var font = AchievementToast.Font();
         if (!font) return false;
-        root = new GameObject("pc_save_menu");
-        Object.DontDestroyOnLoad(root);
-        var canvas = root.AddComponent<Canvas>();
-        canvas.renderMode = RenderMode.ScreenSpaceOverlay;
-        canvas.sortingOrder = 31000;
-        var scaler = root.AddComponent<CanvasScaler>();
-        scaler.uiScaleMode = CanvasScaler.ScaleMode.ScaleWithScreenSize;
-        scaler.referenceResolution = new Vector2(1920f, 1080f);
-        scaler.matchWidthOrHeight = 1;
+        root = AchievementMenu.Overlay("pc_save_menu", 31000);
         root.AddComponent<GraphicRaycaster>();
-        var backdrop = Rect("backdrop", root.transform, Vector2.zero, Vector2.one);
+        var backdrop = AchievementMenu.Rect("backdrop", root.transform, Vector2.zero, Vector2.one);
         backdrop.gameObject.AddComponent<Image>().color = new Color(0.10f, 0.04f, 0.20f, 0.97f);
-        list = Rect("slots", root.transform, new Vector2(0.2f, 0.2f), new Vector2(0.8f, 0.85f));
+        list = AchievementMenu.Rect("slots", root.transform, new Vector2(0.2f, 0.2f), new Vector2(0.8f, 0.85f));
         var layout = list.gameObject.AddComponent<VerticalLayoutGroup>();
         layout.spacing = 18;
         layout.childControlWidth = layout.childControlHeight = true;
@@ -125,7 +117,7 @@ internal static class SaveMenu
         row.SetParent(list, false);
         row.gameObject.AddComponent<LayoutElement>().preferredHeight = 110;
         row.gameObject.AddComponent<Image>().color = new Color(0.36f, 0.16f, 0.68f, 1);
-        var title = Label(Rect("name", row, new Vector2(0f, 0f), new Vector2(0.4f, 1f)), name.Length > 0 ? name : Translations.Text("New Game"));
+        var title = Label(AchievementMenu.Rect("name", row, new Vector2(0f, 0f), new Vector2(0.4f, 1f)), name.Length > 0 ? name : Translations.Text("New Game"));
         title.alignment = TextAlignmentOptions.Left;
         if (files.Length > 0)
             Label(ButtonRect("continue", row, new Vector2(0.42f, 0.1f), new Vector2(0.6f, 0.9f), null), "Continue?")
@@ -175,19 +167,9 @@ internal static class SaveMenu
         }
     }
 
-    private static RectTransform Rect(string name, Transform parent, Vector2 min, Vector2 max)
-    {
-        var rect = new GameObject(name).AddComponent<RectTransform>();
-        rect.SetParent(parent, false);
-        rect.anchorMin = min;
-        rect.anchorMax = max;
-        rect.offsetMin = rect.offsetMax = Vector2.zero;
-        return rect;
-    }
-
     private static RectTransform ButtonRect(string name, Transform parent, Vector2 min, Vector2 max, Action click)
     {
-        var rect = Rect(name, parent, min, max);
+        var rect = AchievementMenu.Rect(name, parent, min, max);
         var image = rect.gameObject.AddComponent<Image>();
         image.sprite = AchievementToast.Rounded();
         image.type = Image.Type.Sliced;
@@ -195,7 +177,7 @@ internal static class SaveMenu
         var button = rect.gameObject.AddComponent<Button>();
         button.targetGraphic = image;
         if (click != null) button.onClick.AddListener(click);
-        return Rect("label", rect, Vector2.zero, Vector2.one);
+        return AchievementMenu.Rect("label", rect, Vector2.zero, Vector2.one);
     }
 
     private static TextMeshProUGUI Label(RectTransform rect, string text)
