@@ -4,9 +4,9 @@ using Il2CppTelmeTia;
 namespace GamePatches;
 
 /// <summary>
-/// The skill settings: lightdash_north (lightdash on the pad's north button instead of a second jump),
-/// always_spindash and always_stomp (the moves without equipping their skills, from the next respawn
-/// or character change) and unlock_all_characters.
+/// The skill setting lightdash_north: lightdash on the pad's north button instead of a second jump.
+/// always_spindash, always_stomp and unlock_all_characters keep only their setting: no wrapper holds the
+/// game members that give a move or unlock a character.
 /// </summary>
 internal static class SkillPatches
 {
@@ -17,17 +17,8 @@ internal static class SkillPatches
     /// </summary>
     internal static bool LightdashPressed { get; private set; }
 
-    /// <summary>
-    /// Set when a move setting changed: the moves are given out again at the next respawn or
-    /// character change.
-    /// </summary>
-    internal static bool MovesChanged { get; private set; }
-
-    internal static bool AllCharactersUnlocked => PcSettings.Get("unlock_all_characters") != 0;
-
     internal static void Changed(string key)
     {
-        if (key is "always_spindash" or "always_stomp") MovesChanged = true;
         // Turning lightdash_north off drops a press still latched from the pad.
         if (key == "lightdash_north" && PcSettings.Get(key) == 0) northHeld = LightdashPressed = false;
     }
