@@ -11,8 +11,8 @@ namespace UnityEngine
         public delegate void WindowFunction(int id);
 
         static GUISkin current;
-        static readonly List<string> drawn = new List<string>();
-        static int drawnFrame = -1;
+        static readonly FrameLog<string> drawn = new FrameLog<string>();
+        static readonly FrameLog<(Rect Position, string Text)> placed = new FrameLog<(Rect, string)>();
 
         public static Color color { get; set; } = Color.white;
         public static Color backgroundColor { get; set; } = Color.white;
@@ -28,46 +28,36 @@ namespace UnityEngine
         }
 
         /// <summary>Texts of the controls drawn during the current frame, in drawing order.</summary>
-        public static IReadOnlyList<string> DrawnText
-        {
-            get { lock (drawn) { if (drawnFrame != Time.frameCount) drawn.Clear(); return drawn.ToArray(); } }
-        }
+        public static IReadOnlyList<string> DrawnText => drawn.Items;
 
-        internal static void Record(string text)
-        {
-            lock (drawn)
-            {
-                if (drawnFrame != Time.frameCount) { drawn.Clear(); drawnFrame = Time.frameCount; }
-                drawn.Add(text ?? "");
-            }
-        }
+        /// <summary>Labels drawn during the current frame with their screen rectangles (top-left origin), in drawing order.</summary>
+        public static IReadOnlyList<(Rect Position, string Text)> DrawnLabels => placed.Items;
+
+        internal static void Record(string text) => drawn.Add(text ?? "");
 
         public static void DrawTexture(Rect position, Texture image) { }
         public static void DragWindow(Rect position) { }
         public static void DragWindow() { }
         public static void Label(Rect position, string text) => Record(text);
         public static void Label(Rect position, string text, GUIStyle style) => Record(text);
-        public static void Label(Rect position, GUIContent content, GUIStyle style) { Record(content?.text); RecordPosition(position, content?.text); }
-
-        static readonly List<(Rect Position, string Text)> placed = new List<(Rect, string)>();
-        static int placedFrame = -1;
-
-        /// <summary>Labels drawn during the current frame with their screen rectangles (top-left origin), in drawing order.</summary>
-        public static IReadOnlyList<(Rect Position, string Text)> DrawnLabels
-        {
-            get { lock (placed) { if (placedFrame != Time.frameCount) placed.Clear(); return placed.ToArray(); } }
-        }
-
-        static void RecordPosition(Rect position, string text)
-        {
-            lock (placed)
-            {
-                if (placedFrame != Time.frameCount) { placed.Clear(); placedFrame = Time.frameCount; }
-                placed.Add((position, text ?? ""));
-            }
-        }
+        public static void Label(Rect position, GUIContent content, GUIStyle style) { Record(content?.text); placed.Add((position, content?.text ?? "")); }
         public static bool Button(Rect position, string text) { Record(text); return false; }
         public static bool Button(Rect position, string text, GUIStyle style) { Record(text); return false; }
         public static void Box(Rect position, string text) => Record(text);
+
+        /// <summary>What was recorded during the current frame: a new frame starts it empty.</summary>
+        sealed class FrameLog<T>
+        {
+            readonly List<T> items = new List<T>();
+            int frame = -1;
+
+            public T[] Items { get { lock (items) { StartFrame(); return items.ToArray(); } } }
+            public void Add(T item) { lock (items) { StartFrame(); items.Add(item); } }
+
+            void StartFrame()
+            {
+                if (frame != Time.frameCount) { items.Clear(); frame = Time.frameCount; }
+            }
+        }
     }
 }
