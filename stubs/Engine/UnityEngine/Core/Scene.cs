@@ -79,25 +79,26 @@ namespace UnityEngine
         public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object
         {
             var clone = (T)SceneGraph.Clone(original, parent);
-            var from = original is GameObject go ? go.transform : (original as Component)?.transform;
-            var to = clone is GameObject g ? g.transform : (clone as Component)?.transform;
+            var from = TransformOf(original);
+            var to = TransformOf(clone);
             if (worldPositionStays && to != null) to.SetPositionAndRotation(from.position, from.rotation);
             return clone;
         }
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
         {
             var clone = (T)SceneGraph.Clone(original, null);
-            var t = clone is GameObject g ? g.transform : (clone as Component)?.transform;
+            var t = TransformOf(clone);
             if (t != null) { t.position = position; t.rotation = rotation; }
             return clone;
         }
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object
         {
             var clone = Instantiate(original, position, rotation);
-            var t = clone is GameObject g ? g.transform : (clone as Component)?.transform;
-            t?.SetParent(parent, true);
+            TransformOf(clone)?.SetParent(parent, true);
             return clone;
         }
+        /// <summary>The transform of a GameObject or component; null for other objects.</summary>
+        static Transform TransformOf(Object o) => o is GameObject g ? g.transform : (o as Component)?.transform;
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static Object Instantiate(Object original) => SceneGraph.Clone(original, null);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
