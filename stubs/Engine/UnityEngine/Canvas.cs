@@ -18,16 +18,6 @@ namespace UnityEngine
         public float scaleFactor { get; set; } = 1;
         public float referencePixelsPerUnit { get; set; } = 100;
         public Camera worldCamera { get; set; }
-        public bool isRootCanvas => rootCanvas == this;
-        public Canvas rootCanvas
-        {
-            get
-            {
-                Canvas root = this;
-                for (var t = transform?.parent; t != null; t = t.parent) { var c = t.GetComponent<Canvas>(); if (c != null) root = c; }
-                return root;
-            }
-        }
         public static void ForceUpdateCanvases() { }
     }
 }

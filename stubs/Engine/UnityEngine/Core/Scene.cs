@@ -174,9 +174,6 @@ namespace UnityEngine
         public Il2CppArrayBase<T> GetComponentsInParent<T>(bool includeInactive = false) => transform.GetComponentsInParent<T>(includeInactive);
 
         public static GameObject Find(string name) => SceneGraph.Find(name);
-        public static GameObject[] FindGameObjectsWithTag(string tag) => SceneGraph.AllGameObjects(false).Where(g => g.CompareTag(tag)).ToArray();
-        public static GameObject FindWithTag(string tag) => FindGameObjectsWithTag(tag).FirstOrDefault();
-        public void SendMessage(string methodName) => SceneGraph.Send(this, methodName);
     }
 
     internal sealed class ComponentState
@@ -227,7 +224,6 @@ namespace UnityEngine
         public T GetComponentInParent<T>() => GetComponentInParent<T>(false);
         public T GetComponentInParent<T>(bool includeInactive) => Match<T>(Ancestors(gameObject).Where(g => includeInactive || g.activeInHierarchy)).FirstOrDefault();
         public Il2CppArrayBase<T> GetComponentsInParent<T>(bool includeInactive = false) => SceneGraph.Array(Match<T>(Ancestors(gameObject).Where(g => includeInactive || g.activeInHierarchy)));
-        public void SendMessage(string methodName) => SceneGraph.Send(gameObject, methodName);
     }
 
     public class Behaviour : Component
@@ -260,7 +256,6 @@ namespace UnityEngine
         public void StopCoroutine(IEnumerator routine) => Coroutines.Stop(this, routine);
         public void StopAllCoroutines() => Coroutines.StopAll(this);
         public bool useGUILayout { get; set; } = true;
-        public static void print(object message) => Debug.Log(message);
     }
 
     public class ScriptableObject : Object
@@ -312,7 +307,6 @@ namespace UnityEngine
         public void SetAsFirstSibling() => SetSiblingIndex(0);
         public void SetAsLastSibling() => SetSiblingIndex(int.MaxValue);
         public bool IsChildOf(Transform p) { for (var t = this; t != null; t = t.parent) if (t == p) return true; return false; }
-        public void DetachChildren() { foreach (var c in Children.ToList()) c.SetParent(null); }
 
         public void SetParent(Transform p) => SetParent(p, true);
         public void SetParent(Transform p, bool worldPositionStays)
@@ -342,12 +336,10 @@ namespace UnityEngine
             }
             return t;
         }
-        public Transform FindChild(string n) => Find(n);
 
         public Vector3 localPosition { get => TState.LocalPosition; set => TState.LocalPosition = value; }
         public Quaternion localRotation { get => TState.LocalRotation; set => TState.LocalRotation = value; }
         public Vector3 localScale { get => TState.LocalScale; set => TState.LocalScale = value; }
-        public Vector3 localEulerAngles { get => localRotation.eulerAngles; set => localRotation = Quaternion.Euler(value); }
         public Vector3 position
         {
             get => parent == null ? localPosition : parent.TransformPoint(localPosition);
@@ -372,16 +364,8 @@ namespace UnityEngine
             var local = Quaternion.Inverse(rotation) * (p - position); var s = lossyScale;
             return new Vector3(s.x == 0 ? 0 : local.x / s.x, s.y == 0 ? 0 : local.y / s.y, s.z == 0 ? 0 : local.z / s.z);
         }
-        public Vector3 TransformDirection(Vector3 d) => rotation * d;
-        public Vector3 InverseTransformDirection(Vector3 d) => Quaternion.Inverse(rotation) * d;
         public Vector3 TransformVector(Vector3 v) => rotation * Vector3.Scale(lossyScale, v);
         public void SetPositionAndRotation(Vector3 p, Quaternion r) { position = p; rotation = r; }
-        public void SetLocalPositionAndRotation(Vector3 p, Quaternion r) { localPosition = p; localRotation = r; }
-        public void Translate(Vector3 t) => position += rotation * t;
-        public void Rotate(Vector3 euler) => localRotation = localRotation * Quaternion.Euler(euler);
-        public void Rotate(float x, float y, float z) => Rotate(new Vector3(x, y, z));
-        public void LookAt(Vector3 worldPosition) => rotation = Quaternion.LookRotation(worldPosition - position);
-        public void LookAt(Transform target) => LookAt(target.position);
 
         public IEnumerator GetEnumerator() => Children.ToList().GetEnumerator();
     }

@@ -159,11 +159,6 @@ namespace UnityEngine
             }
         }
 
-        public static void Send(GameObject go, string message)
-        {
-            foreach (var c in go.GoState.Components.ToList()) if (c.IsAlive) Call(c, message);
-        }
-
         public static GameObject Find(string path)
         {
             var parts = path.TrimStart('/').Split('/');

@@ -235,7 +235,6 @@ namespace UnityEngine
     public static class Input
     {
         static readonly HashSet<KeyCode> Held = new HashSet<KeyCode>(), Down = new HashSet<KeyCode>(), Up = new HashSet<KeyCode>();
-        static readonly Dictionary<string, float> Axes = new Dictionary<string, float>();
 
         public static Vector3 mousePosition { get; set; }
         public static Vector2 mouseScrollDelta { get; set; }
@@ -245,7 +244,6 @@ namespace UnityEngine
 
         public static void Press(KeyCode key) { if (Held.Add(key)) Down.Add(key); }
         public static void Release(KeyCode key) { if (Held.Remove(key)) Up.Add(key); }
-        public static void SetAxis(string name, float value) => Axes[name] = value;
 
         internal static void EndFrame() { Down.Clear(); Up.Clear(); }
 
@@ -257,10 +255,6 @@ namespace UnityEngine
         public static bool GetMouseButton(int button) => GetKey(KeyCode.Mouse0 + button);
         public static bool GetMouseButtonDown(int button) => GetKeyDown(KeyCode.Mouse0 + button);
         public static bool GetMouseButtonUp(int button) => GetKeyUp(KeyCode.Mouse0 + button);
-        public static float GetAxis(string name) => Axes.TryGetValue(name, out var v) ? v : 0f;
-        public static float GetAxisRaw(string name) => GetAxis(name);
-        public static bool GetButton(string name) => GetAxis(name) != 0;
-        public static bool GetButtonDown(string name) => false;
         public static string[] GetJoystickNames() => Array.Empty<string>();
     }
 }
