@@ -13,7 +13,6 @@ namespace UnityEngine
 
     public sealed class RectTransform : Transform
     {
-        public enum Edge { Left, Right, Top, Bottom }
         public enum Axis { Horizontal, Vertical }
 
         static RectTransform()
@@ -94,16 +93,6 @@ namespace UnityEngine
         {
             var pr = ParentRect; var s = RState; int i = (int)axis;
             var sd = s.SizeDelta; sd[i] = size - (i == 0 ? pr.width : pr.height) * (s.AnchorMax[i] - s.AnchorMin[i]); sizeDelta = sd;
-        }
-
-        public void SetInsetAndSizeFromParentEdge(Edge edge, float inset, float size)
-        {
-            int axis = edge == Edge.Top || edge == Edge.Bottom ? 1 : 0;
-            bool end = edge == Edge.Top || edge == Edge.Right;
-            var min = anchorMin; var max = anchorMax; min[axis] = max[axis] = end ? 1 : 0;
-            anchorMin = min; anchorMax = max;
-            var sd = sizeDelta; sd[axis] = size; sizeDelta = sd;
-            var ap = anchoredPosition; ap[axis] = end ? -inset - size * (1 - pivot[axis]) : inset + size * pivot[axis]; anchoredPosition = ap;
         }
 
         public void GetLocalCorners(Vector3[] fourCornersArray)

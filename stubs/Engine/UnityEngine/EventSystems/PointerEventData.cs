@@ -39,9 +39,5 @@ namespace UnityEngine.EventSystems
         public InputButton button { get; set; }
         public bool fullyExited { get; set; }
         public bool reentered { get; set; }
-        public Camera enterEventCamera => pointerCurrentRaycast.module?.eventCamera;
-        public Camera pressEventCamera => pointerPressRaycast.module?.eventCamera;
-        public bool IsPointerMoving() => delta.sqrMagnitude > 0;
-        public bool IsScrolling() => scrollDelta.sqrMagnitude > 0;
     }
 }

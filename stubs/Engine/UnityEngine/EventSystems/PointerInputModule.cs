@@ -27,7 +27,6 @@ namespace UnityEngine.EventSystems
             return false;
         }
         protected PointerEventData GetLastPointerEventData(int id) { GetPointerData(id, out var data, false); return data; }
-        protected void RemovePointerData(PointerEventData data) => m_PointerData.Remove(data.pointerId);
         public override bool IsPointerOverGameObject(int pointerId) => GetLastPointerEventData(pointerId)?.pointerEnter != null;
     }
 }

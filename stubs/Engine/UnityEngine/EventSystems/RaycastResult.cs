@@ -14,7 +14,6 @@ namespace UnityEngine.EventSystems
         public Vector3 worldNormal;
         public Vector2 screenPosition;
         public int displayIndex;
-        public bool isValid => module != null && gameObject != null;
         public void Clear() => this = default;
     }
 }

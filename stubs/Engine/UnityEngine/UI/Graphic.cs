@@ -69,7 +69,6 @@ namespace UnityEngine.UI
         public virtual void SetNativeSize() { }
         public virtual bool Raycast(Vector2 sp, Camera eventCamera) => isActiveAndEnabled;
 
-        float m_AlphaTarget = -1;
         /// <summary>Cross fades finish at once: the stand-in does not animate the canvas renderer.</summary>
         public virtual void CrossFadeColor(Color targetColor, float duration, bool ignoreTimeScale, bool useAlpha) => CrossFadeColor(targetColor, duration, ignoreTimeScale, useAlpha, true);
         public virtual void CrossFadeColor(Color targetColor, float duration, bool ignoreTimeScale, bool useAlpha, bool useRGB)
@@ -79,6 +78,6 @@ namespace UnityEngine.UI
             if (useAlpha) c.a = targetColor.a;
             color = c;
         }
-        public virtual void CrossFadeAlpha(float alpha, float duration, bool ignoreTimeScale) { m_AlphaTarget = alpha; var c = color; c.a = alpha; color = c; }
+        public virtual void CrossFadeAlpha(float alpha, float duration, bool ignoreTimeScale) { var c = color; c.a = alpha; color = c; }
     }
 }

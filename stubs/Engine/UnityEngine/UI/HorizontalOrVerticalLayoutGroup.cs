@@ -12,15 +12,11 @@ namespace UnityEngine.UI
         protected float m_Spacing;
         protected bool m_ChildForceExpandWidth = true, m_ChildForceExpandHeight = true;
         protected bool m_ChildControlWidth = true, m_ChildControlHeight = true;
-        protected bool m_ChildScaleWidth, m_ChildScaleHeight, m_ReverseArrangement;
         public float spacing { get => m_Spacing; set => SetProperty(ref m_Spacing, value); }
         public bool childForceExpandWidth { get => m_ChildForceExpandWidth; set => SetProperty(ref m_ChildForceExpandWidth, value); }
         public bool childForceExpandHeight { get => m_ChildForceExpandHeight; set => SetProperty(ref m_ChildForceExpandHeight, value); }
         public bool childControlWidth { get => m_ChildControlWidth; set => SetProperty(ref m_ChildControlWidth, value); }
         public bool childControlHeight { get => m_ChildControlHeight; set => SetProperty(ref m_ChildControlHeight, value); }
-        public bool childScaleWidth { get => m_ChildScaleWidth; set => SetProperty(ref m_ChildScaleWidth, value); }
-        public bool childScaleHeight { get => m_ChildScaleHeight; set => SetProperty(ref m_ChildScaleHeight, value); }
-        public bool reverseArrangement { get => m_ReverseArrangement; set => SetProperty(ref m_ReverseArrangement, value); }
 
         float ChildSize(RectTransform child, int axis, bool control) => control ? LayoutUtility.GetPreferredSize(child, axis) : child.sizeDelta[axis];
 
@@ -47,13 +43,11 @@ namespace UnityEngine.UI
             bool control = axis == 0 ? m_ChildControlWidth : m_ChildControlHeight;
             bool expand = axis == 0 ? m_ChildForceExpandWidth : m_ChildForceExpandHeight;
             bool alongOtherAxis = isVertical ^ (axis == 1);
-            int start = m_ReverseArrangement ? rectChildren.Count - 1 : 0, end = m_ReverseArrangement ? -1 : rectChildren.Count, step = m_ReverseArrangement ? -1 : 1;
             if (alongOtherAxis)
             {
                 float inner = size - (axis == 0 ? padding.horizontal : padding.vertical);
-                for (int i = start; i != end; i += step)
+                foreach (var child in rectChildren)
                 {
-                    var child = rectChildren[i];
                     float childSize = control ? (expand ? inner : Mathf.Min(inner, ChildSize(child, axis, true))) : child.sizeDelta[axis];
                     float offset = GetStartOffset(axis, childSize);
                     if (control) SetChildAlongAxis(child, axis, offset, childSize); else SetChildAlongAxis(child, axis, offset);
@@ -65,9 +59,8 @@ namespace UnityEngine.UI
                 float surplus = size - GetTotalPreferredSize(axis);
                 if (surplus > 0 && !(expand && control)) pos = GetStartOffset(axis, GetTotalPreferredSize(axis) - (axis == 0 ? padding.horizontal : padding.vertical));
                 float extra = expand && control && rectChildren.Count > 0 && surplus > 0 ? surplus / rectChildren.Count : 0;
-                for (int i = start; i != end; i += step)
+                foreach (var child in rectChildren)
                 {
-                    var child = rectChildren[i];
                     float childSize = ChildSize(child, axis, control) + extra;
                     if (control) SetChildAlongAxis(child, axis, pos, childSize); else SetChildAlongAxis(child, axis, pos);
                     pos += childSize + spacing;

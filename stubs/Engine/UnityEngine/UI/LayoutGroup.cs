@@ -103,8 +103,6 @@ namespace UnityEngine.UI
             rect.anchorMin = min; rect.anchorMax = max;
         }
 
-        protected bool isRootLayoutGroup => transform.parent == null || transform.parent.GetComponent<ILayoutGroup>() == null;
-
         protected void SetProperty<T>(ref T currentValue, T newValue)
         {
             if ((currentValue == null && newValue == null) || (currentValue != null && currentValue.Equals(newValue))) return;

@@ -16,7 +16,6 @@ namespace UnityEngine.UI
         protected Selectable() : base() { }
 
         public static Selectable[] allSelectablesArray => SceneGraph.AllObjects(false).OfType<Selectable>().Where(s => s.IsActive()).ToArray();
-        public static int allSelectableCount => allSelectablesArray.Length;
 
 
         protected Navigation m_Navigation = Navigation.defaultNavigation;

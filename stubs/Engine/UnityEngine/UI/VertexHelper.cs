@@ -15,7 +15,6 @@ namespace UnityEngine.UI
         public VertexHelper() : base() { }
 
         public int currentVertCount => m_Verts.Count;
-        public int currentIndexCount => m_Indices.Count;
 
         public void Clear() { m_Verts.Clear(); m_Indices.Clear(); }
         public void FillMesh(Mesh mesh) => mesh.vertexCount = m_Verts.Count;
@@ -29,22 +28,7 @@ namespace UnityEngine.UI
             => AddVert(position, color, uv0, uv1, Vector4.zero, Vector4.zero, normal, tangent);
         public void AddVert(Vector3 position, Color32 color, Vector4 uv0)
             => AddVert(position, color, uv0, Vector4.zero, UIVertex.simpleVert.normal, UIVertex.simpleVert.tangent);
-        public void AddVert(UIVertex v) => m_Verts.Add(v);
         public void AddTriangle(int idx0, int idx1, int idx2) { m_Indices.Add(idx0); m_Indices.Add(idx1); m_Indices.Add(idx2); }
-
-        public void AddUIVertexQuad(UIVertex[] verts)
-        {
-            int start = currentVertCount;
-            for (int i = 0; i < 4; i++) AddVert(verts[i]);
-            AddTriangle(start, start + 1, start + 2);
-            AddTriangle(start + 2, start + 3, start);
-        }
-
-        public void AddUIVertexStream(List<UIVertex> verts, List<int> indices)
-        {
-            if (verts != null) m_Verts.AddRange(verts);
-            if (indices != null) m_Indices.AddRange(indices);
-        }
 
         public void AddUIVertexTriangleStream(List<UIVertex> verts)
         {
