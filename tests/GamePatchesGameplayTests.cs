@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using GamePatches;
-using Patches = GamePatches.Patches;
 using HarmonyLib;
 using Il2CppInterop.Runtime;
 using Il2CppLorsalio;
@@ -17,76 +15,22 @@ using Il2CppTMPro;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
-using Object = UnityEngine.Object;
-using static Tests.GamePatchesStartTests;
 
 namespace Tests;
 
-public class GamePatchesGameplayTests : IClassFixture<GamePatchesGameplayTests.Session>, IDisposable
+public class GamePatchesGameplayTests : GamePatchesTest, IClassFixture<GamePatchesGameplayTests.Session>
 {
-    private readonly List<Object> built = new();
-    private readonly List<(PcOption Option, int Value)> changed = new();
-
     /// <summary>
     /// The mod over a temporary game folder, with the patches of the jobs tested here applied as the
     /// start applies them (the engine-wide ones stay off in the test process).
     /// </summary>
-    public sealed class Session : IDisposable
-    {
-        public readonly string Folder = Path.Combine(Path.GetTempPath(), "gamepatches-play-" + Guid.NewGuid().ToString("N"));
-        public readonly Harmony Harmony = new("tests.gamepatches.gameplay");
-
-        public Session()
-        {
-            Directory.CreateDirectory(Path.Combine(Folder, "PCSaveData"));
-            foreach (var owner in new[] { "AchievementPatches", "AchievementMenu", "GameplayPatches", "CursorPatches", "SkillPatches" })
-                foreach (var patch in Mod.GetType("GamePatches." + owner, true)!.GetNestedTypes(BindingFlags.NonPublic))
-                    if (patch.GetCustomAttributes<HarmonyPatch>().Any()) Harmony.CreateClassProcessor(patch).Patch();
-            foreach (var patch in new[] { "MenuPatches+ContainerOpened", "MenuPatches+DisplayInputMode" })
-                Harmony.CreateClassProcessor(Mod.GetType("GamePatches." + patch, true)).Patch();
-            PcSettings.Load(Folder);
-            Call("AchievementPatches", "Load", Folder);
-            // As OnInitializeMelon subscribes them.
-            foreach (var owner in new[] { "GameplayPatches", "SkillPatches" }) PcSettings.Changed += Changed(owner);
-        }
-
-        private static Action<string> Changed(string owner) =>
-            Mod.GetType("GamePatches." + owner, true)!.GetMethod("Changed", BindingFlags.Static | BindingFlags.NonPublic)!.CreateDelegate<Action<string>>();
-
-        public void Dispose()
-        {
-            foreach (var owner in new[] { "GameplayPatches", "SkillPatches" }) PcSettings.Changed -= Changed(owner);
-            Harmony.UnpatchAll(Harmony.Id);
-            // A pending settings write would bring the folder back.
-            PcSettings.Flush();
-            Directory.Delete(Folder, true);
-        }
-    }
+    public sealed class Session() : ModSession(
+        ["AchievementPatches", "AchievementMenu", "GameplayPatches", "CursorPatches", "SkillPatches", "MenuPatches+ContainerOpened", "MenuPatches+DisplayInputMode"],
+        ["GameplayPatches", "SkillPatches"]);
 
     private readonly Session session;
 
     public GamePatchesGameplayTests(Session session) => this.session = session;
-
-    public void Dispose()
-    {
-        foreach (var (option, value) in Enumerable.Reverse(changed)) PcSettings.Set(option, value);
-        foreach (var item in built) if (item) Object.DestroyImmediate(item);
-    }
-
-    private void Set(string key, int value)
-    {
-        var option = PcSettings.Customization.Concat(PcSettings.Camera).Single(o => o.Key == key);
-        changed.Add((option, option.Value));
-        PcSettings.Set(option, value);
-    }
-
-    private GameObject Build(string name, Transform parent = null)
-    {
-        var item = new GameObject(name);
-        if (parent) item.transform.SetParent(parent, false);
-        else built.Add(item);
-        return item;
-    }
 
     // Observers the tests add after the mod's patches: what reached the game's method, and whether it ran.
     private static bool ranOriginal;
@@ -271,7 +215,7 @@ public class GamePatchesGameplayTests : IClassFixture<GamePatchesGameplayTests.S
         Call("Translations", "Refresh");
         var font = ScriptableObject.CreateInstance<TMP_FontAsset>();
         font.material = new Material(Shader.Find("TextMeshPro/Distance Field"));
-        built.Add(font);
+        Built(font);
         var root = Build("main_menu");
         Build("label", Build("button_notifications", root.transform).transform).AddComponent<TextMeshProUGUI>();
         var tile = Build(tileName, root.transform);

@@ -5,12 +5,10 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using GamePatches;
-using Patches = GamePatches.Patches;
 using HarmonyLib;
 using Il2CppCinemachine;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -21,42 +19,25 @@ using UnityEngine.Rendering.Universal;
 using UnityEngine.SceneManagement;
 using Xunit;
 using Object = UnityEngine.Object;
-using static Tests.GamePatchesStartTests;
 
 namespace Tests;
 
-public class GamePatchesGraphicsTests : IClassFixture<GamePatchesGraphicsTests.Session>, IDisposable
+public class GamePatchesGraphicsTests : GamePatchesTest, IClassFixture<GamePatchesGraphicsTests.Session>
 {
-    private readonly List<Object> built = new();
-    private readonly List<(PcOption Option, int Value)> changed = new();
     private readonly Session session;
 
     /// <summary>
     /// The mod over a temporary game folder, with the patches of the jobs tested here applied as the
     /// start applies them, and the first scene initialized.
     /// </summary>
-    public sealed class Session : IDisposable
+    public sealed class Session : ModSession
     {
-        public readonly string Folder = Path.Combine(Path.GetTempPath(), "gamepatches-graphics-" + Guid.NewGuid().ToString("N"));
-        public readonly Harmony Harmony = new("tests.gamepatches.graphics");
-
-        public Session()
+        public Session() : base(["CameraInterpolation", "PlayerRenderAttachments", "GraphicsPatches", "CutscenePatches", "MotionBlurPatches"], [])
         {
-            Directory.CreateDirectory(Path.Combine(Folder, "PCSaveData"));
-            foreach (var owner in new[] { "CameraInterpolation", "PlayerRenderAttachments", "GraphicsPatches", "CutscenePatches", "MotionBlurPatches" })
-                foreach (var patch in Mod.GetType("GamePatches." + owner, true)!.GetNestedTypes(BindingFlags.NonPublic))
-                    if (patch.GetCustomAttributes<HarmonyPatch>().Any()) Harmony.CreateClassProcessor(patch).Patch();
             // The game's native getter of the player's visual proxy is not here: a prefix stands in for it.
             Harmony.Patch(AccessTools.PropertyGetter(typeof(Actor), nameof(Actor.VisualProxy)),
                 prefix: new HarmonyMethod(typeof(GamePatchesGraphicsTests).GetMethod(nameof(VisualProxyGetter), BindingFlags.Static | BindingFlags.NonPublic)));
-            PcSettings.Load(Folder);
             Call("GraphicsPatches", "Initialize");
-        }
-
-        public void Dispose()
-        {
-            Harmony.UnpatchAll(Harmony.Id);
-            Directory.Delete(Folder, true);
         }
     }
 
@@ -65,11 +46,10 @@ public class GamePatchesGraphicsTests : IClassFixture<GamePatchesGraphicsTests.S
 
     public GamePatchesGraphicsTests(Session session) => this.session = session;
 
-    public void Dispose()
+    public override void Dispose()
     {
         (Application.targetFrameRate, QualitySettings.vSyncCount) = frameRate;
-        foreach (var (option, value) in Enumerable.Reverse(changed)) PcSettings.Set(option, value);
-        foreach (var item in built) if (item) Object.DestroyImmediate(item);
+        base.Dispose();
         GraphicsSettings.renderPipelineAsset = null;
         proxy = null;
     }
@@ -80,21 +60,6 @@ public class GamePatchesGraphicsTests : IClassFixture<GamePatchesGraphicsTests.S
     {
         __result = proxy;
         return false;
-    }
-
-    private void Set(string key, int value)
-    {
-        var option = PcSettings.Graphics.Concat(PcSettings.Accessibility).Concat(PcSettings.Customization).Single(o => o.Key == key);
-        changed.Add((option, option.Value));
-        PcSettings.Set(option, value);
-    }
-
-    private GameObject Build(string name, Transform parent = null)
-    {
-        var item = new GameObject(name);
-        if (parent) item.transform.SetParent(parent, false);
-        else built.Add(item);
-        return item;
     }
 
     /// <summary>The player's camera rig: a camera manager holding the player, its brain and camera, and the player's visual.</summary>
@@ -294,8 +259,7 @@ public class GamePatchesGraphicsTests : IClassFixture<GamePatchesGraphicsTests.S
             late.SetActive(true);
             var prefab = Build("prefab");
             prefab.AddComponent<MeshRenderer>().shadowCastingMode = ShadowCastingMode.Off;
-            var clone = (GameObject)Object.Instantiate((Object)prefab);
-            built.Add(clone);
+            var clone = Built((GameObject)Object.Instantiate((Object)prefab));
             for (var i = 0; i < 200 && (door.shadowCastingMode != ShadowCastingMode.On || clone.GetComponent<MeshRenderer>().shadowCastingMode != ShadowCastingMode.On); i++)
                 Call("GraphicsPatches", "Tick");
             Assert.Equal((ShadowCastingMode.On, ShadowCastingMode.On, ShadowCastingMode.Off),

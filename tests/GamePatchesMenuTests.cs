@@ -8,7 +8,6 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using GamePatches;
-using Patches = GamePatches.Patches;
 using HarmonyLib;
 using Il2CppInterop.Runtime;
 using Il2CppLorsalio;
@@ -21,39 +20,25 @@ using Il2CppTMPro;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
-using Object = UnityEngine.Object;
-using static Tests.GamePatchesStartTests;
 
 namespace Tests;
 
-public class GamePatchesMenuTests : IClassFixture<GamePatchesStartTests.Session>, IClassFixture<GamePatchesMenuTests.Patched>, IDisposable
+public class GamePatchesMenuTests : GamePatchesTest, IClassFixture<GamePatchesMenuTests.Session>
 {
-    private static readonly PcOption[] All = PcSettings.Graphics.Concat(PcSettings.Camera).Concat(PcSettings.Accessibility).Concat(PcSettings.Customization).ToArray();
-    private readonly GamePatchesStartTests.Session session;
-    private readonly List<Object> built = new();
+    private readonly Session session;
     private readonly (PcOption Option, string[] Choices, int Value, int Default)[] saved;
 
     /// <summary>
-    /// The patches of these jobs, applied as the start applies them, and the settings listeners that
-    /// OnInitializeMelon adds. The game's own navigation code is not here: prefixes stand in for the
+    /// The start's session with the patches of these jobs, applied as the start applies them, and the settings
+    /// listeners that OnInitializeMelon adds. The game's own navigation code is not here: prefixes stand in for the
     /// native members the mod reads (the selected widget, the manager's state, the last input type).
     /// </summary>
-    public sealed class Patched : IDisposable
+    public sealed class Session : GamePatchesStartTests.Session
     {
-        private readonly Harmony harmony = new("tests.gamepatches.menu");
-        private readonly Action<string>[] listeners =
-            { Listener("MenuPatches"), Listener("DisplayPatches") };
-
-        private static Action<string> Listener(string type) =>
-            (Action<string>)Delegate.CreateDelegate(typeof(Action<string>), Mod.GetType("GamePatches." + type)!.GetMethod("Changed", BindingFlags.Static | BindingFlags.NonPublic)!);
-
-        public Patched()
+        public Session() : base(["MenuPatches", "NavigationPatches", "DefaultSettings+ResetCamera", "DefaultSettings+ResetQuality",
+            "GameplayPatches+CloudFocus", "GameplayPatches+CloudPrompt", "GameplayPatches+Notifications", "GameplayPatches+AnalyticsSupported",
+            "GameplayPatches+AnalyticsCollect", "GameplayPatches+AnalyticsQueue", "GameplayPatches+ChallengeLeaderboard"], ["MenuPatches", "DisplayPatches"])
         {
-            foreach (var owner in new[] { "MenuPatches", "NavigationPatches", "DefaultSettings" })
-                foreach (var patch in Mod.GetType("GamePatches." + owner, true)!.GetNestedTypes(BindingFlags.NonPublic))
-                    if (patch.GetCustomAttributes<HarmonyPatch>().Any() && patch.Name != "NewSettings") harmony.CreateClassProcessor(patch).Patch();
-            foreach (var patch in new[] { "CloudFocus", "CloudPrompt", "Notifications", "AnalyticsSupported", "AnalyticsCollect", "AnalyticsQueue", "ChallengeLeaderboard" })
-                harmony.CreateClassProcessor(Mod.GetType("GamePatches.GameplayPatches+" + patch, true)).Patch();
             Stand(AccessTools.PropertyGetter(typeof(StringTable), nameof(StringTable.StringsLanguage)), nameof(Native.Language));
             Stand(AccessTools.PropertyGetter(typeof(ControlMapping), nameof(ControlMapping.LastInputType)), nameof(Native.LastInput));
             Stand(AccessTools.PropertyGetter(typeof(UINavigationManager), nameof(UINavigationManager.IsActive)), nameof(Native.IsActive));
@@ -61,17 +46,10 @@ public class GamePatchesMenuTests : IClassFixture<GamePatchesStartTests.Session>
             Stand(AccessTools.Method(typeof(UINavigationManager), nameof(UINavigationManager.Select)), nameof(Native.Select));
             Stand(AccessTools.PropertyGetter(typeof(UIWidgetNavigation), nameof(UIWidgetNavigation.IsSelected)), nameof(Native.IsSelected));
             Stand(AccessTools.Method(typeof(UINavigator), nameof(UINavigator.CanBeNavigated)), nameof(Native.CanBeNavigated));
-            foreach (var listener in listeners) PcSettings.Changed += listener;
         }
 
         private void Stand(MethodBase original, string prefix) =>
-            harmony.Patch(original, prefix: new HarmonyMethod(typeof(Native).GetMethod(prefix)) { priority = Priority.Last });
-
-        public void Dispose()
-        {
-            foreach (var listener in listeners) PcSettings.Changed -= listener;
-            harmony.UnpatchAll(harmony.Id);
-        }
+            Harmony.Patch(original, prefix: new HarmonyMethod(typeof(Native).GetMethod(prefix)) { priority = Priority.Last });
     }
 
     /// <summary>Stand-ins for the game's native members (the game's code is not here).</summary>
@@ -97,16 +75,16 @@ public class GamePatchesMenuTests : IClassFixture<GamePatchesStartTests.Session>
         public static void Record(MethodBase __originalMethod, bool __runOriginal) { if (__runOriginal) Ran.Add(__originalMethod); }
     }
 
-    public GamePatchesMenuTests(GamePatchesStartTests.Session session, Patched patched)
+    public GamePatchesMenuTests(Session session)
     {
         this.session = session;
         saved = All.Select(o => (o, o.Choices, o.Value, o.Default)).ToArray();
         (Native.Shown, Native.Input, Native.Active, Native.Selected) = (Languages.EnglishUS, 0, true, null);
     }
 
-    public void Dispose()
+    public override void Dispose()
     {
-        foreach (var item in built) if (item) Object.DestroyImmediate(item);
+        base.Dispose();
         Native.Shown = Languages.EnglishUS;
         Call("Translations", "Refresh");
         foreach (var (option, choices, value, defaultValue) in saved)
@@ -117,15 +95,13 @@ public class GamePatchesMenuTests : IClassFixture<GamePatchesStartTests.Session>
         }
     }
 
-    private static PcOption Option(string key) => All.Single(o => o.Key == key);
-
     /// <summary>A UI node: a GameObject with a RectTransform under parent (a root node is destroyed after the test).</summary>
     private GameObject Node(string name, Transform parent, float height = 60)
     {
         var node = new GameObject(name);
         var rect = node.AddComponent<RectTransform>();
         if (parent) rect.SetParent(parent, false);
-        else built.Add(node);
+        else Built(node);
         rect.sizeDelta = new Vector2(parent ? 0 : 1920, parent ? height : 1080);
         if (parent) { rect.anchorMin = new Vector2(0, 1); rect.anchorMax = new Vector2(1, 1); rect.pivot = new Vector2(0.5f, 1); }
         return node;
@@ -356,8 +332,7 @@ public class GamePatchesMenuTests : IClassFixture<GamePatchesStartTests.Session>
         whatsNew.Start();
         Assert.False(whatsNew.gameObject.activeSelf);
         var dialog = Node("uicontainer_whats_new", canvas.transform).AddComponent<UIContainerWhatsNew>();
-        var version = ScriptableObject.CreateInstance<ApplicationVersionDefinition>();
-        built.Add(version);
+        var version = Built(ScriptableObject.CreateInstance<ApplicationVersionDefinition>());
         var qualifies = true;
         var ran = Recording(() => { dialog.Start(); qualifies = version.MeetsAllRequirements(); },
             AccessTools.Method(typeof(UIContainerWhatsNew), nameof(UIContainerWhatsNew.Action_Close)),

@@ -18,46 +18,34 @@ using Xunit;
 
 namespace Tests;
 
-public class GamePatchesStartTests : IClassFixture<GamePatchesStartTests.Session>
+public class GamePatchesStartTests : GamePatchesTest, IClassFixture<GamePatchesStartTests.Session>
 {
-    internal static readonly Assembly Mod = typeof(Patches).Assembly;
     private readonly Session session;
 
     public GamePatchesStartTests(Session session) => this.session = session;
-
-    internal static object Call(string type, string method, params object[] args) =>
-        Mod.GetType("GamePatches." + type)!.GetMethod(method, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)!.Invoke(null, args);
 
     /// <summary>
     /// The mod in this process over a temporary game folder, set up as OnInitializeMelon and the first
     /// scene do (the start itself is run as its own process below, beside its executable).
     /// </summary>
-    public sealed class Session : IDisposable
+    public class Session : ModSession
     {
-        public readonly string Folder = Path.Combine(Path.GetTempPath(), "gamepatches-" + Guid.NewGuid().ToString("N"));
         public readonly Patches Mod = new();
-        private readonly Harmony harmony = new("tests.gamepatches.start");
 
-        public Session()
-        {
-            Directory.CreateDirectory(Path.Combine(Folder, "PCSaveData"));
-            File.WriteAllText(Path.Combine(Folder, "PCSaveData", "pc_graphics.ini"),
-                "version = 6\nfps = 90\nvsync = 0\nfps_counter = 1\ndisplay_width = 1600\ndisplay_height = 900\ndisplay_mode = 0\n");
-            // Only the patches these tests call through: the engine-wide ones (SetActive, Instantiate ...) stay off
-            // in the test process, whose scene the other tests share; the start test applies them all.
-            foreach (var patch in new[] { "DefaultSettings+NewSettings", "DisplayPatches+LoadedScale" })
-                harmony.CreateClassProcessor(typeof(Patches).Assembly.GetType("GamePatches." + patch, true)).Patch();
-            Call("DefaultSettings", "Initialize", Folder);
-            PcSettings.Load(Folder);
-            Call("AchievementPatches", "Load", Folder);
+        // Only the patches these tests call through: the engine-wide ones (SetActive, Instantiate ...) stay off
+        // in the test process, whose scene the other tests share; the start test applies them all.
+        public Session() : this([], []) { }
+
+        /// <summary>With further patches and settings listeners, as a test class that builds on this one names them.</summary>
+        protected Session(string[] patches, string[] listeners)
+            : base(["DefaultSettings+NewSettings", "DisplayPatches+LoadedScale", .. patches], listeners,
+                "version = 6\nfps = 90\nvsync = 0\nfps_counter = 1\ndisplay_width = 1600\ndisplay_height = 900\ndisplay_mode = 0\n") =>
             Mod.OnSceneWasInitialized(0, "GameplayLevel");
-        }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            harmony.UnpatchAll(harmony.Id);
+            base.Dispose();
             (Application.targetFrameRate, QualitySettings.vSyncCount) = (-1, 1);
-            Directory.Delete(Folder, true);
         }
     }
 
@@ -102,7 +90,7 @@ public class GamePatchesStartTests : IClassFixture<GamePatchesStartTests.Session
         Assert.Equal(0, RunStart(1).Exit);
         var lines = File.ReadAllLines(SettingsFile);
         Assert.Contains("version = 6", lines);
-        foreach (var option in PcSettings.Graphics.Concat(PcSettings.Camera).Concat(PcSettings.Accessibility).Concat(PcSettings.Customization).Where(o => o.Key != "resolution"))
+        foreach (var option in All.Where(o => o.Key != "resolution"))
             Assert.Contains($"{option.Key} = {option.Default}", lines);
     }
 
