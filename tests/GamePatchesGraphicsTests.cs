@@ -186,51 +186,16 @@ public class GamePatchesGraphicsTests : GamePatchesTest, IClassFixture<GamePatch
         finally { probe.UnpatchAll(probe.Id); }
     }
 
-    [Fact]
-    public void Graphics_TurningTheOptionsOffRestoresTheOriginalLightRendererMaterialAndQualitySettings()
-    {
-        var (filtering, lod) = (QualitySettings.anisotropicFiltering, QualitySettings.lodBias);
-        try
-        {
-            foreach (var (key, value) in new[] { ("character_shadows", 1), ("stage_shadows", 1), ("texture_filtering", 1), ("detail_distance", 1) })
-                Set(key, value);
-            var asset = new UniversalRenderPipelineAsset { m_MainLightShadowsSupported = false };
-            GraphicsSettings.renderPipelineAsset = asset;
-            var sun = Build("sun").AddComponent<Light>();
-            (sun.type, sun.shadows) = (LightType.Directional, LightShadows.None);
-            var wall = Build("wall").AddComponent<MeshRenderer>();
-            wall.shadowCastingMode = ShadowCastingMode.Off;
-            var material = new Material(Shader.Find("Stage/Lit"));
-            material.SetShaderPassEnabled("ShadowCaster", false);
-            wall.sharedMaterial = material;
-            var screen = Build("settings").AddComponent<UIContainerSettingsQuality>();
-
-            screen.Action_OnQualitySliderUpdated(1f);
-            Thread.Sleep(550);
-            for (var i = 0; i < 200 && wall.shadowCastingMode != ShadowCastingMode.On; i++) Call("GraphicsPatches", "Tick");
-            Assert.Equal((ShadowCastingMode.On, true, 2f), (wall.shadowCastingMode, material.GetShaderPassEnabled("ShadowCaster"), QualitySettings.lodBias));
-
-            foreach (var key in new[] { "character_shadows", "stage_shadows", "texture_filtering", "detail_distance" }) Set(key, 0);
-            screen.Action_OnQualitySliderUpdated(0f);
-            Thread.Sleep(550);
-            Call("GraphicsPatches", "Tick");
-            // The engine's values as the mod found them when the first scene was initialized.
-            object Original(string name) => Mod.GetType("GamePatches.GraphicsPatches")!.GetField(name, BindingFlags.Static | BindingFlags.NonPublic)!.GetValue(null);
-            Assert.Equal((Original("originalFiltering"), Original("originalLod")), ((object)QualitySettings.anisotropicFiltering, (object)QualitySettings.lodBias));
-            Assert.Equal((LightShadows.None, ShadowCastingMode.Off, false, false),
-                (sun.shadows, wall.shadowCastingMode, material.GetShaderPassEnabled("ShadowCaster"), asset.m_MainLightShadowsSupported));
-        }
-        finally { (QualitySettings.anisotropicFiltering, QualitySettings.lodBias) = (filtering, lod); }
-    }
-
-    [Fact]
-    public void Graphics_QualityChangeAppliesToEngineAssetLightsCamerasRenderers_AndActivatedObjects()
+    [Theory]
+    [InlineData(1, 2f)]
+    [InlineData(2, 4f)]
+    public void Graphics_QualityChangeAppliesToEngineAssetLightsCamerasRenderersMaterials_AndActivatedObjects_TurningOffRestoresTheOriginals(int detail, float lodBias)
     {
         var (filtering, lod, background) = (QualitySettings.anisotropicFiltering, QualitySettings.lodBias, Application.runInBackground);
         try
         {
             foreach (var (key, value) in new[] { ("character_shadows", 1), ("stage_shadows", 1), ("shadow_distance", 3), ("shadow_quality", 2),
-                                                  ("texture_filtering", 1), ("detail_distance", 2), ("run_in_background", 1) })
+                                                  ("texture_filtering", 1), ("detail_distance", detail), ("run_in_background", 1) })
                 Set(key, value);
             var asset = new UniversalRenderPipelineAsset { m_MainLightShadowsSupported = false, m_ShadowDistance = 20f };
             GraphicsSettings.renderPipelineAsset = asset;
@@ -240,9 +205,13 @@ public class GamePatchesGraphicsTests : GamePatchesTest, IClassFixture<GamePatch
             view.m_RenderShadows = false;
             var wall = Build("wall").AddComponent<MeshRenderer>();
             wall.shadowCastingMode = ShadowCastingMode.Off;
+            var material = new Material(Shader.Find("Stage/Lit"));
+            material.SetShaderPassEnabled("ShadowCaster", false);
+            wall.sharedMaterial = material;
+            var screen = Build("settings").AddComponent<UIContainerSettingsQuality>();
 
-            Build("settings").AddComponent<UIContainerSettingsQuality>().Action_OnQualitySliderUpdated(1f);
-            Assert.Equal((AnisotropicFiltering.ForceEnable, 4f, true), (QualitySettings.anisotropicFiltering, QualitySettings.lodBias, Application.runInBackground));
+            screen.Action_OnQualitySliderUpdated(1f);
+            Assert.Equal((AnisotropicFiltering.ForceEnable, lodBias, true), (QualitySettings.anisotropicFiltering, QualitySettings.lodBias, Application.runInBackground));
             // The scene pass runs half a second later, then works through the renderers a little each frame.
             Thread.Sleep(550);
             for (var i = 0; i < 200 && wall.shadowCastingMode != ShadowCastingMode.On; i++) Call("GraphicsPatches", "Tick");
@@ -250,7 +219,7 @@ public class GamePatchesGraphicsTests : GamePatchesTest, IClassFixture<GamePatch
                 (asset.m_MainLightShadowsSupported, asset.m_SoftShadowsSupported, asset.m_ShadowDistance, asset.m_ShadowCascadeCount, asset.m_MainLightShadowmapResolution));
             Assert.Equal(LightShadows.Soft, sun.shadows);
             Assert.True(view.m_RenderShadows);
-            Assert.Equal(ShadowCastingMode.On, wall.shadowCastingMode);
+            Assert.Equal((ShadowCastingMode.On, true), (wall.shadowCastingMode, material.GetShaderPassEnabled("ShadowCaster")));
 
             var late = Build("late");
             late.SetActive(false);
@@ -264,6 +233,16 @@ public class GamePatchesGraphicsTests : GamePatchesTest, IClassFixture<GamePatch
                 Call("GraphicsPatches", "Tick");
             Assert.Equal((ShadowCastingMode.On, ShadowCastingMode.On, ShadowCastingMode.Off),
                 (door.shadowCastingMode, clone.GetComponent<MeshRenderer>().shadowCastingMode, prefab.GetComponent<MeshRenderer>().shadowCastingMode));
+
+            foreach (var key in new[] { "character_shadows", "stage_shadows", "texture_filtering", "detail_distance" }) Set(key, 0);
+            screen.Action_OnQualitySliderUpdated(0f);
+            Thread.Sleep(550);
+            Call("GraphicsPatches", "Tick");
+            // The engine's values as the mod found them when the first scene was initialized.
+            object Original(string name) => Mod.GetType("GamePatches.GraphicsPatches")!.GetField(name, BindingFlags.Static | BindingFlags.NonPublic)!.GetValue(null);
+            Assert.Equal((Original("originalFiltering"), Original("originalLod")), ((object)QualitySettings.anisotropicFiltering, (object)QualitySettings.lodBias));
+            Assert.Equal((LightShadows.None, ShadowCastingMode.Off, false, false),
+                (sun.shadows, wall.shadowCastingMode, material.GetShaderPassEnabled("ShadowCaster"), asset.m_MainLightShadowsSupported));
         }
         finally { (QualitySettings.anisotropicFiltering, QualitySettings.lodBias, Application.runInBackground) = (filtering, lod, background); }
     }
