@@ -7,7 +7,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using HarmonyLib;
-using Il2CppInterop.Runtime;
 using Il2CppLorsalio;
 using Il2CppTelmeTia;
 using Il2CppTelmeTia.Progression.Achievements;
@@ -64,7 +63,7 @@ public class GamePatchesGameplayTests : GamePatchesTest, IClassFixture<GamePatch
     [Fact]
     public void RailFreeJump_AJumpWithoutLateralInputSkipsTheJumpTrackerUntilReleased()
     {
-        var tracker = new CharacterTracker(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CharacterTracker>.NativeClassPtr));
+        var tracker = New<CharacterTracker>();
         bool Tracked()
         {
             Vector3 position = default, velocity = default;
@@ -100,7 +99,7 @@ public class GamePatchesGameplayTests : GamePatchesTest, IClassFixture<GamePatch
     [Fact]
     public void RingBoost_RingsCountForBoostStaminaOnlyWithTheSetting()
     {
-        var stamina = new CharacterBoostStamina(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CharacterBoostStamina>.NativeClassPtr));
+        var stamina = New<CharacterBoostStamina>();
         Assert.False(stamina.IsCollectableType(CollectableType.Ring));
         Set("ring_boost", 1);
         Assert.True(stamina.IsCollectableType(CollectableType.Ring));
@@ -110,7 +109,7 @@ public class GamePatchesGameplayTests : GamePatchesTest, IClassFixture<GamePatch
     [Fact]
     public void BoostScreenFx_OffTurnsBoostEffectsIntoDefault()
     {
-        var manager = new FullscreenShaderManager(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FullscreenShaderManager>.NativeClassPtr));
+        var manager = New<FullscreenShaderManager>();
         using var _ = Observe(AccessTools.Method(typeof(FullscreenShaderManager), nameof(FullscreenShaderManager.StartEffectOverride)), nameof(Argument), prefix: true);
         manager.StartEffectOverride(FullscreenShaderParametersType.BoostEnter);
         Set("boost_screen_fx", 0);
@@ -143,7 +142,7 @@ public class GamePatchesGameplayTests : GamePatchesTest, IClassFixture<GamePatch
     [Fact]
     public void LightdashNorth_TheSecondJumpNoLongerLightdashesWithTheSetting()
     {
-        var lightdash = new CharacterAbility_HomingAttackAirLightspeedDash(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CharacterAbility_HomingAttackAirLightspeedDash>.NativeClassPtr));
+        var lightdash = New<CharacterAbility_HomingAttackAirLightspeedDash>();
         var method = AccessTools.Method(typeof(CharacterAbility_HomingAttackAirLightspeedDash), nameof(CharacterAbility_HomingAttackAirLightspeedDash.HomingAttackActivated));
         using var secondJump = Answer(method);
         Assert.True(lightdash.HomingAttackActivated(null));

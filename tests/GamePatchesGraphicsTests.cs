@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
-using System.Runtime.CompilerServices;
 using System.Threading;
 using GamePatches;
 using HarmonyLib;
@@ -125,9 +124,9 @@ public class GamePatchesGraphicsTests : GamePatchesTest, IClassFixture<GamePatch
         var meter = Build("stamina_meter", holder.transform).AddComponent<UIContainerCharacterAbilityStamina>();
         meter.transform.localPosition = new Vector3(0, 2, 0);
         // The game's native code sets the meter up for the player.
-        RuntimeHelpers.RunClassConstructor(typeof(UIContainerCharacterAbilityParameters).TypeHandle);
-        meter.m_parameters = new UIContainerCharacterAbilityParameters(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(
-            Il2CppInterop.Runtime.Il2CppClassPointerStore<UIContainerCharacterAbilityParameters>.NativeClassPtr)) { Character = camera.GetComponentInParent<CinemachineCameraManager>().m_playerCharacter };
+        var parameters = New<UIContainerCharacterAbilityParameters>();
+        parameters.Character = camera.GetComponentInParent<CinemachineCameraManager>().m_playerCharacter;
+        meter.m_parameters = parameters;
         meter.UpdatePositionAndBinders(true, false, 1f, 0f);
 
         EngineLoop.Frame(0.02f);

@@ -9,7 +9,6 @@ using System.Reflection;
 using System.Threading;
 using GamePatches;
 using HarmonyLib;
-using Il2CppInterop.Runtime;
 using Il2CppLorsalio;
 using Il2CppLorsalio.Analytics;
 using Il2CppLorsalio.Enums;
@@ -279,9 +278,6 @@ public class GamePatchesMenuTests : GamePatchesTest, IClassFixture<GamePatchesMe
         }
         finally { Input.mousePosition = mouse; }
     }
-    private static T New<T>() where T : Il2CppSystem.Object =>
-        (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
-
     /// <summary>Runs the calls with the game methods given recorded in Native.Ran when their original body runs.</summary>
     private static List<MethodBase> Recording(Action calls, params MethodBase[] methods)
     {

@@ -9,6 +9,7 @@ using System.Reflection;
 using GamePatches;
 using Patches = GamePatches.Patches;
 using HarmonyLib;
+using Il2CppInterop.Runtime;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
@@ -30,6 +31,10 @@ public abstract class GamePatchesTest : IDisposable
         Mod.GetType("GamePatches." + type)!.GetMethod(method, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)!.Invoke(null, args);
 
     internal static PcOption Option(string key) => All.Single(o => o.Key == key);
+
+    /// <summary>A game object of T in native memory, as the game's native code would make one.</summary>
+    internal static T New<T>() where T : Il2CppSystem.Object =>
+        (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
     /// <summary>An object the test made, destroyed after it.</summary>
     protected T Built<T>(T item) where T : Object
