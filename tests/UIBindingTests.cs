@@ -97,7 +97,7 @@ namespace Tests
 
         static T With<T>(T node, string field, object value)
         {
-            typeof(T).GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(node, value);
+            UIFrameworkTests.Set(node, field, value);
             node.GetType().GetMethod("Refresh").Invoke(node, null);
             return node;
         }
