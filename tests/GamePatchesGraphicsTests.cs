@@ -5,12 +5,9 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using System.Reflection;
-using System.Runtime.CompilerServices;
 using System.Threading;
 using GamePatches;
-using Patches = GamePatches.Patches;
 using HarmonyLib;
 using Il2CppCinemachine;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -21,42 +18,25 @@ using UnityEngine.Rendering.Universal;
 using UnityEngine.SceneManagement;
 using Xunit;
 using Object = UnityEngine.Object;
-using static Tests.GamePatchesStartTests;
 
 namespace Tests;
 
-public class GamePatchesGraphicsTests : IClassFixture<GamePatchesGraphicsTests.Session>, IDisposable
+public class GamePatchesGraphicsTests : GamePatchesTest, IClassFixture<GamePatchesGraphicsTests.Session>
 {
-    private readonly List<Object> built = new();
-    private readonly List<(PcOption Option, int Value)> changed = new();
     private readonly Session session;
 
     /// <summary>
     /// The mod over a temporary game folder, with the patches of the jobs tested here applied as the
     /// start applies them, and the first scene initialized.
     /// </summary>
-    public sealed class Session : IDisposable
+    public sealed class Session : ModSession
     {
-        public readonly string Folder = Path.Combine(Path.GetTempPath(), "gamepatches-graphics-" + Guid.NewGuid().ToString("N"));
-        public readonly Harmony Harmony = new("tests.gamepatches.graphics");
-
-        public Session()
+        public Session() : base(["CameraInterpolation", "PlayerRenderAttachments", "GraphicsPatches", "CutscenePatches", "MotionBlurPatches"], [])
         {
-            Directory.CreateDirectory(Path.Combine(Folder, "PCSaveData"));
-            foreach (var owner in new[] { "CameraInterpolation", "PlayerRenderAttachments", "GraphicsPatches", "CutscenePatches", "MotionBlurPatches" })
-                foreach (var patch in Mod.GetType("GamePatches." + owner, true)!.GetNestedTypes(BindingFlags.NonPublic))
-                    if (patch.GetCustomAttributes<HarmonyPatch>().Any()) Harmony.CreateClassProcessor(patch).Patch();
             // The game's native getter of the player's visual proxy is not here: a prefix stands in for it.
             Harmony.Patch(AccessTools.PropertyGetter(typeof(Actor), nameof(Actor.VisualProxy)),
                 prefix: new HarmonyMethod(typeof(GamePatchesGraphicsTests).GetMethod(nameof(VisualProxyGetter), BindingFlags.Static | BindingFlags.NonPublic)));
-            PcSettings.Load(Folder);
             Call("GraphicsPatches", "Initialize");
-        }
-
-        public void Dispose()
-        {
-            Harmony.UnpatchAll(Harmony.Id);
-            Directory.Delete(Folder, true);
         }
     }
 
@@ -65,11 +45,10 @@ public class GamePatchesGraphicsTests : IClassFixture<GamePatchesGraphicsTests.S
 
     public GamePatchesGraphicsTests(Session session) => this.session = session;
 
-    public void Dispose()
+    public override void Dispose()
     {
         (Application.targetFrameRate, QualitySettings.vSyncCount) = frameRate;
-        foreach (var (option, value) in Enumerable.Reverse(changed)) PcSettings.Set(option, value);
-        foreach (var item in built) if (item) Object.DestroyImmediate(item);
+        base.Dispose();
         GraphicsSettings.renderPipelineAsset = null;
         proxy = null;
     }
@@ -80,21 +59,6 @@ public class GamePatchesGraphicsTests : IClassFixture<GamePatchesGraphicsTests.S
     {
         __result = proxy;
         return false;
-    }
-
-    private void Set(string key, int value)
-    {
-        var option = PcSettings.Graphics.Concat(PcSettings.Accessibility).Concat(PcSettings.Customization).Single(o => o.Key == key);
-        changed.Add((option, option.Value));
-        PcSettings.Set(option, value);
-    }
-
-    private GameObject Build(string name, Transform parent = null)
-    {
-        var item = new GameObject(name);
-        if (parent) item.transform.SetParent(parent, false);
-        else built.Add(item);
-        return item;
     }
 
     /// <summary>The player's camera rig: a camera manager holding the player, its brain and camera, and the player's visual.</summary>
@@ -160,9 +124,9 @@ public class GamePatchesGraphicsTests : IClassFixture<GamePatchesGraphicsTests.S
         var meter = Build("stamina_meter", holder.transform).AddComponent<UIContainerCharacterAbilityStamina>();
         meter.transform.localPosition = new Vector3(0, 2, 0);
         // The game's native code sets the meter up for the player.
-        RuntimeHelpers.RunClassConstructor(typeof(UIContainerCharacterAbilityParameters).TypeHandle);
-        meter.m_parameters = new UIContainerCharacterAbilityParameters(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(
-            Il2CppInterop.Runtime.Il2CppClassPointerStore<UIContainerCharacterAbilityParameters>.NativeClassPtr)) { Character = camera.GetComponentInParent<CinemachineCameraManager>().m_playerCharacter };
+        var parameters = New<UIContainerCharacterAbilityParameters>();
+        parameters.Character = camera.GetComponentInParent<CinemachineCameraManager>().m_playerCharacter;
+        meter.m_parameters = parameters;
         meter.UpdatePositionAndBinders(true, false, 1f, 0f);
 
         EngineLoop.Frame(0.02f);
@@ -221,18 +185,23 @@ public class GamePatchesGraphicsTests : IClassFixture<GamePatchesGraphicsTests.S
         finally { probe.UnpatchAll(probe.Id); }
     }
 
-    [Fact]
-    public void Graphics_TurningTheOptionsOffRestoresTheOriginalLightRendererMaterialAndQualitySettings()
+    [Theory]
+    [InlineData(1, 2f)]
+    [InlineData(2, 4f)]
+    public void Graphics_QualityChangeAppliesToEngineAssetLightsCamerasRenderersMaterials_AndActivatedObjects_TurningOffRestoresTheOriginals(int detail, float lodBias)
     {
-        var (filtering, lod) = (QualitySettings.anisotropicFiltering, QualitySettings.lodBias);
+        var (filtering, lod, background) = (QualitySettings.anisotropicFiltering, QualitySettings.lodBias, Application.runInBackground);
         try
         {
-            foreach (var (key, value) in new[] { ("character_shadows", 1), ("stage_shadows", 1), ("texture_filtering", 1), ("detail_distance", 1) })
+            foreach (var (key, value) in new[] { ("character_shadows", 1), ("stage_shadows", 1), ("shadow_distance", 3), ("shadow_quality", 2),
+                                                  ("texture_filtering", 1), ("detail_distance", detail), ("run_in_background", 1) })
                 Set(key, value);
-            var asset = new UniversalRenderPipelineAsset { m_MainLightShadowsSupported = false };
+            var asset = new UniversalRenderPipelineAsset { m_MainLightShadowsSupported = false, m_ShadowDistance = 20f };
             GraphicsSettings.renderPipelineAsset = asset;
             var sun = Build("sun").AddComponent<Light>();
             (sun.type, sun.shadows) = (LightType.Directional, LightShadows.None);
+            var view = Build("view").AddComponent<UniversalAdditionalCameraData>();
+            view.m_RenderShadows = false;
             var wall = Build("wall").AddComponent<MeshRenderer>();
             wall.shadowCastingMode = ShadowCastingMode.Off;
             var material = new Material(Shader.Find("Stage/Lit"));
@@ -241,9 +210,28 @@ public class GamePatchesGraphicsTests : IClassFixture<GamePatchesGraphicsTests.S
             var screen = Build("settings").AddComponent<UIContainerSettingsQuality>();
 
             screen.Action_OnQualitySliderUpdated(1f);
+            Assert.Equal((AnisotropicFiltering.ForceEnable, lodBias, true), (QualitySettings.anisotropicFiltering, QualitySettings.lodBias, Application.runInBackground));
+            // The scene pass runs half a second later, then works through the renderers a little each frame.
             Thread.Sleep(550);
             for (var i = 0; i < 200 && wall.shadowCastingMode != ShadowCastingMode.On; i++) Call("GraphicsPatches", "Tick");
-            Assert.Equal((ShadowCastingMode.On, true, 2f), (wall.shadowCastingMode, material.GetShaderPassEnabled("ShadowCaster"), QualitySettings.lodBias));
+            Assert.Equal((true, true, 100f, 4, (ShadowResolution)2048),
+                (asset.m_MainLightShadowsSupported, asset.m_SoftShadowsSupported, asset.m_ShadowDistance, asset.m_ShadowCascadeCount, asset.m_MainLightShadowmapResolution));
+            Assert.Equal(LightShadows.Soft, sun.shadows);
+            Assert.True(view.m_RenderShadows);
+            Assert.Equal((ShadowCastingMode.On, true), (wall.shadowCastingMode, material.GetShaderPassEnabled("ShadowCaster")));
+
+            var late = Build("late");
+            late.SetActive(false);
+            var door = late.AddComponent<MeshRenderer>();
+            door.shadowCastingMode = ShadowCastingMode.Off;
+            late.SetActive(true);
+            var prefab = Build("prefab");
+            prefab.AddComponent<MeshRenderer>().shadowCastingMode = ShadowCastingMode.Off;
+            var clone = Built((GameObject)Object.Instantiate((Object)prefab));
+            for (var i = 0; i < 200 && (door.shadowCastingMode != ShadowCastingMode.On || clone.GetComponent<MeshRenderer>().shadowCastingMode != ShadowCastingMode.On); i++)
+                Call("GraphicsPatches", "Tick");
+            Assert.Equal((ShadowCastingMode.On, ShadowCastingMode.On, ShadowCastingMode.Off),
+                (door.shadowCastingMode, clone.GetComponent<MeshRenderer>().shadowCastingMode, prefab.GetComponent<MeshRenderer>().shadowCastingMode));
 
             foreach (var key in new[] { "character_shadows", "stage_shadows", "texture_filtering", "detail_distance" }) Set(key, 0);
             screen.Action_OnQualitySliderUpdated(0f);
@@ -254,52 +242,6 @@ public class GamePatchesGraphicsTests : IClassFixture<GamePatchesGraphicsTests.S
             Assert.Equal((Original("originalFiltering"), Original("originalLod")), ((object)QualitySettings.anisotropicFiltering, (object)QualitySettings.lodBias));
             Assert.Equal((LightShadows.None, ShadowCastingMode.Off, false, false),
                 (sun.shadows, wall.shadowCastingMode, material.GetShaderPassEnabled("ShadowCaster"), asset.m_MainLightShadowsSupported));
-        }
-        finally { (QualitySettings.anisotropicFiltering, QualitySettings.lodBias) = (filtering, lod); }
-    }
-
-    [Fact]
-    public void Graphics_QualityChangeAppliesToEngineAssetLightsCamerasRenderers_AndActivatedObjects()
-    {
-        var (filtering, lod, background) = (QualitySettings.anisotropicFiltering, QualitySettings.lodBias, Application.runInBackground);
-        try
-        {
-            foreach (var (key, value) in new[] { ("character_shadows", 1), ("stage_shadows", 1), ("shadow_distance", 3), ("shadow_quality", 2),
-                                                  ("texture_filtering", 1), ("detail_distance", 2), ("run_in_background", 1) })
-                Set(key, value);
-            var asset = new UniversalRenderPipelineAsset { m_MainLightShadowsSupported = false, m_ShadowDistance = 20f };
-            GraphicsSettings.renderPipelineAsset = asset;
-            var sun = Build("sun").AddComponent<Light>();
-            (sun.type, sun.shadows) = (LightType.Directional, LightShadows.None);
-            var view = Build("view").AddComponent<UniversalAdditionalCameraData>();
-            view.m_RenderShadows = false;
-            var wall = Build("wall").AddComponent<MeshRenderer>();
-            wall.shadowCastingMode = ShadowCastingMode.Off;
-
-            Build("settings").AddComponent<UIContainerSettingsQuality>().Action_OnQualitySliderUpdated(1f);
-            Assert.Equal((AnisotropicFiltering.ForceEnable, 4f, true), (QualitySettings.anisotropicFiltering, QualitySettings.lodBias, Application.runInBackground));
-            // The scene pass runs half a second later, then works through the renderers a little each frame.
-            Thread.Sleep(550);
-            for (var i = 0; i < 200 && wall.shadowCastingMode != ShadowCastingMode.On; i++) Call("GraphicsPatches", "Tick");
-            Assert.Equal((true, true, 100f, 4, (ShadowResolution)2048),
-                (asset.m_MainLightShadowsSupported, asset.m_SoftShadowsSupported, asset.m_ShadowDistance, asset.m_ShadowCascadeCount, asset.m_MainLightShadowmapResolution));
-            Assert.Equal(LightShadows.Soft, sun.shadows);
-            Assert.True(view.m_RenderShadows);
-            Assert.Equal(ShadowCastingMode.On, wall.shadowCastingMode);
-
-            var late = Build("late");
-            late.SetActive(false);
-            var door = late.AddComponent<MeshRenderer>();
-            door.shadowCastingMode = ShadowCastingMode.Off;
-            late.SetActive(true);
-            var prefab = Build("prefab");
-            prefab.AddComponent<MeshRenderer>().shadowCastingMode = ShadowCastingMode.Off;
-            var clone = (GameObject)Object.Instantiate((Object)prefab);
-            built.Add(clone);
-            for (var i = 0; i < 200 && (door.shadowCastingMode != ShadowCastingMode.On || clone.GetComponent<MeshRenderer>().shadowCastingMode != ShadowCastingMode.On); i++)
-                Call("GraphicsPatches", "Tick");
-            Assert.Equal((ShadowCastingMode.On, ShadowCastingMode.On, ShadowCastingMode.Off),
-                (door.shadowCastingMode, clone.GetComponent<MeshRenderer>().shadowCastingMode, prefab.GetComponent<MeshRenderer>().shadowCastingMode));
         }
         finally { (QualitySettings.anisotropicFiltering, QualitySettings.lodBias, Application.runInBackground) = (filtering, lod, background); }
     }
