@@ -38,11 +38,12 @@ namespace Il2CppInterop.Runtime.Runtime
         public const int SlotSize = 64;
         static readonly object Gate = new object();
         static readonly Dictionary<string, NativeClass> ClassesByKey = new Dictionary<string, NativeClass>();
-        static readonly Dictionary<IntPtr, NativeClass> ClassesByHandle = new Dictionary<IntPtr, NativeClass>();
-        static readonly Dictionary<IntPtr, NativeClass> ClassesByTypeHandle = new Dictionary<IntPtr, NativeClass>();
-        static readonly Dictionary<Type, NativeClass> ClassesByManaged = new Dictionary<Type, NativeClass>();
+        // Looked up by handle on every object creation, cast and type query: read without the lock.
+        static readonly ConcurrentDictionary<IntPtr, NativeClass> ClassesByHandle = new ConcurrentDictionary<IntPtr, NativeClass>();
+        static readonly ConcurrentDictionary<IntPtr, NativeClass> ClassesByTypeHandle = new ConcurrentDictionary<IntPtr, NativeClass>();
+        static readonly ConcurrentDictionary<Type, NativeClass> ClassesByManaged = new ConcurrentDictionary<Type, NativeClass>();
         static readonly Dictionary<(IntPtr, string), NativeField> FieldsByKey = new Dictionary<(IntPtr, string), NativeField>();
-        static readonly Dictionary<IntPtr, NativeField> FieldsByHandle = new Dictionary<IntPtr, NativeField>();
+        static readonly ConcurrentDictionary<IntPtr, NativeField> FieldsByHandle = new ConcurrentDictionary<IntPtr, NativeField>();
         static readonly Dictionary<(IntPtr, string), IntPtr> Methods = new Dictionary<(IntPtr, string), IntPtr>();
         static readonly ConcurrentDictionary<IntPtr, object> Reflection = new ConcurrentDictionary<IntPtr, object>();
 
@@ -67,18 +68,18 @@ namespace Il2CppInterop.Runtime.Runtime
         public static NativeClass ClassOf(IntPtr handle)
         {
             if (handle == IntPtr.Zero) return null;
-            lock (Gate) return ClassesByHandle.TryGetValue(handle, out var c) ? c : null;
+            return ClassesByHandle.TryGetValue(handle, out var c) ? c : null;
         }
 
         public static NativeClass ClassOfType(IntPtr typeHandle)
         {
             if (typeHandle == IntPtr.Zero) return null;
-            lock (Gate) return ClassesByTypeHandle.TryGetValue(typeHandle, out var c) ? c : null;
+            return ClassesByTypeHandle.TryGetValue(typeHandle, out var c) ? c : null;
         }
 
         public static NativeClass ClassOfManaged(Type type)
         {
-            lock (Gate) return ClassesByManaged.TryGetValue(type, out var c) ? c : null;
+            return ClassesByManaged.TryGetValue(type, out var c) ? c : null;
         }
 
         public static NativeClass Nested(IntPtr outer, string name)
@@ -141,7 +142,7 @@ namespace Il2CppInterop.Runtime.Runtime
         public static NativeField FieldOf(IntPtr handle)
         {
             if (handle == IntPtr.Zero) return null;
-            lock (Gate) return FieldsByHandle.TryGetValue(handle, out var f) ? f : null;
+            return FieldsByHandle.TryGetValue(handle, out var f) ? f : null;
         }
 
         public static IntPtr Method(IntPtr klass, string key)
