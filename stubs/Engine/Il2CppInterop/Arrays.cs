@@ -24,8 +24,6 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         public int Length => (int)*(long*)((byte*)Pointer + LengthOffset);
 
-        public int Count => Length;
-
         protected IntPtr ElementAddress(int index, int elementSize)
         {
             if (index < 0 || index >= Length) throw new IndexOutOfRangeException();
@@ -73,8 +71,6 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
             get => *(T*)ElementAddress(index, sizeof(T));
             set => *(T*)ElementAddress(index, sizeof(T)) = value;
         }
-
-        public static implicit operator Il2CppStructArray<T>(T[] array) => array == null ? null : new Il2CppStructArray<T>(array);
     }
 
     public unsafe class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : Il2CppObjectBase
@@ -113,7 +109,5 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
             get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)ElementAddress(index, IntPtr.Size));
             set => *(IntPtr*)ElementAddress(index, IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(value);
         }
-
-        public static implicit operator Il2CppStringArray(string[] array) => array == null ? null : new Il2CppStringArray(array);
     }
 }

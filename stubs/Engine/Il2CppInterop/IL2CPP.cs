@@ -72,8 +72,6 @@ namespace Il2CppInterop.Runtime
             return box;
         }
 
-        public static IntPtr il2cpp_value_box(IntPtr klass, void* data) => il2cpp_value_box(klass, (IntPtr)data);
-
         /// <summary>Size of a value type's data: one slot, as il2cpp_value_box copies.</summary>
         public static int il2cpp_class_value_size(IntPtr klass, ref uint align) { align = 8; return NativeRuntime.SlotSize; }
 
@@ -152,9 +150,6 @@ namespace Il2CppInterop.Runtime
 
         public static T PointerToValueGeneric<T>(IntPtr objectPointer, bool isFieldPointer, bool valueTypeWrapperType, int unused = 0)
             => PointerToValueGeneric<T>(objectPointer, isFieldPointer, valueTypeWouldBeBoxed: valueTypeWrapperType);
-
-        public static T PointerToValueGeneric<T>(void* objectPointer, bool isFieldPointer, bool valueTypeWouldBeBoxed)
-            => PointerToValueGeneric<T>((IntPtr)objectPointer, isFieldPointer, valueTypeWouldBeBoxed);
     }
 
     internal static class RuntimeTypes

@@ -28,8 +28,6 @@ namespace Il2CppInterop.Runtime
         public static Il2CppSystem.Type Of<T>() => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr));
 
         public static Il2CppSystem.Type From(Type type) => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(NativeRuntime.ClassPtrOf(type)));
-
-        public static Il2CppSystem.Type From(Type type, bool throwOnFailure) => From(type);
     }
 
     public static class DelegateSupport
@@ -59,8 +57,6 @@ namespace Il2CppInterop.Runtime.Injection
 {
     public static class ClassInjector
     {
-        public static void RegisterTypeInIl2Cpp<T>() where T : class { }
-
         public static IntPtr DerivedConstructorPointer<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
 
         public static void DerivedConstructorBody(Il2CppObjectBase objectBase) { }
