@@ -1,7 +1,6 @@
 // Stand-in for the game's corlib delegate Il2CppSystem.Comparison<T> as Il2CppInterop wraps it: it runs the
 // managed delegate it was converted from (DelegateSupport.ConvertDelegate).
 using System;
-using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem
 {
@@ -9,6 +8,5 @@ namespace Il2CppSystem
     {
         public Comparison(IntPtr pointer) : base(pointer) { }
         public virtual int Invoke(T x, T y) => Run<int>(x, y);
-        public static implicit operator Comparison<T>(System.Comparison<T> d) => DelegateSupport.ConvertDelegate<Comparison<T>>(d);
     }
 }

@@ -62,8 +62,6 @@ namespace Il2CppSystem
 
         NativeClass Class => NativeRuntime.ClassOfType(Handle);
 
-        public string FullName => Class?.FullName;
-
         public override string Name => Class?.Name;
 
         public Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments)
@@ -124,49 +122,42 @@ namespace Il2CppSystem
     {
         public Action(IntPtr pointer) : base(pointer) { }
         public virtual void Invoke() => Run();
-        public static implicit operator Action(System.Action a) => DelegateSupport.ConvertDelegate<Action>(a);
     }
 
     public class Action<T> : MulticastDelegate
     {
         public Action(IntPtr pointer) : base(pointer) { }
         public virtual void Invoke(T obj) => Run(obj);
-        public static implicit operator Action<T>(System.Action<T> a) => DelegateSupport.ConvertDelegate<Action<T>>(a);
     }
 
     public class Action<T1, T2> : MulticastDelegate
     {
         public Action(IntPtr pointer) : base(pointer) { }
         public virtual void Invoke(T1 arg1, T2 arg2) => Run(arg1, arg2);
-        public static implicit operator Action<T1, T2>(System.Action<T1, T2> a) => DelegateSupport.ConvertDelegate<Action<T1, T2>>(a);
     }
 
     public class Action<T1, T2, T3> : MulticastDelegate
     {
         public Action(IntPtr pointer) : base(pointer) { }
         public virtual void Invoke(T1 arg1, T2 arg2, T3 arg3) => Run(arg1, arg2, arg3);
-        public static implicit operator Action<T1, T2, T3>(System.Action<T1, T2, T3> a) => DelegateSupport.ConvertDelegate<Action<T1, T2, T3>>(a);
     }
 
     public class Func<TResult> : MulticastDelegate
     {
         public Func(IntPtr pointer) : base(pointer) { }
         public virtual TResult Invoke() => Run<TResult>();
-        public static implicit operator Func<TResult>(System.Func<TResult> f) => DelegateSupport.ConvertDelegate<Func<TResult>>(f);
     }
 
     public class Func<T, TResult> : MulticastDelegate
     {
         public Func(IntPtr pointer) : base(pointer) { }
         public virtual TResult Invoke(T arg) => Run<TResult>(arg);
-        public static implicit operator Func<T, TResult>(System.Func<T, TResult> f) => DelegateSupport.ConvertDelegate<Func<T, TResult>>(f);
     }
 
     public class Func<T1, T2, TResult> : MulticastDelegate
     {
         public Func(IntPtr pointer) : base(pointer) { }
         public virtual TResult Invoke(T1 arg1, T2 arg2) => Run<TResult>(arg1, arg2);
-        public static implicit operator Func<T1, T2, TResult>(System.Func<T1, T2, TResult> f) => DelegateSupport.ConvertDelegate<Func<T1, T2, TResult>>(f);
     }
 }
 

@@ -12,7 +12,5 @@ namespace Il2CppSystem.Collections
         public virtual Il2CppSystem.Object Current => null;
 
         public virtual bool MoveNext() => false;
-
-        public virtual void Reset() { }
     }
 }

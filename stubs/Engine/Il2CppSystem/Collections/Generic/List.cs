@@ -12,8 +12,6 @@ namespace Il2CppSystem.Collections.Generic
 
         public List() : base() { }
 
-        public List(int capacity) : base() { items.Capacity = capacity; }
-
         public int Count => items.Count;
 
         public T this[int index]
@@ -24,19 +22,9 @@ namespace Il2CppSystem.Collections.Generic
 
         public void Add(T item) => items.Add(item);
 
-        public void Insert(int index, T item) => items.Insert(index, item);
-
         public bool Remove(T item) => items.Remove(item);
 
-        public void RemoveAt(int index) => items.RemoveAt(index);
-
         public void Clear() => items.Clear();
-
-        public bool Contains(T item) => items.Contains(item);
-
-        public int IndexOf(T item) => items.IndexOf(item);
-
-        public T[] ToArray() => items.ToArray();
 
         public void Sort(Il2CppSystem.Comparison<T> comparison) => items.Sort((x, y) => comparison.Invoke(x, y));
 
