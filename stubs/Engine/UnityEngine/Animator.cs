@@ -1,5 +1,5 @@
-// Stand-in for UnityEngine.Animator (UnityEngine.AnimationModule): keeps the parameters code sets
-// (triggers, bools, floats, ints); no state machine runs.
+// Stand-in for UnityEngine.Animator (UnityEngine.AnimationModule): keeps the triggers code sets; no
+// state machine runs.
 using System;
 using System.Collections.Generic;
 

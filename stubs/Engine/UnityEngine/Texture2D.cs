@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Texture2D (UnityEngine.CoreModule): a texture with a size; pixels are not kept.
+// Stand-in for UnityEngine.Texture2D (UnityEngine.CoreModule): a texture with a size; the pixels code sets are kept.
 using System;
 
 namespace UnityEngine
