@@ -120,13 +120,12 @@ internal static class SaveMenu
         var title = Label(AchievementMenu.Rect("name", row, new Vector2(0f, 0f), new Vector2(0.4f, 1f)), name.Length > 0 ? name : Translations.Text("New Game"));
         title.alignment = TextAlignmentOptions.Left;
         if (files.Length > 0)
-            Label(ButtonRect("continue", row, new Vector2(0.42f, 0.1f), new Vector2(0.6f, 0.9f), null), "Continue?")
-                .transform.parent.GetComponent<Button>().onClick.AddListener((Action)(() => { Close(); original?.Invoke(); }));
-        Label(ButtonRect("new_game", row, new Vector2(0.62f, 0.1f), new Vector2(0.8f, 0.9f), null), "New Game")
-            .transform.parent.GetComponent<Button>().onClick.AddListener((Action)(() => Confirm("new_game", row, "Restart slot?", () => { Delete(files); Close(); original?.Invoke(); })));
+            Label(ButtonRect("continue", row, new Vector2(0.42f, 0.1f), new Vector2(0.6f, 0.9f), () => { Close(); original?.Invoke(); }), "Continue?");
+        Label(ButtonRect("new_game", row, new Vector2(0.62f, 0.1f), new Vector2(0.8f, 0.9f),
+            () => Confirm("new_game", row, "Restart slot?", () => { Delete(files); Close(); original?.Invoke(); })), "New Game");
         if (files.Length > 0)
-            Label(ButtonRect("delete", row, new Vector2(0.82f, 0.1f), new Vector2(0.98f, 0.9f), null), "Delete")
-                .transform.parent.GetComponent<Button>().onClick.AddListener((Action)(() => Confirm("delete", row, "Restart slot?", () => { Delete(files); Fill(); })));
+            Label(ButtonRect("delete", row, new Vector2(0.82f, 0.1f), new Vector2(0.98f, 0.9f),
+                () => Confirm("delete", row, "Restart slot?", () => { Delete(files); Fill(); })), "Delete");
     }
 
     /// <summary>
@@ -176,7 +175,7 @@ internal static class SaveMenu
         image.color = new Color(0.17f, 0.12f, 0.28f, 1);
         var button = rect.gameObject.AddComponent<Button>();
         button.targetGraphic = image;
-        if (click != null) button.onClick.AddListener(click);
+        button.onClick.AddListener(click);
         return AchievementMenu.Rect("label", rect, Vector2.zero, Vector2.one);
     }
 
