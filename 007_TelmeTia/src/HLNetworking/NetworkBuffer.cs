@@ -122,13 +122,6 @@ namespace HLNetworking
             BinaryPrimitives.WriteInt32BigEndian(new Span<byte>(m_data, m_offset, 4), value);
         }
 
-        public void prepend(byte[] bytes)
-        {
-            Check(m_offset - bytes.Length, bytes.Length);
-            m_offset -= bytes.Length;
-            Array.Copy(bytes, 0, m_data, m_offset, bytes.Length);
-        }
-
         /// <summary>Reserves length bytes in front of the cursor.</summary>
         public void allocateLength(int length)
         {
