@@ -57,7 +57,6 @@ public class AdvancedBinder : MonoBehaviour
 	{
 		// Each node refreshes itself when it is enabled; refreshing here too would run the nodes
 		// enabled after the binder before they have woken.
-		cachedNodes = GetComponents<BinderNode>().ToArray();
 	}
 
 	protected virtual void OnDisable()
