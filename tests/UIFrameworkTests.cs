@@ -266,5 +266,45 @@ namespace Tests
             Assert.Equal(mid.r, mid.g, 3);
             Assert.InRange(mid.r, 0.4f, 0.5f);
         }
+
+        public class EntryColumns : HLHorizontalRecyclingScrollRect<EntryRow, int> { }
+
+        // A recycling list of 30 x 30 rows in a 100 x 100 viewport; the content hangs from the viewport's top-left.
+        static RectTransform RecyclingList<TList>(bool horizontal, out TList list, out HLScrollRect scrollRect) where TList : Component
+        {
+            var viewport = Rect("Viewport", new Vector2(100, 100), Rect("Scroll", new Vector2(100, 100)));
+            var content = Rect("Content", Vector2.zero, viewport);
+            content.anchorMin = horizontal ? Vector2.zero : Vector2.up; content.anchorMax = horizontal ? Vector2.up : Vector2.one;
+            content.pivot = horizontal ? new Vector2(0, 0.5f) : new Vector2(0.5f, 1);
+            content.anchoredPosition = Vector2.zero;
+            scrollRect = viewport.parent.gameObject.AddComponent<HLScrollRect>();
+            scrollRect.viewport = viewport; scrollRect.content = content; scrollRect.horizontal = horizontal; scrollRect.vertical = !horizontal;
+            var prefab = Rect("Row", new Vector2(30, 30)).gameObject.AddComponent<EntryRow>();
+            Set(prefab, "m_rectTransform", prefab.transform);
+            var go = new GameObject("List");
+            go.SetActive(false);
+            list = go.AddComponent<TList>();
+            Set(list, "m_listEntryPrefab", prefab); Set(list, "m_scrollRect", scrollRect);
+            Set(list, "m_content", content); Set(list, "m_internalPadding", new RectOffset());
+            go.SetActive(true);
+            return content;
+        }
+
+        [Fact]
+        public void HorizontalRecyclingScrollRectShowsTheColumnsInView()
+        {
+            var content = RecyclingList<EntryColumns>(true, out var list, out var scrollRect);
+            list.SetEntries(Enumerable.Range(0, 40).ToList());
+            var rows = content.GetComponentsInChildren<EntryRow>();
+            Assert.Equal(7, rows.Length);
+            foreach (var (x, first) in new[] { (0.5f, 18), (0f, 0), (1f, 36) })
+            {
+                scrollRect.horizontalNormalizedPosition = x;
+                Assert.Superset(Enumerable.Range(first, 4).ToHashSet(), rows.Select(r => r.Entry).ToHashSet());
+                Assert.Equal(7, rows.Select(r => r.Entry).Distinct().Count());
+                // Neighbouring entries are 30 apart.
+                Assert.Single(rows.Select(r => Mathf.Round(r.RectTransform.localPosition.x + 30 * r.Entry)).Distinct());
+            }
+        }
     }
 }

@@ -15,11 +15,11 @@ namespace Lorsalio
 
         protected override float StartPadding => 0;
         protected override float EndPadding => 0;
-        protected override float ContentSize { get => 0; set => _ = value; }
-        protected override float ViewportSize => 0;
-        protected override float ElementSize => 0;
+        protected override float ContentSize { get => m_content.rect.width; set => m_content.sizeDelta = new Vector2(value, m_content.sizeDelta.y); }
+        protected override float ViewportSize => m_scrollRect.viewport.rect.width;
+        protected override float ElementSize => ((RectTransform)m_listEntryPrefab.transform).rect.width;
 
-        protected override float GetNormalizedPositionOnAxis(Vector2 normalizedPosition) => 0;
+        protected override float GetNormalizedPositionOnAxis(Vector2 normalizedPosition) => normalizedPosition.x;
 
         protected override void SetChildPosition(ref T1 child, float position)
         {
