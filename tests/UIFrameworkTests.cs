@@ -306,5 +306,21 @@ namespace Tests
                 Assert.Single(rows.Select(r => Mathf.Round(r.RectTransform.localPosition.x + 30 * r.Entry)).Distinct());
             }
         }
+
+        [Fact]
+        public void ReloadAllDataGivesTheRowsInViewTheirNewDataInPlace()
+        {
+            var content = RecyclingList<EntryList>(false, out var list, out var scrollRect);
+            var data = Enumerable.Range(0, 40).ToList();
+            list.SetEntries(data);
+            scrollRect.verticalNormalizedPosition = 0.5f;
+            for (int i = 0; i < 40; i++) data[i] = 100 + i;
+            list.ReloadAllData();
+
+            var rows = content.GetComponentsInChildren<EntryRow>();
+            Assert.Equal(Enumerable.Range(118, 7), rows.Select(r => r.Entry).OrderBy(e => e));
+            Assert.All(rows, r => Assert.Equal(-30f * (r.Entry - 100), r.RectTransform.anchoredPosition.y, 3));
+            Assert.Equal(0.5f, scrollRect.verticalNormalizedPosition, 3);
+        }
     }
 }

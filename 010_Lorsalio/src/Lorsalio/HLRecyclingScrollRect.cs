@@ -107,9 +107,8 @@ namespace Lorsalio
         {
             Vector2 pos = m_scrollRect.normalizedPosition;
 
-            // Get item with position 0
-            var index = IndexOfFirstEntry(Mathf.Clamp01(StartPadding / (ContentSize - ViewportSize)));
-            MoveFromStartToEnd(m_resizeOffset + m_indexOfFirstObject);
+            // The rows stay where they are; each is given the current data of the entry it shows
+            var index = m_indexOfFirstEntry;
             for (int i = 0; i < m_objectCount; ++i) {
                 // Rows are filled in pool order from that entry, and the entry index wraps around
                 // the data count.
