@@ -322,5 +322,17 @@ namespace Tests
             Assert.All(rows, r => Assert.Equal(-30f * (r.Entry - 100), r.RectTransform.anchoredPosition.y, 3));
             Assert.Equal(0.5f, scrollRect.verticalNormalizedPosition, 3);
         }
+
+        [Fact]
+        public void SetEntriesWithFewerEntriesShowsThemFromTheStart()
+        {
+            var content = RecyclingList<EntryList>(false, out var list, out var scrollRect);
+            list.SetEntries(Enumerable.Range(0, 40).ToList());
+            scrollRect.verticalNormalizedPosition = 1;
+            scrollRect.verticalNormalizedPosition = 0.5f;
+            list.SetEntries(new[] { 7, 8 });
+            var rows = content.GetComponentsInChildren<EntryRow>().Select(r => (r.Entry, r.RectTransform.anchoredPosition.y));
+            Assert.Equal(new[] { (7, 0f), (8, -30f) }, rows.OrderBy(r => r.Entry));
+        }
     }
 }

@@ -195,9 +195,11 @@ namespace Lorsalio
                 m_maxObjectsRequired = Mathf.Min(m_dataCount, Mathf.CeilToInt(ViewportSize / (ElementSize + m_spacing)) + 3);
                 if (m_objects.Count > m_maxObjectsRequired) {
                     RemoveObjects(m_objects.Count - m_maxObjectsRequired);
-                } else {
-                    AddNewObjectsToEnd(m_maxObjectsRequired - m_objectCount);
                 }
+                // Every row is given the new data and its place from the first entry on;
+                // PositionChanged below moves them to the scroll position.
+                m_indexOfFirstEntry = m_resizeOffset = m_objectCount = 0;
+                AddNewObjectsToEnd(m_maxObjectsRequired);
             } else {
                 m_maxObjectsRequired = 0;
                 // With no data, every row is destroyed and the pool target becomes zero.
@@ -390,6 +392,7 @@ namespace Lorsalio
                 Destroy(m_objects[i]);
             }
             m_objects.RemoveRange(m_objects.Count - clampedAmt, clampedAmt);
+            m_objectCount -= clampedAmt;
         }
 
         protected float PositionFromEntryIndex(int entryIndex)
