@@ -334,5 +334,28 @@ namespace Tests
             var rows = content.GetComponentsInChildren<EntryRow>().Select(r => (r.Entry, r.RectTransform.anchoredPosition.y));
             Assert.Equal(new[] { (7, 0f), (8, -30f) }, rows.OrderBy(r => r.Entry));
         }
+
+        public class NumberSelector : HLEnumSelector<int>
+        {
+            void Awake() => m_values = new[] { 10, 20, 30 };
+            protected override void Validate() { }
+            protected override bool Compare(int a, int b) => a == b;
+        }
+
+        [Fact]
+        public void EnumSelectorStartsAtItsStartingValueAndStepsWrapping()
+        {
+            var go = new GameObject("Selector");
+            go.SetActive(false);
+            var selector = go.AddComponent<NumberSelector>();
+            Set(selector, "m_startingValue", 20);
+            go.SetActive(true);
+            selector.Init();
+            var seen = new List<int> { selector.Value };
+            for (int i = 0; i < 3; i++) { selector.Action_Increment(); seen.Add(selector.Value); }
+            selector.Action_Decrement();
+            seen.Add(selector.Value);
+            Assert.Equal(new[] { 20, 30, 10, 20, 10 }, seen);
+        }
     }
 }

@@ -61,9 +61,6 @@ public abstract class HLEnumSelector<T> : MonoBehaviour
 
     public void Action_Increment()
     {
-        // Runs before every step, so when m_startingValue is in m_values the index is reset to it
-        // first, and the step always starts from the starting value.
-        SetStartingValue();
         // Wraps from the last index back to 0; with 3 values the order is 0, 1, 2, 0.
         m_currentIndex = m_currentIndex < (m_valueCount - 1) ? m_currentIndex + 1 : 0;
         m_currentValue = m_values[m_currentIndex];
@@ -73,7 +70,6 @@ public abstract class HLEnumSelector<T> : MonoBehaviour
 
     public void Action_Decrement()
     {
-        SetStartingValue();
         // Wraps from 0 to the last index. With zero values this gives -1, and indexing would
         // throw.
         m_currentIndex = m_currentIndex > 0 ? m_currentIndex - 1 : m_valueCount - 1;
@@ -108,6 +104,7 @@ public abstract class HLEnumSelector<T> : MonoBehaviour
 
     void OnEnable()
     {
+        SetStartingValue();
     }
 
     /// <summary>
