@@ -266,5 +266,50 @@ namespace Tests
             Assert.Equal(mid.r, mid.g, 3);
             Assert.InRange(mid.r, 0.4f, 0.5f);
         }
+
+        [Fact]
+        public void GuiCameraManagerSwitchesItsMenuCameraOffAndOn()
+        {
+            var go = new GameObject("GUI cameras");
+            var camera = go.AddComponent<Camera>();
+            var manager = go.AddComponent<GUICameraManager>();
+            Set(manager, "m_menuCamera", camera);
+
+            manager.ToggleCameras(false);
+            Assert.False(camera.enabled);
+            manager.ToggleCameras(true);
+            Assert.True(camera.enabled);
+        }
+
+        sealed class OverrideHandler : IContentFrameControllerOverrideHandler
+        {
+            public bool Active;
+            public event System.Action<bool> OnApply;
+            public bool IsOverrideActive() => Active;
+            public void Apply(bool on) => OnApply?.Invoke(on);
+        }
+
+        [Fact]
+        public void ContentFrameOverrideGivesItsFlagsWhileItsHandlerIsActiveAndHearsItsApply()
+        {
+            var frameOverride = new ContentFrameControllerOverride();
+            Set(frameOverride, "m_overrideLandscapeSideMargin", true);
+            Set(frameOverride, "m_overridePortraitTopMargin", true);
+            var handler = new OverrideHandler();
+            frameOverride.SetContentFrameControllerOverrideHandler(handler);
+            var state = () => (frameOverride.IsOverrideActive, frameOverride.IsLandscapeSideMarginOverridden, frameOverride.IsLandscapeBottomMarginOverridden,
+                frameOverride.IsPortraitTopMarginOverridden, frameOverride.IsPortraitBottomMarginOverridden);
+            Assert.Equal((false, false, false, false, false), state());
+            handler.Active = true;
+            Assert.Equal((true, true, false, true, false), state());
+
+            var applied = new List<bool>();
+            System.Action<bool> onApply = applied.Add;
+            frameOverride.RegisterToHandler(onApply);
+            handler.Apply(true);
+            frameOverride.UnregisterToHandler(onApply);
+            handler.Apply(false);
+            Assert.Equal(new[] { true }, applied);
+        }
     }
 }

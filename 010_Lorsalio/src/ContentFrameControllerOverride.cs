@@ -30,7 +30,7 @@ public sealed class ContentFrameControllerOverride
 	{
 		get
 		{
-			return false;
+			return m_handler != null && m_handler.IsOverrideActive();
 		}
 	}
 
@@ -38,7 +38,7 @@ public sealed class ContentFrameControllerOverride
 	{
 		get
 		{
-			return false;
+			return IsOverrideActive && m_overrideLandscapeSideMargin;
 		}
 	}
 
@@ -46,7 +46,7 @@ public sealed class ContentFrameControllerOverride
 	{
 		get
 		{
-			return false;
+			return IsOverrideActive && m_overrideLandscapeBottomMargin;
 		}
 	}
 
@@ -54,7 +54,7 @@ public sealed class ContentFrameControllerOverride
 	{
 		get
 		{
-			return false;
+			return IsOverrideActive && m_overridePortraitTopMargin;
 		}
 	}
 
@@ -62,12 +62,13 @@ public sealed class ContentFrameControllerOverride
 	{
 		get
 		{
-			return false;
+			return IsOverrideActive && m_overridePortraitBottomMargin;
 		}
 	}
 
 	public void SetContentFrameControllerOverrideHandler(IContentFrameControllerOverrideHandler handler)
 	{
+		m_handler = handler;
 	}
 
 	/// <summary>
@@ -76,9 +77,11 @@ public sealed class ContentFrameControllerOverride
 	/// </summary>
 	public void RegisterToHandler(Action<bool> onApply)
 	{
+		m_handler.OnApply += onApply;
 	}
 
 	public void UnregisterToHandler(Action<bool> onApply)
 	{
+		m_handler.OnApply -= onApply;
 	}
 }

@@ -14,11 +14,12 @@ public class GUICameraManager : MonoSingleton<GUICameraManager>
 	{
 		get
 		{
-			return null;
+			return m_menuCamera;
 		}
 	}
 
 	public void ToggleCameras(bool on)
 	{
+		m_menuCamera.enabled = on;
 	}
 }
