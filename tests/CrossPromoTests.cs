@@ -281,5 +281,27 @@ namespace Tests
             EngineLoop.Frame(1f / 60f);
             Assert.False(button.gameObject.activeSelf);
         }
+
+        [Fact]
+        public void AdsAreEqualWhenAllFourFieldsAre()
+        {
+            CrossPromoAd Ad(int height) => new CrossPromoAd
+            {
+                Name = "a", StoreURL = "https://store.example/a",
+                IconTexture = new CrossPromoTexture("https://cdn.example/icon.png", new Vector2Int(64, 64)),
+                FullScreenTexture = new CrossPromoTexture("https://cdn.example/main.png", new Vector2Int(640, height)),
+            };
+
+            Assert.True(Ad(360).Equals(Ad(360)) && Ad(360).Equals((object)Ad(360)));
+            Assert.Equal(Ad(360).GetHashCode(), Ad(360).GetHashCode());
+            Assert.False(Ad(360).Equals(Ad(361)) || Ad(360).Equals((object)Ad(361)));
+        }
+
+        [Fact]
+        public void FileSafeSha1IsTheLowerCaseHexOfTheUtf8Bytes()
+        {
+            Assert.Equal("a9993e364706816aba3e25717850c26c9cd0d89d", HashUtils.GetFileSafeSha1("abc"));
+            Assert.Equal("3e5721529bceb180397d308b1fcf4ddcd13552d9", HashUtils.GetFileSafeSha1("Grüße, 世界"));
+        }
     }
 }

@@ -4,8 +4,7 @@ using System.Diagnostics.CodeAnalysis;
 namespace Lorsalio
 {
     /// <summary>
-    /// Plain data describing one promoted game. Equality always reports false and every hash is
-    /// zero, so instances never match each other.
+    /// Plain data describing one promoted game. Two ads are equal when their four fields are.
     /// </summary>
     public struct CrossPromoAd : IEquatable<CrossPromoAd>
     {
@@ -16,17 +15,17 @@ namespace Lorsalio
 
         public override bool Equals(object obj)
         {
-            return false;
+            return obj is CrossPromoAd other && Equals(other);
         }
 
         public bool Equals(CrossPromoAd other)
         {
-            return false;
+            return Name == other.Name && IconTexture.Equals(other.IconTexture) && FullScreenTexture.Equals(other.FullScreenTexture) && StoreURL == other.StoreURL;
         }
 
         public override int GetHashCode()
         {
-            return 0;
+            return HashCode.Combine(Name, IconTexture, FullScreenTexture, StoreURL);
         }
     }
 }

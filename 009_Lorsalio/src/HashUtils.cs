@@ -6,8 +6,8 @@ using System.Security.Cryptography;
 namespace Lorsalio
 {
 	/// <summary>
-	/// Hash helper for building file names; the current method always returns null, so no name
-	/// results.
+	/// Hash helper for building file names: lower-case hex, as the MD5 file names of
+	/// CrossPromoResourceManager.
 	/// </summary>
 	public class HashUtils
 	{
@@ -16,7 +16,7 @@ namespace Lorsalio
 		/// </summary>
 		public static string GetFileSafeSha1(string value)
 		{
-			return null;
+			return System.Convert.ToHexStringLower(SHA1.HashData(System.Text.Encoding.UTF8.GetBytes(value)));
 		}
 	}
 }
