@@ -177,5 +177,19 @@ namespace Tests
             Assert.Throws<KeyNotFoundException>(() => MenuPageIdentifier.NoMenu.GetString());
             Assert.Throws<KeyNotFoundException>(() => ErrorTypes.ACCOUNT_MANAGER_NO_DATABASE.GetString());
         }
+
+        [Fact]
+        public void EncodingInstanceComesBackCleared()
+        {
+            LocalisationDefinitions definitions = LocalisationDefinitions.GetEncodingInstance();
+            definitions.SupportedLanguages = new[] { new SupportedLanguage { Language = 4, LocalisedName = 1 } };
+            definitions.StringTable = new StringTable { Language = 4, Hash = "h" };
+
+            LocalisationDefinitions again = LocalisationDefinitions.GetEncodingInstance();
+
+            Assert.Same(definitions, again);
+            Assert.Null(again.SupportedLanguages);
+            Assert.Null(again.StringTable);
+        }
     }
 }

@@ -56,8 +56,7 @@ namespace ClientDataAPI {
                 s_encodeInstance = new LocalisationDefinitions();
             }
             
-            // Reset does nothing here, so fields set by the previous user are still present on the
-            // returned instance.
+            // Clears the fields the previous user set.
             s_encodeInstance.Reset();
             return s_encodeInstance;
         }
@@ -66,6 +65,8 @@ namespace ClientDataAPI {
         }
         
         public void Reset() {
+            m_supportedLanguages = null;
+            m_stringTable = null;
         }
 
         /// <summary>
