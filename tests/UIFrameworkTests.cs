@@ -266,5 +266,37 @@ namespace Tests
             Assert.Equal(mid.r, mid.g, 3);
             Assert.InRange(mid.r, 0.4f, 0.5f);
         }
+
+        [Theory]
+        [InlineData(5, 2, 0, false, 200, 90)]
+        [InlineData(7, 3, 0, false, 300, 90)]
+        [InlineData(4, 2, 8, false, 226, 81)]
+        [InlineData(3, 2, 8, true, 16, 16)]
+        public void ScalingTableLaysCellsOutOnceEachWithPaddingAndSpacing(int count, int columns, int pad, bool removeAll, float width, float height)
+        {
+            var table = Rect("Table", new Vector2(400, 400)).gameObject.AddComponent<UnityEngine.UI.Extensions.ScalingTableLayoutGroup>();
+            table.MaximumColumns = columns; table.MaximumExpectedRows = 10;
+            table.padding = new RectOffset(pad, pad, pad, pad);
+            if (pad > 0) { table.ColumnSpacing = 10; table.RowSpacing = 5; } // padded tables are spaced too
+            var cells = Enumerable.Range(0, count).Select(i => Rect("Cell" + i, Vector2.zero, table.transform)).ToList();
+            foreach (var cell in cells) { var e = cell.gameObject.AddComponent<LayoutElement>(); e.minWidth = 100; e.minHeight = 30; }
+            if (removeAll) { Layout(table); cells.ForEach(c => Object.Destroy(c.gameObject)); cells.Clear(); }
+            Layout(table);
+
+            Assert.Equal((width, height), (table.preferredWidth, table.preferredHeight));
+            var places = cells.Select(c => (left: c.anchoredPosition.x - 50, top: -c.anchoredPosition.y - 15)).ToList();
+            Assert.Equal(cells.Count, places.Distinct().Count());
+            var lefts = places.Select(p => p.left).Distinct().OrderBy(x => x).ToList();
+            var tops = places.Select(p => p.top).Distinct().OrderBy(y => y).ToList();
+            Assert.Equal(lefts.Select((_, i) => pad + i * (pad > 0 ? 110f : 100f)), lefts);
+            Assert.Equal(tops.Select((_, i) => pad + i * (pad > 0 ? 35f : 30f)), tops);
+            if (cells.Count > 0) Assert.Equal((width - pad, height - pad), (lefts.Last() + 100, tops.Last() + 30));
+        }
+
+        static void Layout(LayoutGroup group)
+        {
+            group.CalculateLayoutInputHorizontal(); group.CalculateLayoutInputVertical();
+            group.SetLayoutHorizontal(); group.SetLayoutVertical();
+        }
     }
 }

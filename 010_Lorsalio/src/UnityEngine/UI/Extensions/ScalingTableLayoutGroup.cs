@@ -53,19 +53,19 @@ namespace UnityEngine.UI.Extensions {
             if ( rectChildren.Count == 0 ) {
                 m_preferredRowHeights = null;
                 m_preferredColumnWidths = null;
+                SetLayoutInputForAxis(padding.horizontal, padding.horizontal, 0, 0);
 
                 return;
             }
 
-            // Rows is children divided by columns, truncated and clamped to
-            // 1..m_maximumExpectedRows; e.g. 7 children, 3 columns gives 2 rows, so extra children
-            // share the top row via the clamp.
-            int rows = Mathf.Clamp(m_RowAddMode == RowAddMode.Overflow && rectChildren.Count / m_maximumColumns > m_maximumExpectedRows ? m_maximumExpectedRows : rectChildren.Count / m_maximumColumns, 1, m_maximumExpectedRows);
+            // Rows is children divided by columns, rounded up (a partial last row is a row) and
+            // clamped to 1..m_maximumExpectedRows; e.g. 7 children, 3 columns gives 3 rows.
+            int rows = Mathf.Clamp(m_RowAddMode == RowAddMode.Overflow && ( rectChildren.Count + m_maximumColumns - 1 ) / m_maximumColumns > m_maximumExpectedRows ? m_maximumExpectedRows : ( rectChildren.Count + m_maximumColumns - 1 ) / m_maximumColumns, 1, m_maximumExpectedRows);
             int currentColumns = rectChildren.Count < m_maximumColumns ? rectChildren.Count : m_maximumColumns;
 
             m_preferredRowHeights = new float[rows];
-            // Per column: slot 0 is minimum including padding and cumulative spacing, slot 1
-            // minimum plus one spacing used for positioning, slot 2 preferred including padding.
+            // Per column: slot 0 is minimum plus one spacing, slot 1 the same used for positioning,
+            // slot 2 preferred plus one spacing.
             m_preferredColumnWidths = new float[currentColumns, 3];
 
             //loop over each child we have, add compute the prefered size of each row and column
@@ -79,7 +79,7 @@ namespace UnityEngine.UI.Extensions {
                 int row = Mathf.Clamp(m_preferredRowHeights.Length - 1 - i / m_maximumColumns, 0, m_preferredRowHeights.Length - 1); //Fill Rows From Bottom To Top
                 int column = i % m_maximumColumns;
 
-                float cellValue = minWidth + padding.left + padding.right + m_columnSpacing * ( column + 1 );
+                float cellValue = minWidth + m_columnSpacing;
 
                 // The i == 0 check overwrites whatever the array held for the first child.
                 if ( cellValue > m_preferredColumnWidths[column, 0] || i == 0 ) {
@@ -92,9 +92,9 @@ namespace UnityEngine.UI.Extensions {
                     m_preferredColumnWidths[column, 1] = cellValue;
                 }
 
-                cellValue = preferredWidth + padding.left + padding.right + m_columnSpacing * ( column + 1 );
+                cellValue = preferredWidth + m_columnSpacing;
                 if ( cellValue > m_preferredColumnWidths[column, 2] || i == 0 ) {
-                    m_preferredColumnWidths[column, 2] = preferredWidth + padding.left + padding.right + m_columnSpacing * ( column + 1 );
+                    m_preferredColumnWidths[column, 2] = preferredWidth + m_columnSpacing;
                 }
             }
 
@@ -104,9 +104,8 @@ namespace UnityEngine.UI.Extensions {
                 totalPreferred += m_preferredColumnWidths[i, 2];
             }
 
-            // Horizontal min and preferred totals sum per-column values that each already include
-            // both paddings.
-            SetLayoutInputForAxis(totalMin, totalPreferred, 0, 0);
+            // The totals add the padding once and drop the spacing after the last column.
+            SetLayoutInputForAxis(totalMin + padding.horizontal - m_columnSpacing, totalPreferred + padding.horizontal - m_columnSpacing, 0, 0);
         }
         public override void CalculateLayoutInputVertical() {
             float totalMin = 0;
@@ -129,6 +128,7 @@ namespace UnityEngine.UI.Extensions {
             if ( rectChildren.Count == 0 ) {
                 m_preferredRowHeights = null;
                 m_preferredColumnWidths = null;
+                SetLayoutInputForAxis(padding.vertical, padding.vertical, 0, 1);
 
                 return;
             }
@@ -143,10 +143,9 @@ namespace UnityEngine.UI.Extensions {
                 int row = Mathf.Clamp(m_preferredRowHeights.Length - 1 - i / m_maximumColumns, 0, m_preferredRowHeights.Length - 1); //Fill Rows From Bottom To Top
                 int column = i % m_maximumColumns;
 
-                float cellValue = minHeight + padding.top + padding.bottom + m_rowSpacing;
+                float cellValue = minHeight + m_rowSpacing;
 
-                // Row height keeps the tallest minimum height plus vertical padding and one row
-                // spacing.
+                // Row height keeps the tallest minimum height plus one row spacing.
                 if ( cellValue > m_preferredRowHeights[row] || i == 0 ) {
                     m_preferredRowHeights[row] = cellValue;
                 }
@@ -164,7 +163,7 @@ namespace UnityEngine.UI.Extensions {
                 totalPreferred += m_preferredRowHeights[i];
             }
 
-            SetLayoutInputForAxis(totalMin, totalPreferred, 0, 1);
+            SetLayoutInputForAxis(totalMin + padding.vertical - m_rowSpacing, totalPreferred + padding.vertical - m_rowSpacing, 0, 1);
         }
 
         public override void SetLayoutHorizontal() {
