@@ -298,5 +298,35 @@ namespace Tests
             group.CalculateLayoutInputHorizontal(); group.CalculateLayoutInputVertical();
             group.SetLayoutHorizontal(); group.SetLayoutVertical();
         }
+
+        [Fact]
+        public void ScrollRefreshWidgetRefreshesOnAFullPullAndCancelsOnASmallOne()
+        {
+            // A 100-high view on 1100 of content hung from its top: the scroll range is 1000.
+            var viewport = Rect("Viewport", new Vector2(200, 100), Rect("Scroll", new Vector2(200, 100)));
+            var content = Rect("Content", new Vector2(0, 1100), viewport);
+            content.anchorMin = new Vector2(0, 1); content.anchorMax = Vector2.one; content.pivot = new Vector2(0.5f, 1);
+            content.anchoredPosition = Vector2.zero;
+            var scrollRect = viewport.parent.gameObject.AddComponent<HLScrollRect>();
+            scrollRect.viewport = viewport; scrollRect.content = content;
+            var go = new GameObject("Refresh");
+            go.SetActive(false);
+            var widget = go.AddComponent<HLScrollRefreshWidget>();
+            Set(widget, "m_scrollRect", scrollRect); Set(widget, "m_animation", go.AddComponent<Animation>());
+            int activated = 0, cancelled = 0;
+            widget.OnActivate = new HLScrollRefreshWidget.ActivateEvent();
+            widget.OnActivate.AddListener(done => activated++);
+            widget.OnCancel = new UnityEngine.Events.UnityEvent();
+            widget.OnCancel.AddListener(() => cancelled++);
+            go.SetActive(true);
+
+            foreach (var pull in new[] { 10f, 100f })
+            {
+                content.anchoredPosition = Vector2.zero;
+                var drag = new UnityEngine.EventSystems.PointerEventData(null) { delta = new Vector2(0, -pull) };
+                scrollRect.OnBeginDrag(drag); scrollRect.OnDrag(drag); scrollRect.OnEndDrag(drag);
+            }
+            Assert.Equal((1, 1, true), (cancelled, activated, widget.Refreshing));
+        }
     }
 }

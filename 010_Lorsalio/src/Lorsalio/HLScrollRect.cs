@@ -6,8 +6,8 @@ using UnityEngine.UI;
 namespace Lorsalio
 {
     /// <summary>
-    /// A ScrollRect that keeps the state of the current drag for its subclasses and reports the
-    /// end of a drag.
+    /// A ScrollRect that keeps the state of the current drag for its subclasses and reports each
+    /// drag and the end of a drag.
     /// </summary>
     public class HLScrollRect : ScrollRect
     {
@@ -33,6 +33,13 @@ namespace Lorsalio
             m_scroll_started = true;
             m_PointerStartLocalCursor = viewRect.InverseTransformPoint(eventData.position);
             m_ContentStartPosition = content.anchoredPosition;
+        }
+
+        /// <summary>Reports the content's pull past its top as a fraction of the scroll range.</summary>
+        public override void OnDrag(PointerEventData eventData)
+        {
+            base.OnDrag(eventData);
+            onDragUpdate.Invoke(verticalNormalizedPosition - 1);
         }
 
         public override void OnEndDrag(PointerEventData eventData)
