@@ -328,5 +328,21 @@ namespace Tests
             }
             Assert.Equal((1, 1, true), (cancelled, activated, widget.Refreshing));
         }
+
+        [Fact]
+        public void CarouselCapsAreTheFirstAndLastChildren()
+        {
+            var viewport = Rect("Viewport", new Vector2(800, 100), Rect("Carousel", new Vector2(800, 100)));
+            var content = Rect("Content", new Vector2(300, 100), viewport);
+            for (int i = 0; i < 3; i++) Rect("item" + i, new Vector2(100, 100), content);
+            var carousel = viewport.parent.gameObject.AddComponent<HLCarousel>();
+            carousel.viewport = viewport; carousel.content = content;
+            var expected = new[] { "ScrollRectStart", "item0", "item1", "item2", "ScrollRectEnd" };
+
+            carousel.CreateCaps(null, null);
+            Assert.Equal(expected, Enumerable.Range(0, content.childCount).Select(i => content.GetChild(i).name));
+            carousel.RecreateCaps(null, null);
+            Assert.Equal(expected, Enumerable.Range(0, content.childCount).Select(i => content.GetChild(i).name));
+        }
     }
 }

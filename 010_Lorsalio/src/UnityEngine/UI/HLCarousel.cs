@@ -171,7 +171,7 @@ namespace UnityEngine.UI
 
             // With zero or one existing child the end cap already sits last after SetParent.
             if ( totalChildren > 1 ) {
-                m_endCap.SetSiblingIndex(totalChildren);
+                m_endCap.SetSiblingIndex(totalChildren + 1);
             }
 
             Canvas.ForceUpdateCanvases();
