@@ -402,5 +402,83 @@ namespace Tests
             handler.Apply(false);
             Assert.Equal(new[] { true }, applied);
         }
+
+        [Theory]
+        [InlineData(5, 2, 0, false, 200, 90)]
+        [InlineData(7, 3, 0, false, 300, 90)]
+        [InlineData(4, 2, 8, false, 226, 81)]
+        [InlineData(3, 2, 8, true, 16, 16)]
+        public void ScalingTableLaysCellsOutOnceEachWithPaddingAndSpacing(int count, int columns, int pad, bool removeAll, float width, float height)
+        {
+            var table = Rect("Table", new Vector2(400, 400)).gameObject.AddComponent<UnityEngine.UI.Extensions.ScalingTableLayoutGroup>();
+            table.MaximumColumns = columns; table.MaximumExpectedRows = 10;
+            table.padding = new RectOffset(pad, pad, pad, pad);
+            if (pad > 0) { table.ColumnSpacing = 10; table.RowSpacing = 5; } // padded tables are spaced too
+            var cells = Enumerable.Range(0, count).Select(i => Rect("Cell" + i, Vector2.zero, table.transform)).ToList();
+            foreach (var cell in cells) { var e = cell.gameObject.AddComponent<LayoutElement>(); e.minWidth = 100; e.minHeight = 30; }
+            if (removeAll) { Layout(table); cells.ForEach(c => Object.Destroy(c.gameObject)); cells.Clear(); }
+            Layout(table);
+
+            Assert.Equal((width, height), (table.preferredWidth, table.preferredHeight));
+            var places = cells.Select(c => (left: c.anchoredPosition.x - 50, top: -c.anchoredPosition.y - 15)).ToList();
+            Assert.Equal(cells.Count, places.Distinct().Count());
+            var lefts = places.Select(p => p.left).Distinct().OrderBy(x => x).ToList();
+            var tops = places.Select(p => p.top).Distinct().OrderBy(y => y).ToList();
+            Assert.Equal(lefts.Select((_, i) => pad + i * (pad > 0 ? 110f : 100f)), lefts);
+            Assert.Equal(tops.Select((_, i) => pad + i * (pad > 0 ? 35f : 30f)), tops);
+            if (cells.Count > 0) Assert.Equal((width - pad, height - pad), (lefts.Last() + 100, tops.Last() + 30));
+        }
+
+        static void Layout(LayoutGroup group)
+        {
+            group.CalculateLayoutInputHorizontal(); group.CalculateLayoutInputVertical();
+            group.SetLayoutHorizontal(); group.SetLayoutVertical();
+        }
+
+        [Fact]
+        public void ScrollRefreshWidgetRefreshesOnAFullPullAndCancelsOnASmallOne()
+        {
+            // A 100-high view on 1100 of content hung from its top: the scroll range is 1000.
+            var viewport = Rect("Viewport", new Vector2(200, 100), Rect("Scroll", new Vector2(200, 100)));
+            var content = Rect("Content", new Vector2(0, 1100), viewport);
+            content.anchorMin = new Vector2(0, 1); content.anchorMax = Vector2.one; content.pivot = new Vector2(0.5f, 1);
+            content.anchoredPosition = Vector2.zero;
+            var scrollRect = viewport.parent.gameObject.AddComponent<HLScrollRect>();
+            scrollRect.viewport = viewport; scrollRect.content = content;
+            var go = new GameObject("Refresh");
+            go.SetActive(false);
+            var widget = go.AddComponent<HLScrollRefreshWidget>();
+            Set(widget, "m_scrollRect", scrollRect); Set(widget, "m_animation", go.AddComponent<Animation>());
+            int activated = 0, cancelled = 0;
+            widget.OnActivate = new HLScrollRefreshWidget.ActivateEvent();
+            widget.OnActivate.AddListener(done => activated++);
+            widget.OnCancel = new UnityEngine.Events.UnityEvent();
+            widget.OnCancel.AddListener(() => cancelled++);
+            go.SetActive(true);
+
+            foreach (var pull in new[] { 10f, 100f })
+            {
+                content.anchoredPosition = Vector2.zero;
+                var drag = new UnityEngine.EventSystems.PointerEventData(null) { delta = new Vector2(0, -pull) };
+                scrollRect.OnBeginDrag(drag); scrollRect.OnDrag(drag); scrollRect.OnEndDrag(drag);
+            }
+            Assert.Equal((1, 1, true), (cancelled, activated, widget.Refreshing));
+        }
+
+        [Fact]
+        public void CarouselCapsAreTheFirstAndLastChildren()
+        {
+            var viewport = Rect("Viewport", new Vector2(800, 100), Rect("Carousel", new Vector2(800, 100)));
+            var content = Rect("Content", new Vector2(300, 100), viewport);
+            for (int i = 0; i < 3; i++) Rect("item" + i, new Vector2(100, 100), content);
+            var carousel = viewport.parent.gameObject.AddComponent<HLCarousel>();
+            carousel.viewport = viewport; carousel.content = content;
+            var expected = new[] { "ScrollRectStart", "item0", "item1", "item2", "ScrollRectEnd" };
+
+            carousel.CreateCaps(null, null);
+            Assert.Equal(expected, Enumerable.Range(0, content.childCount).Select(i => content.GetChild(i).name));
+            carousel.RecreateCaps(null, null);
+            Assert.Equal(expected, Enumerable.Range(0, content.childCount).Select(i => content.GetChild(i).name));
+        }
     }
 }
