@@ -266,5 +266,20 @@ namespace Tests
             Assert.Equal(mid.r, mid.g, 3);
             Assert.InRange(mid.r, 0.4f, 0.5f);
         }
+
+        [Theory]
+        [InlineData(0f)]
+        [InlineData(0.5f)]
+        public void RaycastMaskAcceptsOnlyTheSpritesOpaquePixels(float pivot)
+        {
+            var texture = new Texture2D(4, 4);
+            for (int x = 0; x < 4; x++) for (int y = 0; y < 4; y++) texture.SetPixel(x, y, new Color(1, 1, 1, x < 2 ? 1 : 0));
+            var image = Rect("Mask", new Vector2(4, 4)).gameObject.AddComponent<Image>();
+            image.sprite = Sprite.Create(texture, new Rect(0, 0, 4, 4), new Vector2(pivot, pivot));
+            var mask = image.gameObject.AddComponent<RaycastMask>();
+            Set(mask, "m_image", image);
+            Assert.True(mask.IsRaycastLocationValid(new Vector2(-1, 0), null));
+            Assert.False(mask.IsRaycastLocationValid(new Vector2(1, 0), null));
+        }
     }
 }

@@ -41,19 +41,14 @@ namespace Lorsalio
             if (textureMask)
             {
                 var position         = m_image.transform.InverseTransformPoint(screenPoint);
-                // Finds the rect's bottom-left corner in world space, then shifts it by the sprite
-                // pivot scaled from sprite pixels to rect size.
+                // Finds the rect's bottom-left corner in world space.
                 var position_pivot_X = m_image.transform.position.x - m_image.rectTransform.rect.width  / 2;
                 var position_pivot_Y = m_image.transform.position.y - m_image.rectTransform.rect.height / 2;
-                var offsetX = position_pivot_X +
-                    m_image.rectTransform.rect.width * m_image.sprite.pivot.x / m_image.sprite.rect.width;
-                var offsetY = position_pivot_Y +
-                    m_image.rectTransform.rect.height * m_image.sprite.pivot.y / m_image.sprite.rect.height;
 
                 // Gets the position within the local are of the mask.
-                // Moves 0,0 to be the center of the mask instead of the corner
-                var localPositionX = screenPoint.x - offsetX;
-                var localPositionY = screenPoint.y - offsetY;
+                // Moves 0,0 to the corner, where GetPixel reads 0,0.
+                var localPositionX = screenPoint.x - position_pivot_X;
+                var localPositionY = screenPoint.y - position_pivot_Y;
 
                 // Get position within local sprite space by normalizing local area
                 // Moves 0-1 to be 0-desired pixels
