@@ -308,5 +308,18 @@ namespace Tests
             error.Refresh();
             Assert.Equal("[]", error.Output.Value);
         }
+
+        [Fact]
+        public void DebugLogNodeLogsTheBoundValue()
+        {
+            var log = new List<string>();
+            Application.LogCallback onLog = (message, stack, type) => log.Add(message);
+            Application.logMessageReceived += onLog;
+            var input = In("hello");
+            Node<DebugLogNode>(n => n.First = input);
+            ((UIBindingSource)input.Target).Value.Value = "bye";
+            Application.logMessageReceived -= onLog;
+            Assert.Equal(new[] { "hello", "bye" }, log);
+        }
     }
 }

@@ -13,8 +13,7 @@ namespace Lorsalio.UI.Binding.Nodes
 
 		public override void Refresh()
 		{
-			// Logs the reference object itself, not the value it holds.
-			Debug.Log(First);
+			Debug.Log(First.Value);
 		}
 
 		protected override void SetUpBindReferenceFields()
