@@ -159,25 +159,40 @@ namespace Tests
 
         public class EntryList : HLVerticalRecyclingScrollRect<EntryRow, int> { }
 
+        public class EntryColumns : HLHorizontalRecyclingScrollRect<EntryRow, int> { }
+
+        // A scroll rect with a 100 x 100 viewport; the content hangs from the viewport's top (its left, when horizontal).
+        static HLScrollRect ScrollRect(bool horizontal)
+        {
+            var viewport = Rect("Viewport", new Vector2(100, 100), Rect("Scroll", new Vector2(100, 100)));
+            var content = Rect("Content", Vector2.zero, viewport);
+            content.anchorMin = horizontal ? Vector2.zero : Vector2.up; content.anchorMax = horizontal ? Vector2.up : Vector2.one;
+            content.pivot = horizontal ? new Vector2(0, 0.5f) : new Vector2(0.5f, 1);
+            content.anchoredPosition = Vector2.zero;
+            var scrollRect = viewport.parent.gameObject.AddComponent<HLScrollRect>();
+            scrollRect.viewport = viewport; scrollRect.content = content; scrollRect.horizontal = horizontal; scrollRect.vertical = !horizontal;
+            return scrollRect;
+        }
+
+        // A recycling list of 30 x 30 rows on such a scroll rect; gives its content.
+        static RectTransform RecyclingList<TList>(bool horizontal, out TList list, out HLScrollRect scrollRect) where TList : Component
+        {
+            scrollRect = ScrollRect(horizontal);
+            var prefab = Rect("Row", new Vector2(30, 30)).gameObject.AddComponent<EntryRow>();
+            Set(prefab, "m_rectTransform", prefab.transform);
+            var go = new GameObject("List");
+            go.SetActive(false);
+            list = go.AddComponent<TList>();
+            Set(list, "m_listEntryPrefab", prefab); Set(list, "m_scrollRect", scrollRect);
+            Set(list, "m_content", scrollRect.content); Set(list, "m_internalPadding", new RectOffset());
+            go.SetActive(true);
+            return scrollRect.content;
+        }
+
         [Fact]
         public void RecyclingScrollRectShowsTheEntriesInViewOnFewReusedRows()
         {
-            // A scroll rect with a 100-high viewport; the content hangs from the viewport's top.
-            var viewport = Rect("Viewport", new Vector2(200, 100), Rect("Scroll", new Vector2(200, 100)));
-            var content = Rect("Content", Vector2.zero, viewport);
-            content.anchorMin = new Vector2(0, 1); content.anchorMax = Vector2.one; content.pivot = new Vector2(0.5f, 1);
-            content.anchoredPosition = Vector2.zero;
-            var scrollRect = viewport.parent.gameObject.AddComponent<HLScrollRect>();
-            scrollRect.viewport = viewport; scrollRect.content = content; scrollRect.horizontal = false;
-            var prefab = Rect("Row", new Vector2(200, 30)).gameObject.AddComponent<EntryRow>();
-            Set(prefab, "m_rectTransform", prefab.transform);
-
-            var go = new GameObject("List");
-            go.SetActive(false);
-            var list = go.AddComponent<EntryList>();
-            Set(list, "m_listEntryPrefab", prefab); Set(list, "m_scrollRect", scrollRect);
-            Set(list, "m_content", content); Set(list, "m_internalPadding", new RectOffset());
-            go.SetActive(true);
+            var content = RecyclingList<EntryList>(false, out var list, out var scrollRect);
             list.SetEntries(Enumerable.Range(0, 40).ToList());
 
             // 4 rows fit the viewport, plus 3 spare; SetEntries leaves the scroll at 0 (the bottom).
@@ -196,8 +211,8 @@ namespace Tests
             }
 
             // Disabling destroys the rows; enabling again builds the pool anew.
-            go.SetActive(false);
-            go.SetActive(true);
+            list.gameObject.SetActive(false);
+            list.gameObject.SetActive(true);
             Assert.Equal(7, content.GetComponentsInChildren<EntryRow>().Length);
         }
 
@@ -265,29 +280,6 @@ namespace Tests
             var mid = LABColor.Lerp(Color.black, Color.white, 0.5f);
             Assert.Equal(mid.r, mid.g, 3);
             Assert.InRange(mid.r, 0.4f, 0.5f);
-        }
-
-        public class EntryColumns : HLHorizontalRecyclingScrollRect<EntryRow, int> { }
-
-        // A recycling list of 30 x 30 rows in a 100 x 100 viewport; the content hangs from the viewport's top-left.
-        static RectTransform RecyclingList<TList>(bool horizontal, out TList list, out HLScrollRect scrollRect) where TList : Component
-        {
-            var viewport = Rect("Viewport", new Vector2(100, 100), Rect("Scroll", new Vector2(100, 100)));
-            var content = Rect("Content", Vector2.zero, viewport);
-            content.anchorMin = horizontal ? Vector2.zero : Vector2.up; content.anchorMax = horizontal ? Vector2.up : Vector2.one;
-            content.pivot = horizontal ? new Vector2(0, 0.5f) : new Vector2(0.5f, 1);
-            content.anchoredPosition = Vector2.zero;
-            scrollRect = viewport.parent.gameObject.AddComponent<HLScrollRect>();
-            scrollRect.viewport = viewport; scrollRect.content = content; scrollRect.horizontal = horizontal; scrollRect.vertical = !horizontal;
-            var prefab = Rect("Row", new Vector2(30, 30)).gameObject.AddComponent<EntryRow>();
-            Set(prefab, "m_rectTransform", prefab.transform);
-            var go = new GameObject("List");
-            go.SetActive(false);
-            list = go.AddComponent<TList>();
-            Set(list, "m_listEntryPrefab", prefab); Set(list, "m_scrollRect", scrollRect);
-            Set(list, "m_content", content); Set(list, "m_internalPadding", new RectOffset());
-            go.SetActive(true);
-            return content;
         }
 
         [Fact]
@@ -439,12 +431,9 @@ namespace Tests
         public void ScrollRefreshWidgetRefreshesOnAFullPullAndCancelsOnASmallOne()
         {
             // A 100-high view on 1100 of content hung from its top: the scroll range is 1000.
-            var viewport = Rect("Viewport", new Vector2(200, 100), Rect("Scroll", new Vector2(200, 100)));
-            var content = Rect("Content", new Vector2(0, 1100), viewport);
-            content.anchorMin = new Vector2(0, 1); content.anchorMax = Vector2.one; content.pivot = new Vector2(0.5f, 1);
-            content.anchoredPosition = Vector2.zero;
-            var scrollRect = viewport.parent.gameObject.AddComponent<HLScrollRect>();
-            scrollRect.viewport = viewport; scrollRect.content = content;
+            var scrollRect = ScrollRect(false);
+            var content = scrollRect.content;
+            content.sizeDelta = new Vector2(0, 1100);
             var go = new GameObject("Refresh");
             go.SetActive(false);
             var widget = go.AddComponent<HLScrollRefreshWidget>();
