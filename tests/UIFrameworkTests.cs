@@ -174,11 +174,11 @@ namespace Tests
             return scrollRect;
         }
 
-        // A recycling list of 30 x 30 rows on such a scroll rect; gives its content.
-        static RectTransform RecyclingList<TList>(bool horizontal, out TList list, out HLScrollRect scrollRect) where TList : Component
+        // A recycling list of rows 30 high (and 30 wide unless told) on such a scroll rect; gives its content.
+        static RectTransform RecyclingList<TList>(bool horizontal, out TList list, out HLScrollRect scrollRect, float rowWidth = 30) where TList : Component
         {
             scrollRect = ScrollRect(horizontal);
-            var prefab = Rect("Row", new Vector2(30, 30)).gameObject.AddComponent<EntryRow>();
+            var prefab = Rect("Row", new Vector2(rowWidth, 30)).gameObject.AddComponent<EntryRow>();
             Set(prefab, "m_rectTransform", prefab.transform);
             var go = new GameObject("List");
             go.SetActive(false);
@@ -292,11 +292,32 @@ namespace Tests
             foreach (var (x, first) in new[] { (0.5f, 18), (0f, 0), (1f, 36) })
             {
                 scrollRect.horizontalNormalizedPosition = x;
-                Assert.Superset(Enumerable.Range(first, 4).ToHashSet(), rows.Select(r => r.Entry).ToHashSet());
                 Assert.Equal(7, rows.Select(r => r.Entry).Distinct().Count());
-                // Neighbouring entries are 30 apart.
-                Assert.Single(rows.Select(r => Mathf.Round(r.RectTransform.localPosition.x + 30 * r.Entry)).Distinct());
+                // The columns whose rect overlaps the 100-wide viewport.
+                var seen = rows.Where(r => XSpan(r.RectTransform, scrollRect.viewport) is var (l, h) && l < 100 && h > 0);
+                Assert.Equal(Enumerable.Range(first, 4), seen.Select(r => r.Entry).OrderBy(e => e));
             }
+        }
+
+        // A rect's left and right edges, measured from the left edge of another.
+        static (float, float) XSpan(RectTransform rect, RectTransform from)
+        {
+            var c = new Vector3[4]; var f = new Vector3[4];
+            rect.GetWorldCorners(c); from.GetWorldCorners(f);
+            return (c[0].x - f[0].x, c[2].x - f[0].x);
+        }
+
+        [Theory]
+        [InlineData(HorizontalAlignment.Left, 0f)]
+        [InlineData(HorizontalAlignment.Center, 40f)]
+        [InlineData(HorizontalAlignment.Right, 80f)]
+        public void VerticalRecyclingScrollRectAlignsTheRowsInsideTheContent(HorizontalAlignment alignment, float left)
+        {
+            var content = RecyclingList<EntryList>(false, out var list, out _, rowWidth: 120);
+            content.sizeDelta = new Vector2(100, 0);
+            Set(list, "m_childAlignment", alignment);
+            list.SetEntries(Enumerable.Range(0, 40).ToList());
+            Assert.All(content.GetComponentsInChildren<EntryRow>(), r => Assert.Equal((left, left + 120), XSpan(r.RectTransform, content)));
         }
 
         [Fact]

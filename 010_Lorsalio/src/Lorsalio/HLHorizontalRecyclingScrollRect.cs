@@ -32,9 +32,9 @@ namespace Lorsalio
             }
 
             // Shifts the position so it marks the row's left edge whatever its pivot; for example,
-            // width 100 with pivot 0.5 moves it back by 50.
+            // width 100 with pivot 0.5 moves it on by 50.
             if (child.RectTransform.pivot.x != 0) {
-                position = position - child.RectTransform.rect.width * child.RectTransform.pivot.x;
+                position = position + child.RectTransform.rect.width * child.RectTransform.pivot.x;
             }
 
             var offset = m_childAlignment switch {
@@ -44,9 +44,8 @@ namespace Lorsalio
                 _ => 0
             };
 
-            // Both axes are negated, so the distance along the list and the alignment offset are
-            // applied as negative local x and y.
-            child.RectTransform.localPosition = new Vector2(-position, -offset);
+            // The distance along the list runs to +x; the alignment offset is applied as negative local y.
+            child.RectTransform.localPosition = new Vector2(position, -offset);
         }
     }
 }

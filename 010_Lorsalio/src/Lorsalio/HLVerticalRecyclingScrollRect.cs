@@ -48,13 +48,13 @@ namespace Lorsalio
                     child.RectTransform.pivot = new Vector2(0, 1);
                     break;
                 case HorizontalAlignment.Center:
-                    child.RectTransform.anchoredPosition = new Vector2(child.RectTransform.rect.width / 2, -position);
+                    child.RectTransform.anchoredPosition = new Vector2(0, -position);
                     child.RectTransform.anchorMin = new Vector2(0.5f, 1);
                     child.RectTransform.anchorMax = new Vector2(0.5f, 1);
                     child.RectTransform.pivot = new Vector2(0.5f, 1);
                     break;
                 case HorizontalAlignment.Right:
-                    child.RectTransform.anchoredPosition = new Vector2(child.RectTransform.rect.width, -position);
+                    child.RectTransform.anchoredPosition = new Vector2(0, -position);
                     child.RectTransform.anchorMin = new Vector2(1, 1);
                     child.RectTransform.anchorMax = new Vector2(1, 1);
                     child.RectTransform.pivot = new Vector2(1, 1);
