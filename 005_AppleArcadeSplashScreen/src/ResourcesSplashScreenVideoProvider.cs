@@ -33,9 +33,9 @@ namespace Apple.Arcade.SplashScreen
         {
             var screenWidth = Screen.width;
             var screenHeight = Screen.height;
-            // The ratio is height over width, so it is below 1 whenever the screen is wider than
-            // tall.
-            var screenAspect = (float)screenHeight / screenWidth;
+            // The ratio is the long side over the short side, so it is at least 1 in either
+            // orientation.
+            var screenAspect = (float)Mathf.Max(screenWidth, screenHeight) / Mathf.Min(screenWidth, screenHeight);
 
             return screenAspect;
         }
