@@ -213,7 +213,7 @@ namespace Tests
             Assert.Equal(day.AddHours(1), Node<AddToDateTime>(n => { n.DateTimeToAddTo = In(day); n.TimeSpanToAdd = In(TimeSpan.FromHours(1)); }).Output.Value);
             Assert.Equal(default(DateTime), Node<AddToDateTime>(n => n.DateTimeToAddTo = In(day)).Output.Value);
 
-            Assert.Equal("05", Node<DateStringFormatter>(n => { n.String = In("|DD"); n.dateTime1 = In("2024-03-05"); }).Output.Value);
+            Assert.Equal("5", Node<DateStringFormatter>(n => { n.String = In("|DD"); n.dateTime1 = In("2024-03-05"); }).Output.Value);
             Assert.Equal("None", Node<DateStringFormatter>(n => n.String = In("|DD")).Output.Value);
             Assert.Null(Node<DateStringFormatter>().Output.Value);
         }

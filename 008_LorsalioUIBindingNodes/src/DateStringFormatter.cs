@@ -37,9 +37,9 @@ namespace Lorsalio.UI.Binding.Nodes
 				dateTimeValue = stringValue;
 			}
 
-			// The "0" seed stays at the front of every result, so "a|DD" with day 5 yields "0a5";
-			// the final check treats a bare "0" as nothing produced.
-			string parsedString = "0";
+			// The result starts empty, so "a|DD" with day 5 yields "a5";
+			// the final check treats an empty result as nothing produced.
+			string parsedString = "";
 			// With no pattern connected the output keeps its previous value rather than becoming
 			// "None".
 			if (!String.IsConnected)
@@ -52,7 +52,7 @@ namespace Lorsalio.UI.Binding.Nodes
 			// last segment's own text is never appended.
 			for (int i = 0; i < seperationStrings.Length - 1; i++)
 			{
-				if (seperationStrings[i] != "")
+				if (seperationStrings[i] != "" && (i == 0 || !ContainsToken(seperationStrings[i])))
 				{
 					parsedString += seperationStrings[i];
 				}
@@ -202,8 +202,8 @@ namespace Lorsalio.UI.Binding.Nodes
 				}
 			}
 
-			// An empty result reads "None" instead of the bare seed.
-			if(parsedString != "0")
+			// An empty result reads "None".
+			if(parsedString != "")
             {
 				Output.Value = parsedString;
             }
@@ -211,6 +211,19 @@ namespace Lorsalio.UI.Binding.Nodes
             {
 				Output.Value = "None";
             }
+		}
+
+		private static bool ContainsToken(string segment)
+		{
+			string[] tokens = { "DD", "MM", "YY", "HH", "mm", "SS", "DM", "DU" };
+			foreach (string token in tokens)
+			{
+				if (segment.Contains(token))
+				{
+					return true;
+				}
+			}
+			return false;
 		}
 
 		protected override void SetUpBindReferenceFields()
