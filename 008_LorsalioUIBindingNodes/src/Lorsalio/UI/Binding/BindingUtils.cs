@@ -436,7 +436,7 @@ namespace Lorsalio.UI.Binding
 						list2.Add(propertyInfo);
 					}
 				}
-				else if (memberInfo is MethodInfo && BindingUtils.MethodCanBeInvokedWithSingleParameter((MethodInfo)memberInfo))
+				else if (memberInfo is MethodInfo && (BindingUtils.MethodCanBeInvokedWithSingleParameter((MethodInfo)memberInfo) || ((MethodInfo)memberInfo).GetParameters().Length == 1))
 				{
 					Type type3 = BindingUtils.UnderlyingMethodSetType((MethodInfo)memberInfo);
 					// Only methods whose set type is exactly object are taken in this pass; the
@@ -595,10 +595,7 @@ namespace Lorsalio.UI.Binding
 			ParameterInfo[] parameters = method.GetParameters();
 			if (parameters.Length == 1 || (parameters.Length == 2 && parameters[1].IsOptional))
 			{
-				method.Invoke(target, new object[]
-				{
-					value
-				});
+				BindingUtils.InvokeMethodHandlingOptionalParameters(method, target, value);
 				return true;
 			}
 			// Covers methods whose parameters are all optional: the value goes first and the other
@@ -855,7 +852,7 @@ namespace Lorsalio.UI.Binding
 				return null;
 			}
 			Type result = null;
-			if (typeof(IDictionary).IsAssignableFrom(memberType))
+			if (typeof(IDictionary).IsAssignableFrom(memberType) && memberType.GetGenericArguments().Length >= 2)
 			{
 				Type value = memberType.GetGenericArguments()[1];
 				return typeof(DictionaryWithNew<, >).MakeGenericType(new Type[]
@@ -889,7 +886,7 @@ namespace Lorsalio.UI.Binding
 				return null;
 			}
 			Type result = null;
-			if (typeof(IDictionary).IsAssignableFrom(memberType))
+			if (typeof(IDictionary).IsAssignableFrom(memberType) && memberType.GetGenericArguments().Length >= 2)
 			{
 				Type[] genericArguments = memberType.GetGenericArguments();
 				keyType = genericArguments[0];
