@@ -181,9 +181,9 @@ public class MathDivide : BinderNode
 			return;
         }
 
-		// Only null is screened here. The denominator's type is not checked before the int cast
+		// A missing or non-int denominator yields 0 before the int cast
 		// below.
-		if (Denominator == null || Denominator.ReadOnlyValue == null)
+		if (Denominator == null || Denominator.ReadOnlyValue == null || Denominator.ReadOnlyValue.GetType() != typeof(int))
 		{
 			Output.Value = 0f;
 			return;
@@ -231,7 +231,7 @@ public class MathDivideLong : BinderNode
 			return;
 		}
 
-		if (Denominator == null || Denominator.ReadOnlyValue == null)
+		if (Denominator == null || Denominator.ReadOnlyValue == null || Denominator.ReadOnlyValue.GetType() != typeof(long))
 		{
 			Output.Value = 0f;
 			return;
