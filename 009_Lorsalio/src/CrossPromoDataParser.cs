@@ -21,6 +21,8 @@ namespace Lorsalio
             m_platformName = "iOSImage";
 #elif UNITY_ANDROID
             m_platformName = "AndroidImage";
+#else
+            m_platformName = string.Empty;
 #endif
 
 #if CONFIG_USE_SHARED_ASSETS
