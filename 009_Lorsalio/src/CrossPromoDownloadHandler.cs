@@ -129,6 +129,8 @@ namespace Lorsalio
             // Deletes the temp file only if it is still there, which happens when the move did not
             // take place.
             base.Dispose();
+            m_fileStream?.Dispose();
+            m_fileStream = null;
             if (!string.IsNullOrEmpty(m_tmpFilePath) &&
                 File.Exists(m_tmpFilePath))
             {
