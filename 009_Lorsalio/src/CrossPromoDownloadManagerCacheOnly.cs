@@ -124,9 +124,8 @@ namespace Lorsalio
 
         private static bool WebRequestSucceeded(UnityWebRequest webRequest)
         {
-            // Only network errors count as failures; an HTTP error response still counts as
-            // success and its body is passed on.
-            return webRequest.isNetworkError == false;
+            // Network errors and HTTP error responses both count as failures.
+            return webRequest.isNetworkError == false && webRequest.isHttpError == false;
         }
 
         public void StartDownload(string uri, string filePath, bool deleteDuplicateBeforeMoving, Action<bool> metaDataDownloadCallback)
