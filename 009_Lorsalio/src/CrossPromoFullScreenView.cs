@@ -201,9 +201,9 @@ namespace Lorsalio
                 }
 
                 if (m_pipHorizontalGroup.GetChild(i).gameObject.activeSelf)
-                    Destroy(m_pipHorizontalGroup.GetChild(i).gameObject);
+                    continue;
 
-                // Destroy only takes effect at frame end, so this child is still reachable here.
+                // Inactive children that are kept are switched on here.
                 m_pipHorizontalGroup.GetChild(i).gameObject.SetActive(true);
             }
         }
@@ -353,9 +353,9 @@ namespace Lorsalio
 
             int previousIndex = DetermineDockedPageNumber();
             MoveToPage(previousIndex);
-            // After docking, the scroll jumps back to the recorded start so the pages stay
-            // recentred after content was refreshed.
-            m_contentScroller.normalizedPosition = new Vector2(m_startPosition, m_contentScroller.normalizedPosition.y);
+            // After docking, the scroll is set exactly on the animation target so the pages stay
+            // aligned after content was refreshed.
+            m_contentScroller.normalizedPosition = new Vector2(m_endPosition, m_contentScroller.normalizedPosition.y);
             m_positionAnimator = null;
         }
 
@@ -383,6 +383,10 @@ namespace Lorsalio
 
             m_startPosition = m_contentScroller.normalizedPosition.x;
             m_endPosition = targetPosition;
+            if (m_positionAnimator != null)
+            {
+                StopCoroutine(m_positionAnimator);
+            }
             m_positionAnimator = StartCoroutine(MoveScrollRect());
         }
 
