@@ -65,6 +65,9 @@ public sealed class HLPips : MonoBehaviour
 			m_pips[i].name = "Pip-" + i;
 		}
 #endif
+		if (m_pipCount > 0 && m_currentPipIndex >= 0 && m_currentPipIndex < m_pips.Count && m_currentPipIndex != activePipIndex)
+			m_pips[m_currentPipIndex].OnDeactivate?.Invoke();
+
 		if (m_pips.Count > 0 && activePipIndex >= 0)
 		{
 			m_previousPipIndex = -1;
