@@ -66,6 +66,7 @@ public class HLScrollRefreshWidget : MonoBehaviour {
 			// clamped value stays at 0 or 1.
 			if ( m_progress != progress ) {
 				m_progress = progress;
+				if ( m_animationState.name != m_animationNamePull ) { SetupAnimation(m_animationNamePull, 0, WrapMode.ClampForever); }
 				m_animationState.time = m_animationState.length * progress;
 				m_animation.Sample();
 			}
@@ -90,11 +91,11 @@ public class HLScrollRefreshWidget : MonoBehaviour {
 				OnComplete?.Invoke();
 			} else {
 				// The callback may arrive after this object is destroyed or deactivated; a
-				// successful result on an inactive object is dropped and leaves m_refreshing set,
-				// while a cancel still clears it.
+				// successful result on an inactive object is dropped but still clears m_refreshing,
+				// as a cancel does.
 				Action<bool> reportComplete = x => {
 					if ( this == null ) { return; }
-					if ( x && !gameObject.activeInHierarchy ) { return; }
+					if ( x && !gameObject.activeInHierarchy ) { m_refreshing = false; return; }
 
 					m_refreshing = false;
 
