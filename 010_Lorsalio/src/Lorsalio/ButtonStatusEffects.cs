@@ -78,12 +78,22 @@ namespace Lorsalio
         {
             // Paired with OnDisable, so only enabled buttons rebuild their looks when the language
             // direction changes.
-            AppState.LanguageDirectionChanged += Initialise;
+            AppState.LanguageDirectionChanged += OnLanguageDirectionChanged;
         }
 
         private void OnDisable()
         {
-            AppState.LanguageDirectionChanged -= Initialise;
+            AppState.LanguageDirectionChanged -= OnLanguageDirectionChanged;
+        }
+
+        private void OnLanguageDirectionChanged()
+        {
+            Initialise();
+            if (m_interactable)
+            {
+                SetButtonFace(true);
+                SetTextMeshProAppearance(m_enabledTextMeshProMaterial);
+            }
         }
 
         private void Initialise()
