@@ -129,9 +129,9 @@ public sealed class FullScreenTransitionController : MonoBehaviour
 		if (CurrentState == State.HeldIn)
 		{
 			// From HeldIn the same delay restarts the transition once the out phase should be
-			// over; the completion callback is not passed on, so it is dropped.
+			// over; both callbacks are passed on to the restarted transition.
 			HLUnityUtility.ExecuteAfterTime(this, halfTotalDurationOverride,
-				() => StartTransition(halfTotalDurationOverride, midPointCallback));
+				() => StartTransition(halfTotalDurationOverride, midPointCallback, completionCallback));
 			// Must follow the scheduling above, since TransitionOut is what moves the state off
 			// HeldIn.
 			TransitionOut();
@@ -220,10 +220,9 @@ public sealed class FullScreenTransitionController : MonoBehaviour
 
 		if (CurrentState == State.TransitioningIn)
 		{
-			// Listeners run while the state still reads TransitioningIn; ContinueTransition from
-			// here returns false.
-			m_onTransitionInComplete.Invoke();
+			// State is set to HeldIn before listeners run, so ContinueTransition works from here.
 			CurrentState = State.HeldIn;
+			m_onTransitionInComplete.Invoke();
 		}
 		else if (CurrentState == State.TransitioningOut)
 		{
