@@ -107,13 +107,13 @@ namespace Lorsalio
 
 			float screenDpi = UnityEngine.Device.Screen.dpi;
 			// Some devices report zero dpi; the threshold then keeps its current value instead of
-			// dividing by zero.
+			// dropping to zero.
 			if (screenDpi <= 0f)
 				return;
 
-            // Scales inversely with dpi, truncated: threshold 10 at 160 dpi on a 320 dpi screen
-            // gives 5.
-            EventSystem.current.pixelDragThreshold = (int)(defaultPixelDragThreshold * (defaultPixelDragDPI / screenDpi));
+            // Scales with dpi, truncated: threshold 10 at 160 dpi on a 320 dpi screen
+            // gives 20.
+            EventSystem.current.pixelDragThreshold = (int)(defaultPixelDragThreshold * (screenDpi / defaultPixelDragDPI));
         }
 	}
 }
