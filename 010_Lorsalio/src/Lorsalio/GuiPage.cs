@@ -116,6 +116,7 @@ namespace Lorsalio
                 mainCanvasGroup.interactable = true;
 
             bool canvasGroupFoundInList = false;
+            List<CanvasGroup> ownGroups = new List<CanvasGroup>(groups.Length);
             foreach (CanvasGroup group in groups)
             {
                 if (group == null)
@@ -131,6 +132,7 @@ namespace Lorsalio
                 }
                 else
                 {
+                    ownGroups.Add(group);
 
                     if (group == mainCanvasGroup)
                     {
@@ -149,6 +151,7 @@ namespace Lorsalio
                 // drives its own tree.
                 throw new System.Exception("Each GUI tree must contain the root canvas group");
             }
+            groups = ownGroups.ToArray();
             m_rootCanvasGroups = groups;
 
             Transform t = transform;
