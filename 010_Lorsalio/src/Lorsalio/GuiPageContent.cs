@@ -37,7 +37,7 @@ namespace Lorsalio
         protected InputBridge m_inputBridge;
 
         /// <summary>
-        /// GetComponent looks on this same GameObject. The result is cached once found; while none
+        /// GetComponentInParent looks on this GameObject and its parents. The result is cached once found; while none
         /// is found, the lookup repeats on every access.
         /// </summary>
         public GuiPage ParentPage
@@ -45,7 +45,7 @@ namespace Lorsalio
             get
             {
                 if (parentPage == null)
-                    parentPage = GetComponent<GuiPage>();
+                    parentPage = GetComponentInParent<GuiPage>();
 
                 return parentPage;
             }
@@ -170,7 +170,7 @@ namespace Lorsalio
         }
 
         /// <summary>
-        /// Skipped when this GameObject has no GuiPage.
+        /// Skipped when neither this GameObject nor a parent has a GuiPage.
         /// </summary>
         public virtual void ShowComplete(GuiPageParameters parameters)
         {
