@@ -80,9 +80,7 @@ namespace Lorsalio
 
             // The identifier is used as the scene's build index.
             AsyncOperation asyncOperation = SceneManager.LoadSceneAsync(identifier, LoadSceneMode.Additive);
-
-            while (!asyncOperation.isDone)
-            { }
+            asyncOperation.completed += op => s_loadingScenes.Remove(identifier);
         }
 
         /// <summary>
@@ -132,20 +130,22 @@ namespace Lorsalio
         }
 
         /// <summary>
-        /// With loadAsync, nothing runs for a page that is already loaded. The callback is queued
-        /// for RegisterGuiPage only when a load is already in flight; otherwise PrimePage starts
-        /// the load.
+        /// With loadAsync, a page that is already loaded gets its callback at once. Otherwise the
+        /// callback is queued for RegisterGuiPage, and PrimePage starts the load if none is in
+        /// flight.
         /// </summary>
         public void LoadGuiPage<T>(int identifier, OnGuiPageLoadComplete onComplete, bool loadAsync = false) where T : GuiPage
         {
             if (loadAsync)
             {
                 if (IsLoaded(identifier))
+                {
+                    onComplete(GetGuiPageIfLoaded(identifier));
                     return;
+                }
 
-                if (IsLoading(identifier))
-                    m_pendingGuiPageDelegates.Add(new Pair<int, OnGuiPageLoadComplete>(identifier, onComplete));
-                else
+                m_pendingGuiPageDelegates.Add(new Pair<int, OnGuiPageLoadComplete>(identifier, onComplete));
+                if (!IsLoading(identifier))
                     PrimePage(identifier);
                 return;
             }
@@ -167,10 +167,16 @@ namespace Lorsalio
             // Raycasting stays off during the load and comes back on after onComplete.
             SurrealOS.SystemInstance.EnableSystemRaycasting(false);
             AsyncOperation asyncOperation = SceneManager.LoadSceneAsync(identifier, LoadSceneMode.Additive);
+            asyncOperation.completed += op =>
+            {
+                FinishGuiPageLoad(identifier, onComplete);
+                s_loadingScenes.Remove(identifier);
+                SurrealOS.SystemInstance.EnableSystemRaycasting(true);
+            };
+        }
 
-            while (!asyncOperation.isDone)
-            { }
-
+        private void FinishGuiPageLoad(int identifier, OnGuiPageLoadComplete onComplete)
+        {
             Scene scene = SceneManager.GetSceneByBuildIndex(identifier);
 
             if (scene == null)
@@ -191,11 +197,11 @@ namespace Lorsalio
                 return;
             }
 
-            // Cleared from the loading list only after the scene checks pass.
+            // Cleared from the loading list here once the scene checks pass; the load callback also clears it.
             s_loadingScenes.Remove(identifier);
 
             // Whenever a new gui page class is instantiated, OnAwake attempts to register itself with the GuiPageRegistry
-            result = GetGuiPageIfLoaded(identifier);
+            GuiPage result = GetGuiPageIfLoaded(identifier);
 
             if (result == null)
             {
@@ -230,10 +236,16 @@ namespace Lorsalio
 
             SurrealOS.SystemInstance.EnableSystemRaycasting(false);
             AsyncOperation asyncOperation = SceneManager.LoadSceneAsync(identifier, LoadSceneMode.Additive);
+            asyncOperation.completed += op =>
+            {
+                FinishSubPageLoad(identifier, onComplete);
+                s_loadingScenes.Remove(identifier);
+                SurrealOS.SystemInstance.EnableSystemRaycasting(true);
+            };
+        }
 
-            while (!asyncOperation.isDone)
-            { }
-
+        private void FinishSubPageLoad(int identifier, OnSubPageLoadComplete onComplete)
+        {
             Scene scene = SceneManager.GetSceneByBuildIndex(identifier);
 
             if (scene == null)
@@ -256,7 +268,7 @@ namespace Lorsalio
 
             s_loadingScenes.Remove(identifier);
 
-            result = GetSubPageIfLoaded(identifier);
+            SubPage result = GetSubPageIfLoaded(identifier);
 
             if (result == null)
             {
