@@ -13,6 +13,7 @@ namespace Lorsalio {
 
 		protected override void OnEnable() {
 			base.OnEnable();
+			bool canvasGroupAssigned = m_targetCanvasGroup != null;
 			//try to find image or canvas group
 			if(m_targetCanvasGroup == null) {
 				if(m_targetGraphic == null) {
@@ -33,8 +34,8 @@ namespace Lorsalio {
 			}
 
 			// Picking up an Image here switches all later writes from the CanvasGroup to that
-			// Image.
-			if(m_targetGraphic == null) {
+			// Image, so it is skipped when a CanvasGroup was assigned.
+			if(m_targetGraphic == null && !canvasGroupAssigned) {
 				m_targetGraphic = m_targetCanvasGroup.GetComponent<UnityEngine.UI.Image>();
 			}
 		}
