@@ -45,7 +45,7 @@ namespace Lorsalio {
 				case TranslationDirection.RightToLeft:
 					m_clampedAnchorOut = 0.5f;
 					m_clampedAnchorIn = 1.5f;
-					m_stretchAnchorOut = 1f;
+					m_stretchAnchorOut = 0f;
 					m_stretchAnchorIn = 1f;
 					break;
 				case TranslationDirection.TopToBottom:
