@@ -178,11 +178,10 @@ namespace Lorsalio
 
         public override void OnPointerUp(PointerEventData eventData)
         {
-            // Up is sent even when the matching down was refused, so OnButtonUp can fire without
-            // OnButtonDown.
+            // Up is not sent by a non-interactable button, matching the refused down.
             var triggerHold = m_shouldTriggerButtonEvents == ButtonEvents.ClickHold ||
                 m_shouldTriggerButtonEvents == ButtonEvents.Holding;
-            if (triggerHold)
+            if (triggerHold && IsInteractable())
                 Action_OnButtonUp();
         }
 
