@@ -194,8 +194,11 @@ namespace Lorsalio
 
         public void ResetCanvasLayer()
         {
-            // Only reapplies the default customisation with an animated transition, subject to the
-            // same early out as any other state; canvas sorting values set earlier stay in place.
+            // Reapplies the default customisation with an animated transition, subject to the
+            // same early out as any other state, and returns the canvas to its default sorting.
+            m_canvas.overrideSorting = false;
+            m_canvas.sortingLayerID = 0;
+            m_canvas.sortingOrder = 0;
             SetButtonState(m_defaultCustomisation, false);
         }
 
@@ -288,9 +291,9 @@ namespace Lorsalio
                         {
                             // This condition is the exact complement of the animated one, so each
                             // pair takes exactly one branch. Here only updates are sent, with no
-                            // OnHighlightBegin or OnHighlightEnd, over the same duration,
-                            // including when setInstantTransition is set.
-                            var wait = m_cachedCustomisation == null ? m_defaultCustomisation.Duration : m_cachedCustomisation.Duration;
+                            // OnHighlightBegin or OnHighlightEnd, over the same duration, or at
+                            // once when setInstantTransition is set, ending at lerp 1.
+                            var wait = setInstantTransition ? 0.0f : (m_cachedCustomisation == null ? m_defaultCustomisation.Duration : m_cachedCustomisation.Duration);
                             var timer = 0.0f;
 
                             while (timer < wait)
@@ -304,6 +307,11 @@ namespace Lorsalio
 
                                 yield return null;
                                 timer += Time.deltaTime;
+                            }
+
+                            for (var j = 0; j < m_customisableLayers.Count; j++)
+                            {
+                                m_customisableLayers[j].OnHighlightUpdated(m_cachedChangeSource[i], m_currentChangeSource[i], 1.0f);
                             }
                         }
                     }
