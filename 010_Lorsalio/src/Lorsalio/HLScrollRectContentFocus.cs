@@ -121,9 +121,9 @@ namespace Lorsalio
             EnableFocus(false);
             
             // Place the new object under the content holder
-            Transform startChild = m_scrollRectContentHolder.GetChild(0);
+            Transform startChild = m_scrollRectContentHolder.childCount > 0 ? m_scrollRectContentHolder.GetChild(0) : null;
             newChild.SetParent(m_scrollRectContentHolder);
-            newChild.SetSiblingIndex(startChild.GetSiblingIndex());
+            if (startChild != null) newChild.SetSiblingIndex(startChild.GetSiblingIndex());
             
             // Account for when the child was added to the start, and reset it if it's the only child
             if (m_childrenAddedToStart == 0 && m_childrenAddedToEnd == 0) Refocus();
@@ -158,9 +158,9 @@ namespace Lorsalio
             EnableFocus(false);
             
             // Place the new object under the content holder
-            Transform endChild = m_scrollRectContentHolder.GetChild(m_scrollRectContentHolder.childCount - 1);
+            Transform endChild = m_scrollRectContentHolder.childCount > 0 ? m_scrollRectContentHolder.GetChild(m_scrollRectContentHolder.childCount - 1) : null;
             newChild.SetParent(m_scrollRectContentHolder);
-            newChild.SetSiblingIndex(endChild.GetSiblingIndex() + 1);
+            if (endChild != null) newChild.SetSiblingIndex(endChild.GetSiblingIndex() + 1);
             
             // Account for when the child was added to the end, and reset it if it's the only child
             if (m_childrenAddedToEnd == 0 && m_childrenAddedToStart == 0) Refocus();
@@ -220,11 +220,12 @@ namespace Lorsalio
         
         public RectTransform RemoveContentChildFromStart()
         {
-            // Returns null only when all three hold; an empty list under any other condition
-            // reaches First.Value and throws.
+            // Returns null when all three hold, and whenever the list is empty.
             if (m_childLimit > 0 &&
                 m_scrollRectContentHolder.childCount >= m_childLimit &&
                 m_orderedChildren.First == null)
+                return null;
+            if (m_orderedChildren.First == null)
                 return null;
             
             // The child stays in the list and under the holder; only the delta, counters and
@@ -260,6 +261,8 @@ namespace Lorsalio
             if (m_childLimit > 0 &&
                 m_scrollRectContentHolder.childCount >= m_childLimit &&
                 m_orderedChildren.Last == null)
+                return null;
+            if (m_orderedChildren.Last == null)
                 return null;
             
             RectTransform child = m_orderedChildren.Last.Value;
@@ -315,8 +318,8 @@ namespace Lorsalio
                     float maxScrollOffset = Mathf.Max(0f, m_scrollRectContentHolder.rect.width - m_scrollRect.viewport.rect.width);
                     // Scrolls past the items added to the start, each taking the removal area
                     // width plus spacing; if the content is no wider than the viewport,
-                    // maxScrollOffset is 0 and the division is not finite.
-                    normalisedFocusPosition = new Vector2((m_childrenAddedToStart * (m_removalArea.rect.width + m_spacingBetweenContentItems)) / maxScrollOffset, 0f);
+                    // the position stays at the start.
+                    normalisedFocusPosition = new Vector2(maxScrollOffset > 0f ? (m_childrenAddedToStart * (m_removalArea.rect.width + m_spacingBetweenContentItems)) / maxScrollOffset : 0f, 0f);
                 }
                 
                 // just reset back to the far end of it
@@ -334,9 +337,9 @@ namespace Lorsalio
                 {
                     float maxScrollOffset = Mathf.Max(0f, m_scrollRectContentHolder.rect.height - m_scrollRect.viewport.rect.height);
                     // Vertical normalised position runs from 1 at the top, so the offset for end
-                    // additions is subtracted from 1; a zero maxScrollOffset gives a non-finite
-                    // value here too.
-                    normalisedFocusPosition = new Vector2(0f, 1f - ((m_childrenAddedToEnd * (m_removalArea.rect.height + m_spacingBetweenContentItems)) / maxScrollOffset));
+                    // additions is subtracted from 1; a zero maxScrollOffset keeps the position
+                    // at the top.
+                    normalisedFocusPosition = new Vector2(0f, 1f - (maxScrollOffset > 0f ? (m_childrenAddedToEnd * (m_removalArea.rect.height + m_spacingBetweenContentItems)) / maxScrollOffset : 0f));
                 }
                  
                 // just reset back to the far end of it
