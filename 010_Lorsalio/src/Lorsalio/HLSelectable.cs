@@ -563,7 +563,7 @@ namespace Lorsalio
 
                 if (OverrideSelectCall(eventData) == false)
                 {
-                    eventData.selectedObject = HighlightParentTransform.gameObject;
+                    eventData.selectedObject = selectedObject.HighlightParentTransform != null ? selectedObject.HighlightParentTransform.gameObject : selectedObject.gameObject;
                 }
             }
         }
