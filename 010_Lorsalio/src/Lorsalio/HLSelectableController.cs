@@ -274,7 +274,7 @@ namespace Lorsalio
             
             // Copies the sort order so the highlighter draws on the same layer as an
             // override-sorted target canvas.
-            if (m_currentlySelected.CachedCanvas != null && m_currentlySelected.CachedCanvas.overrideSorting == true)
+            if (m_cachedButtonHighlight && m_currentlySelected.CachedCanvas != null && m_currentlySelected.CachedCanvas.overrideSorting == true)
                 m_cachedButtonHighlight.Canvas.sortingOrder = m_currentlySelected.CachedCanvas.sortingOrder;
 
             // The animated path needs every condition to hold; any one failing, such as loading or
@@ -294,7 +294,7 @@ namespace Lorsalio
                     HighlightThis(m_currentlySelected);
                 }
             }
-            else
+            else if (m_cachedButtonHighlight)
             {
                 // The instant path reparents with the default worldPositionStays, then lets
                 // HighlightThis place the marker.
@@ -364,9 +364,7 @@ namespace Lorsalio
             m_cachedButtonHighlight.transform.localScale = s;
             m_cachedButtonHighlight.transform.localRotation = localRot;
             
-            // Calls the selectable's OnSelect here as well, so a changed selection reaching this
-            // path gets OnSelect twice.
-            selectable.OnSelect();
+            // OnSelect is left to SelectThis, which fires it only for a changed selection.
             
             HighlightThis(selectable);
 
@@ -381,6 +379,7 @@ namespace Lorsalio
             // Destroyed immediately so an app reload never sees a leftover highlighter in the same
             // frame.
             DestroyImmediate(m_cachedButtonHighlight.gameObject);
+            m_cachedButtonHighlight = null;
         }
 
         public void FindAndSelectNewSelectable()
