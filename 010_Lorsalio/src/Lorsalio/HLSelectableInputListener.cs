@@ -166,8 +166,8 @@ namespace Lorsalio
                 DebugUtil.LogWarning($"Listener on {gameObject.name} has no inputs defined and should be removed.");
             }
             
-            // Setup subscribes once for each entry whose input is a known GameInput value, so
-            // several matching entries give several subscriptions to the same handlers.
+            // Setup subscribes the handlers once, however many entries have an input that is a
+            // known GameInput value.
             for (int buttonInputIndex = 0; buttonInputIndex < m_buttonInputData.Length; ++buttonInputIndex)
             {
                 List<GameInput> accessibleInputs = MemberInfoUtilities.GetAllEnumValuesOfEnumType(typeof(GameInput), false).ToList();
@@ -187,6 +187,8 @@ namespace Lorsalio
                         ProcessTriggers(value, m_buttonInputData[buttonInputIndex].m_inputSupplierToListenFor);
                     };
 
+                    m_hlSelectableController.Get().OnSelect -= ButtonSelected;
+                    m_hlSelectableController.Get().OnDeselect -= ButtonDeselected;
                     m_hlSelectableController.Get().OnSelect += ButtonSelected;
                     m_hlSelectableController.Get().OnDeselect += ButtonDeselected;
                     
@@ -204,7 +206,7 @@ namespace Lorsalio
 
         private void ClearUp()
         {
-            // Removes one subscription per call, while Setup may have added several.
+            // Removes the single subscription that Setup added.
             m_hlSelectableController.Get().OnSelect -= ButtonSelected;
             m_hlSelectableController.Get().OnDeselect -= ButtonDeselected;
 
