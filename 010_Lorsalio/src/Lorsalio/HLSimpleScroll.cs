@@ -39,6 +39,7 @@ namespace Lorsalio
             // Subscribes on every enable and unsubscribes on every disable, so the handlers are
             // never attached twice.
             m_wait                                        =  new WaitForEndOfFrame();
+            m_isActiveScroll                              =  true;
             m_inputBridge                                 =  InputBridge.Instance;
             m_inputBridge.ActionsUi.ScrollUp.performed    += OnScrollUp;
             m_inputBridge.ActionsUi.ScrollDown.performed  += OnScrollDown;
@@ -49,6 +50,7 @@ namespace Lorsalio
             m_inputBridge.ActionsUi.ScrollUp.performed    -= OnScrollUp;
             m_inputBridge.ActionsUi.ScrollDown.performed  -= OnScrollDown;
             m_inputBridge = null;
+            m_isActiveScroll = false;
         }
 
         public void OnScrollUp(float value)
@@ -64,7 +66,7 @@ namespace Lorsalio
 
         private void OnScroll(float value)
         {
-            // Nothing scrolls until m_isActiveScroll is true, and no code in this class sets it.
+            // Nothing scrolls unless m_isActiveScroll is true; it is set while the component is enabled.
             if (!m_isActiveScroll)
                 return;
 
@@ -109,6 +111,7 @@ namespace Lorsalio
 
             var startScrollPos = m_scrollRect.content.anchoredPosition;
             var endScrollPos   = startScrollPos;
+            var lastScrollPos  = startScrollPos;
 
             // apply scroll vertical or horizontal
             if (m_scrollRect.vertical)
@@ -123,15 +126,18 @@ namespace Lorsalio
                     // lerp the values
                     var currentScrollPos =
                         Vector2.Lerp(startScrollPos, endScrollPos, currentTime                   / m_lerpTime);
+                    var isStuck = currentTime >= m_lerpTime && m_scrollRect.content.anchoredPosition == lastScrollPos;
+                    lastScrollPos = currentTime >= m_lerpTime ? m_scrollRect.content.anchoredPosition : endScrollPos;
                     // This eases toward a target that moves itself, so the content trails behind
                     // the straight line. Once currentTime passes m_lerpTime the target stays at
                     // endScrollPos.
                     m_scrollRect.content.anchoredPosition = Vector3.Lerp(m_scrollRect.content.anchoredPosition,
-                                                                          currentScrollPos, m_lerpTime * Time.deltaTime);
+                                                                          currentScrollPos, Time.deltaTime / m_lerpTime);
 
-                    // The loop ends only once the content is within 0.3 units of the end point. If
+                    // The loop ends once the content is within 0.3 units of the end point, or once
+                    // the time has passed and the content no longer moves between frames. If
                     // both axes are disabled partway through, it keeps yielding every frame.
-                    if (Vector2.Distance(m_scrollRect.content.anchoredPosition, endScrollPos) < 0.3f)
+                    if (Vector2.Distance(m_scrollRect.content.anchoredPosition, endScrollPos) < 0.3f || isStuck)
                     {
                         m_scrollRect.velocity = Vector2.zero;
                         isScrolling           = false;
