@@ -37,12 +37,12 @@ namespace Lorsalio
 		public void LoadSubpage(SubPageIdentifier subPageToLoad, int pageNumber, Transform parentTransform)
 		{
 			SubPage subpageToLoad = Resources.Load<SubPage>(subPageToLoad.GetPrefabPath());
-			// A missing prefab or a page number already loading makes this a no-op, so a page
-			// number is never registered twice.
-			if(subpageToLoad == null || m_loadingSubPages.Contains(pageNumber)) return;
+			// A missing prefab or a page number already loading or loaded makes this a no-op, so a
+			// page number is never registered twice.
+			if(subpageToLoad == null || m_loadingSubPages.Contains(pageNumber) || m_subPages.ContainsKey(pageNumber)) return;
 
 			// If another page number is already loading the same identifier, this one is only
-			// registered and gets no load of its own, so nothing here calls its completion.
+			// registered and gets no load of its own; it completes when that load completes.
 			for(int i = 0; i < m_loadingSubPages.Count; i++)
 			{
 				int subPageNumber = m_loadingSubPages[i];
@@ -241,6 +241,15 @@ namespace Lorsalio
 			pageContent.HubPage = this;
 
 			m_loadingSubPages.Remove(pageNumber);
+
+			// Page numbers waiting on the same identifier complete with the same content.
+			string loadedIdentifier = m_pageNumberToSubPageIdentifierLookup[pageNumber].GetIdentifier();
+			int waitingPageNumberIndex = m_loadingSubPages.FindIndex(n => String.Equals(m_pageNumberToSubPageIdentifierLookup[n].GetIdentifier(), loadedIdentifier, StringComparison.OrdinalIgnoreCase));
+			if(waitingPageNumberIndex >= 0)
+			{
+				SubPageLoadComplete(m_loadingSubPages[waitingPageNumberIndex], pageContent);
+				return;
+			}
 
 			// Fires each time the loading list drains, which can be more than once across separate
 			// load batches.
