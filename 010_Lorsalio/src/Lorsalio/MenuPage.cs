@@ -32,7 +32,7 @@ namespace Lorsalio
 				GuiPage page = GuiPageController.GetInstance().GetOpenPage(i);
 
 				// Close all intemediary pages
-				if(page != this && page != GuiPageController.GetInstance().ActivePage)
+				if(page != this)
 				{
 					GuiPageController.GetInstance().ClosePage(page, UISystemClosureReason.CROSS_FADE);
 				}
