@@ -98,6 +98,9 @@ namespace Lorsalio
         /// </summary>
         List<GuiPageRecord<T>> m_pending = new List<GuiPageRecord<T>>();
 
+        // Sets up OnPopulated for records added without an instance, once they are attached.
+        Dictionary<GuiPageRecord<T>, Action> m_deferredPopulate = new Dictionary<GuiPageRecord<T>, Action>();
+
         private T m_currentPage;
 
         /// <summary>
@@ -158,9 +161,17 @@ namespace Lorsalio
                             // Add the current page to the page queue
                             GuiPageRecord<T> currentPageData = CurrentPagePair;
 
-                            // The new record becomes the first node before the old page is closed;
-                            // currentPageData was read before this push.
-                            m_pageQueue.AddFirst(guiPageData);
+                            // When replacing, the new record goes beneath the old page, which is
+                            // closed and popped so the new record becomes current; currentPageData
+                            // was read before this push.
+                            if (replaceCurrent && currentPageData != null)
+                            {
+                                m_pageQueue.AddAfter(m_pageQueue.First, guiPageData);
+                            }
+                            else
+                            {
+                                m_pageQueue.AddFirst(guiPageData);
+                            }
 
                             // Parameters are applied only when the instance reports it is
                             // populated, not at creation time.
@@ -235,9 +246,12 @@ namespace Lorsalio
                 m_pageQueue.AddBefore(node, guiPageData);
             }
 
-            guiPageData.m_pageInstantiation.Instance.OnPopulated = () =>
+            m_deferredPopulate[guiPageData] = () =>
             {
-                guiPageData.m_pageInstantiation.Instance.SetInstanceData(data);
+                guiPageData.m_pageInstantiation.Instance.OnPopulated = () =>
+                {
+                    guiPageData.m_pageInstantiation.Instance.SetInstanceData(data);
+                };
             };
         }
 
@@ -249,9 +263,12 @@ namespace Lorsalio
             // A page at the base is reached only after every record above it has been popped.
             m_pageQueue.AddLast(guiPageData);
 
-            guiPageData.m_pageInstantiation.Instance.OnPopulated = () =>
+            m_deferredPopulate[guiPageData] = () =>
             {
-                guiPageData.m_pageInstantiation.Instance.SetInstanceData(data);
+                guiPageData.m_pageInstantiation.Instance.OnPopulated = () =>
+                {
+                    guiPageData.m_pageInstantiation.Instance.SetInstanceData(data);
+                };
             };
         }
 
@@ -318,9 +335,10 @@ namespace Lorsalio
                 }
                 else
                 {
-                    // If we were closing a page
-                    if (m_state == State.ClosingPage)
+                    // If the stack was open
+                    if (m_state != State.Empty)
                     {
+                        m_state = State.Empty;
                         OnEmpty();
                         OnSystemClosed?.Invoke();
                     }
@@ -407,9 +425,10 @@ namespace Lorsalio
                 }
                 else
                 {
-                    // If we were closing a page
-                    if (m_state == State.ClosingPage)
+                    // If the stack was open
+                    if (m_state != State.Empty)
                     {
+                        m_state = State.Empty;
                         OnEmpty();
                         OnSystemClosed?.Invoke();
                     }
@@ -574,6 +593,7 @@ namespace Lorsalio
                 }
 
                 m_currentPage = null;
+                m_state = State.Empty;
 
                 // OnEmpty runs before OnSystemClosed.
                 OnEmpty();
@@ -594,7 +614,7 @@ namespace Lorsalio
                 if (!currentPageData.AttachedAndExists)
                 {
                     // Records added without instances are requested here with null parameters.
-                    // Their data arrives through OnPopulated, set when they were added.
+                    // Their data arrives through OnPopulated, set once they are attached.
                     GuiPageRecord<T> newRecord = currentPageData;
                     PageSource.Instance.RequestPageInstance(newRecord.m_pageData.PageID, null, 0, delegate (int guid, int user, PageInstantiation result)
                     {
@@ -602,6 +622,12 @@ namespace Lorsalio
                         if (result.Instance && result.ID == newRecord.m_pageData.PageID)
                         {
                             newRecord.AttachPage(result, result.ID);
+                            Action populate;
+                            if (m_deferredPopulate.TryGetValue(newRecord, out populate))
+                            {
+                                m_deferredPopulate.Remove(newRecord);
+                                populate();
+                            }
                             // On this path the state is already Open when Open() is called, so
                             // IsTransitioning is false during the opening animation.
                             m_state = State.OpeningPage;
@@ -659,7 +685,10 @@ namespace Lorsalio
                     // the others.
                     while (node != null)
                     {
-                        node.Value.m_pageInstantiation.Instance.transform.SetAsFirstSibling();
+                        if (node.Value.m_pageInstantiation.Instance != null)
+                        {
+                            node.Value.m_pageInstantiation.Instance.transform.SetAsFirstSibling();
+                        }
                         node = node.Next;
                     }
                 }
