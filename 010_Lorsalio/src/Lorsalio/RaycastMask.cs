@@ -52,8 +52,8 @@ namespace Lorsalio
 
                 // Get position within local sprite space by normalizing local area
                 // Moves 0-1 to be 0-desired pixels
-                var maskPositionX = localPositionX * m_image.sprite.rect.width  / m_image.rectTransform.rect.width;
-                var maskPositionY = localPositionY * m_image.sprite.rect.height / m_image.rectTransform.rect.height;
+                var maskPositionX = localPositionX * m_image.sprite.rect.width  / m_image.rectTransform.rect.width  + m_image.sprite.rect.x;
+                var maskPositionY = localPositionY * m_image.sprite.rect.height / m_image.rectTransform.rect.height + m_image.sprite.rect.y;
 
                 // Wraps coordinates into the texture so the read stays in range. Negative offsets
                 // stay negative after %.
