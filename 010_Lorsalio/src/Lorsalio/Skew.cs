@@ -14,8 +14,15 @@ namespace Lorsalio {
         [SerializeField] private float m_skewX = 0f;
         [SerializeField] private bool m_lerpFromZeroOnEnable = true;
         [SerializeField] private float m_lerpTime = .1f;
+        private float m_targetX;
+        private float m_targetY;
+        private bool m_lerping;
+
         public override void ModifyMesh(VertexHelper vh)
         {
+            if (!IsActive())
+                return;
+
             List<UIVertex> verts = new List<UIVertex>();
             vh.GetUIVertexStream(verts);
 
@@ -63,16 +70,33 @@ namespace Lorsalio {
         }
 
         /// <summary>
+        /// Called when the object is disabled.
+        /// </summary>
+        public override void OnDisable()
+        {
+            if (m_lerping)
+            {
+                m_skewX = m_targetX;
+                m_skewY = m_targetY;
+                m_lerping = false;
+            }
+            base.OnDisable();
+        }
+
+        /// <summary>
         /// Lerps from a skew amount to your intended skew amount over time.
         /// </summary>
         /// <param name="resetToZeroFist">If we should reset the skew to zero at first.</param>
         /// <returns>Coroutine iterator.</returns>
         IEnumerator LerpToSkew(bool resetToZeroFist = true)
         {
-            // The serialized skew is captured first so it can be restored as the target after
+            // The target skew is captured first so it can be restored as the target after
             // zeroing.
-            float originalX = m_skewX;
-            float originalY = m_skewY;
+            float originalX = m_lerping ? m_targetX : m_skewX;
+            float originalY = m_lerping ? m_targetY : m_skewY;
+            m_targetX = originalX;
+            m_targetY = originalY;
+            m_lerping = true;
 
             if (resetToZeroFist)
             {
@@ -80,20 +104,23 @@ namespace Lorsalio {
                 m_skewY = 0f;
             }
 
+            float startX = m_skewX;
+            float startY = m_skewY;
             float time = 0f;
             while (time < m_lerpTime)
             {
                 time += Time.deltaTime;
-                // Passes accumulated time as the lerp factor, so the skew reaches its target once
-                // one second has elapsed, even if m_lerpTime is longer.
-                m_skewX = Mathf.Lerp(m_skewX, originalX, time);
-                m_skewY = Mathf.Lerp(m_skewY, originalY, time); ;
+                // Uses elapsed time over m_lerpTime as the lerp factor, so the skew reaches its
+                // target when m_lerpTime has elapsed.
+                m_skewX = Mathf.Lerp(startX, originalX, time / m_lerpTime);
+                m_skewY = Mathf.Lerp(startY, originalY, time / m_lerpTime); ;
 
                 if (graphic != null)
                     graphic.SetVerticesDirty();
 
                 yield return null;
             }
+            m_lerping = false;
         }
 
         /// <summary>
@@ -106,12 +133,17 @@ namespace Lorsalio {
         {
             if (!instant)
             {
-                // The coroutine starts before the new values are assigned, so it captures the old
-                // skew as its target.
+                // The coroutine takes the new values as its target and starts from the current skew.
+                m_targetX = X;
+                m_targetY = Y;
+                m_lerping = true;
                 StartCoroutine(LerpToSkew(false));
             }
-            m_skewX = X;
-            m_skewY = Y;
+            else
+            {
+                m_skewX = X;
+                m_skewY = Y;
+            }
         }
     }
 }
