@@ -19,10 +19,12 @@ namespace Lorsalio
 		[SerializeField] private int m_pageNumber;
 		[SerializeField] private HubPage m_hubPage;
 
+		private Action<int, GuiPageContent> m_onSubPageLoaded;
+
 		public void Start()
 		{
 			// Register the serialized object to the callback
-			OnSubPageLoaded += (hashID, content) =>
+			m_onSubPageLoaded = (hashID, content) =>
 			{
 				// Check if the ID matches this sub page loader
 				if (hashID != (int)m_subPageToLoad || content == null)
@@ -41,8 +43,14 @@ namespace Lorsalio
 				content.onPageOpened += ()=> { m_hubPage.ActiveSubPage = m_pageNumber; };
 
 				// Make this only work first time - subpages set in multiple locations are not supported
-				OnSubPageLoaded = null;
+				OnSubPageLoaded -= m_onSubPageLoaded;
 			};
+			OnSubPageLoaded += m_onSubPageLoaded;
+		}
+
+		private void OnDestroy()
+		{
+			OnSubPageLoaded -= m_onSubPageLoaded;
 		}
 	}
 }
