@@ -194,7 +194,7 @@ namespace Lorsalio {
       if (!HLUtils.IsPCPlayer()) {
         return;
       }
-      HLUtils.SafeFire(OnButtonExit);
+      base.OnPointerEnter(eventData);
     }
     /// <summary>
     /// Every Publish helper routes here, varying only the UIEventType; each call raises a new
