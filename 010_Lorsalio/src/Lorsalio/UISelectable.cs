@@ -213,7 +213,10 @@ namespace Lorsalio
                 
                 if (SetPropertyUtility.SetStruct(ref m_interactable, value))
                 {
-                    m_groupsAllowInteraction = m_interactable;
+                    if (m_canvasGroupCache.Count == 0)
+                        OnCanvasGroupChanged();
+                    OnCanvasGroupChanged();
+                    m_groupsAllowInteraction &= m_interactable;
                     OnSetProperty();
                     if(Debugging.UI.LogSailorBearHighlight)
                         Debug.Log($"Setting interactability of {this} to {value}", this);
@@ -767,7 +770,7 @@ namespace Lorsalio
         
         protected bool IsHighlighted(BaseEventData eventData)
         {
-            if (!IsActive() || !m_highlightEnabled)
+            if (!IsActive())
                 return false;
 
             var isFTUEButton = this is HLFTUEButton;
