@@ -440,9 +440,7 @@ namespace Lorsalio {
         {
             if (m_cachedButtonHighlight == null) yield break;  // Early exit if there is no highlighter
 
-            var parentToLose = selectable.m_selectableHighlighterParent != null
-                ? selectable.m_selectableHighlighterParent
-                : selectable.transform;
+            var parentToLose = selectable.m_selectableHighlighterParent;
 
             var parent = selectable.transform;
             var parentRect = selectable.RectTransform;
@@ -518,7 +516,10 @@ namespace Lorsalio {
             // parent.
             m_cachedButtonHighlight.transform.localPosition = Vector3.zero;
 
-            parentToLose.gameObject.SetActive(m_interactionController.LastInputType == UIInputType.Hand);
+            if (parentToLose != null)
+            {
+                parentToLose.gameObject.SetActive(m_interactionController.LastInputType == UIInputType.Hand);
+            }
             m_cachedButtonHighlight.SetTargetParent(null);
         }
 
@@ -627,7 +628,7 @@ namespace Lorsalio {
             {
                 // In override mode the method returns after this, leaving history and selections
                 // untouched.
-                m_overrideList.RemoveAll(IsValidSelectableForNavigation);
+                m_overrideList.RemoveAll(selectable => !IsValidSelectableForNavigation(selectable));
                 return;
             }
             
