@@ -116,7 +116,7 @@ public class RectTransformModifier : MonoBehaviour
     
     public RectTransform RectTransform
     {
-        get { return m_transform; }
+        get { return GetTransform(); }
         private set { m_transform = value; }
     }
 
@@ -128,8 +128,7 @@ public class RectTransformModifier : MonoBehaviour
     private RectTransform m_transform;
     
     /// <summary>
-    /// Every property reads m_transform, so using one before Awake has run would hit a null
-    /// reference.
+    /// Every property reads m_transform, which is fetched on first use if Awake has not run yet.
     /// </summary>
     private void Awake()
     {
