@@ -29,6 +29,8 @@ namespace Il2CppTelmeTia
         public BossTransition_HealthCheck(FiniteStateMachine fsm, FSMIdentifier transitionId, HealthJSONCtorArgs ctorArgs)
            : base(fsm, transitionId)
         {
+            m_evalutionValue = ctorArgs.Value;
+            m_evalutionMethod = ctorArgs.Evaluation;
         }
 
         /// <summary>
@@ -38,7 +40,7 @@ namespace Il2CppTelmeTia
         /// </summary>
         public static IFSMTransition ConstructInstance(FiniteStateMachine fsm, FSMIdentifier transitionId, string jsonCtorArgs)
         {
-            var ctorArgs = JsonSerializer.Deserialize<HealthJSONCtorArgs>(jsonCtorArgs);
+            var ctorArgs = JsonSerializer.Deserialize<HealthJSONCtorArgs>(jsonCtorArgs, new JsonSerializerOptions { IncludeFields = true });
             return new BossTransition_HealthCheck(fsm, transitionId, ctorArgs).Cast<IFSMTransition>();
         }
 
