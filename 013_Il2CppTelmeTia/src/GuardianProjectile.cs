@@ -87,11 +87,11 @@ public class GuardianProjectile : Projectile
 		NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672152);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672153);
 		NativeMethodInfoPtr_HitLocalFunction_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672154);
-		NativeMethodInfoPtr_HitLocalFunction_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672155);
-		NativeMethodInfoPtr_HitLocalFunction_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672156);
-		NativeMethodInfoPtr_HitLocalFunction_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672157);
+		NativeMethodInfoPtr_HitLocalFunction_1 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672155);
+		NativeMethodInfoPtr_HitLocalFunction_2 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672156);
+		NativeMethodInfoPtr_HitLocalFunction_3 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672157);
 		NativeMethodInfoPtr_Method_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672158);
-		NativeMethodInfoPtr_Method_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672159);
+		NativeMethodInfoPtr_AnonymousMethod_1 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672159);
 	}
 
 	public unsafe UnityEvent m_onHitBossPhase4
@@ -916,7 +916,7 @@ public class GuardianProjectile : Projectile
 		IntPtr intPtr2;
 		IntPtr* intPtr3 = stackalloc IntPtr[1];
 		*intPtr3 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(closure));
-		var intPtr4 = IL2CPP.il2cpp_runtime_invoke(GuardianProjectile.NativeMethodInfoPtr_HitLocalFunction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr2);
+		var intPtr4 = IL2CPP.il2cpp_runtime_invoke(GuardianProjectile.NativeMethodInfoPtr_HitLocalFunction_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -929,7 +929,7 @@ public class GuardianProjectile : Projectile
 		IntPtr intPtr2;
 		IntPtr* intPtr3 = stackalloc IntPtr[1];
 		*intPtr3 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(closure));
-		var intPtr4 = IL2CPP.il2cpp_runtime_invoke(GuardianProjectile.NativeMethodInfoPtr_HitLocalFunction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr2);
+		var intPtr4 = IL2CPP.il2cpp_runtime_invoke(GuardianProjectile.NativeMethodInfoPtr_HitLocalFunction_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -942,7 +942,7 @@ public class GuardianProjectile : Projectile
 		IntPtr intPtr2;
 		IntPtr* intPtr3 = stackalloc IntPtr[1];
 		*intPtr3 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(closure));
-		var intPtr4 = IL2CPP.il2cpp_runtime_invoke(GuardianProjectile.NativeMethodInfoPtr_HitLocalFunction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr2);
+		var intPtr4 = IL2CPP.il2cpp_runtime_invoke(GuardianProjectile.NativeMethodInfoPtr_HitLocalFunction_3, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -964,7 +964,7 @@ public class GuardianProjectile : Projectile
 		var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr2;
 		IntPtr* intPtr3 = null;
-		var intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr2);
+		var intPtr4 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnonymousMethod_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
