@@ -142,7 +142,7 @@ public sealed class PrivateImplementationDetails : Il2CppSystem.Object
 	/// Explicit layout with no declared fields; these types only carry a native class pointer so
 	/// byte blobs of the given size can be copied in.
 	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 12)]
 	public struct StaticArrayInitTypeSize12
 	{
 		static StaticArrayInitTypeSize12()
@@ -153,7 +153,7 @@ public sealed class PrivateImplementationDetails : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 16)]
 	public struct StaticArrayInitTypeSize16
 	{
 		static StaticArrayInitTypeSize16()
@@ -162,7 +162,7 @@ public sealed class PrivateImplementationDetails : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 20)]
 	public struct StaticArrayInitTypeSize20
 	{
 		static StaticArrayInitTypeSize20()
@@ -171,7 +171,7 @@ public sealed class PrivateImplementationDetails : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 60)]
 	public struct StaticArrayInitTypeSize60
 	{
 		static StaticArrayInitTypeSize60()
@@ -180,7 +180,7 @@ public sealed class PrivateImplementationDetails : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 72)]
 	public struct StaticArrayInitTypeSize72
 	{
 		static StaticArrayInitTypeSize72()
@@ -189,7 +189,7 @@ public sealed class PrivateImplementationDetails : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 117334)]
 	public struct StaticArrayInitTypeSize117334
 	{
 		static StaticArrayInitTypeSize117334()
@@ -198,7 +198,7 @@ public sealed class PrivateImplementationDetails : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 152553)]
 	public struct StaticArrayInitTypeSize152553
 	{
 		static StaticArrayInitTypeSize152553()
