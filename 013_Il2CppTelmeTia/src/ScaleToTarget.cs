@@ -10,6 +10,7 @@ namespace Il2CppTelmeTia
         public AnimationCurve m_curve;
         public Vector3 m_scaleTarget;
         public Vector3 m_scaleOriginal;
+        private Coroutine m_scaleRoutine;
 
         public void Awake()
         {
@@ -20,12 +21,14 @@ namespace Il2CppTelmeTia
         public void StartScaleToTarget()
         {
             // Starts from the current scale, so it can pick up after an interrupted run. An
-            // earlier coroutine is not stopped and keeps writing localScale too.
-            this.StartCoroutine(ScaleTransform(this.transform.localScale, m_scaleTarget));
+            // earlier coroutine is stopped first so only one writes localScale.
+            if (m_scaleRoutine != null) this.StopCoroutine(m_scaleRoutine);
+            m_scaleRoutine = this.StartCoroutine(ScaleTransform(this.transform.localScale, m_scaleTarget));
         }
         public void RevertScaleToOriginal()
         {
-            this.StartCoroutine(ScaleTransform(this.transform.localScale, this.m_scaleOriginal));
+            if (m_scaleRoutine != null) this.StopCoroutine(m_scaleRoutine);
+            m_scaleRoutine = this.StartCoroutine(ScaleTransform(this.transform.localScale, this.m_scaleOriginal));
         }
 
         private IEnumerator ScaleTransform(Vector3 start, Vector3 target)
