@@ -59,7 +59,7 @@ public sealed class PrivateImplementationDetails : Il2CppSystem.Object
   /// Explicit layout with no declared fields; the nested native type name encodes the byte size the
   /// block must occupy.
   /// </summary>
-  [StructLayout(LayoutKind.Explicit)]
+  [StructLayout(LayoutKind.Explicit, Size = 2265)]
   public struct StaticArrayInitTypeSize2265
   {
     static StaticArrayInitTypeSize2265()
@@ -70,7 +70,7 @@ public sealed class PrivateImplementationDetails : Il2CppSystem.Object
     }
   }
 
-  [StructLayout(LayoutKind.Explicit)]
+  [StructLayout(LayoutKind.Explicit, Size = 5056)]
   public struct StaticArrayInitTypeSize5056
   {
     static StaticArrayInitTypeSize5056()
