@@ -84,7 +84,7 @@ namespace Il2Cpp
 		public PrivateImplementationDetails(IntPtr pointer) : base(pointer)
 		{
 		}
-		[StructLayout(LayoutKind.Explicit)]
+		[StructLayout(LayoutKind.Explicit, Size = 160)]
 		public struct StaticArrayInitTypeSize160
 		{
 			static StaticArrayInitTypeSize160()
@@ -92,7 +92,7 @@ namespace Il2Cpp
 				Il2CppClassPointerStore<StaticArrayInitTypeSize160>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PrivateImplementationDetails>.NativeClassPtr, "__StaticArrayInitTypeSize=160");
 			}
 		}
-		[StructLayout(LayoutKind.Explicit)]
+		[StructLayout(LayoutKind.Explicit, Size = 180)]
 		public struct StaticArrayInitTypeSize180
 		{
 			static StaticArrayInitTypeSize180()
@@ -100,7 +100,7 @@ namespace Il2Cpp
 				Il2CppClassPointerStore<StaticArrayInitTypeSize180>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PrivateImplementationDetails>.NativeClassPtr, "__StaticArrayInitTypeSize=180");
 			}
 		}
-		[StructLayout(LayoutKind.Explicit)]
+		[StructLayout(LayoutKind.Explicit, Size = 5146)]
 		public struct StaticArrayInitTypeSize5146
 		{
 			static StaticArrayInitTypeSize5146()
@@ -108,7 +108,7 @@ namespace Il2Cpp
 				Il2CppClassPointerStore<StaticArrayInitTypeSize5146>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PrivateImplementationDetails>.NativeClassPtr, "__StaticArrayInitTypeSize=5146");
 			}
 		}
-		[StructLayout(LayoutKind.Explicit)]
+		[StructLayout(LayoutKind.Explicit, Size = 12564)]
 		public struct StaticArrayInitTypeSize12564
 		{
 			static StaticArrayInitTypeSize12564()
