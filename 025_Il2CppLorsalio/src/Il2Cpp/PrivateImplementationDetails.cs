@@ -75,7 +75,7 @@ public sealed class PrivateImplementationDetails : Il2CppSystem.Object
     {
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 38546)]
     public struct StaticArrayInitTypeSize38546
     {
         static StaticArrayInitTypeSize38546()
@@ -86,7 +86,7 @@ public sealed class PrivateImplementationDetails : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 18559)]
     public struct StaticArrayInitTypeSize18559
     {
         static StaticArrayInitTypeSize18559()
@@ -95,7 +95,7 @@ public sealed class PrivateImplementationDetails : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 6)]
     public struct StaticArrayInitTypeSize6
     {
         static StaticArrayInitTypeSize6()
