@@ -47,10 +47,10 @@ public class UpdatePublisher<TUpdateType> : Il2CppSystem.Object
         }
     }
 
-    private static class MethodInfoStoreGeneric_SubscribeToUpdate_Public_UpdateHandle_TUpdateType_Single_TUpdateType_T_Boolean_0
+    private static class MethodInfoStoreGeneric_SubscribeToUpdate_Public_UpdateHandle_TUpdateType_Single_TUpdateType_T_Boolean_0<T>
     {
         /// <summary>
-        /// Builds the instantiation of the generic SubscribeToUpdate method for TUpdateType through
+        /// Builds the instantiation of the generic SubscribeToUpdate method for the method type argument T through
         /// native reflection. Because it sits in a nested static class, this runs only on first
         /// access, after the outer static constructor has set the class pointer it needs.
         /// </summary>
@@ -58,7 +58,7 @@ public class UpdatePublisher<TUpdateType> : Il2CppSystem.Object
                  new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SubscribeToUpdate_Public_UpdateHandle_TUpdateType_Single_TUpdateType_T_Boolean_0, Il2CppClassPointerStore<global::Il2CppLorsalio.UpdatePublisher<TUpdateType>>.NativeClassPtr)).MakeGenericMethod(
                      new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
                      {
-                         Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TUpdateType>.NativeClassPtr))
+                         Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
                      }))));
     }
 
