@@ -245,7 +245,10 @@ namespace Il2CppLorsalio.Utils
         {
             // Component types are resolved via the GameObject found by name. Any other type is
             // cast from that GameObject.
-            return typeof(Component).IsAssignableFrom(typeof(T)) ? GameObject.Find(name).GetComponentInChildren<T>() : (T)((object)GameObject.Find(name));
+            GameObject found = GameObject.Find(name);
+            if (found == null)
+                return null;
+            return typeof(Component).IsAssignableFrom(typeof(T)) ? found.GetComponentInChildren<T>() : (T)((object)found);
         }
     }
 }
