@@ -214,6 +214,7 @@ namespace Tests
             Assert.Equal(default(DateTime), Node<AddToDateTime>(n => n.DateTimeToAddTo = In(day)).Output.Value);
 
             Assert.Equal("5", Node<DateStringFormatter>(n => { n.String = In("|DD"); n.dateTime1 = In("2024-03-05"); }).Output.Value);
+            Assert.Equal("5.3", Node<DateStringFormatter>(n => { n.String = In("|DD|.|MM|"); n.dateTime1 = In("2024-03-05"); }).Output.Value);
             Assert.Equal("None", Node<DateStringFormatter>(n => n.String = In("|DD")).Output.Value);
             Assert.Null(Node<DateStringFormatter>().Output.Value);
         }
