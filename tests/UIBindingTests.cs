@@ -81,6 +81,9 @@ namespace Tests
             Assert.Equal(3L, Node<MathSubtractLong>(n => { n.First = In(5L); n.Second = In(2); }).Output.Value);
             Assert.Equal(3.5f, Node<MathDivide>(n => { n.Numerator = In(7); n.Denominator = In(2); }).Output.Value);
             Assert.Equal(0f, Node<MathDivide>(n => n.Numerator = In(7)).Output.Value);
+            var divide = Node<MathDivide>(n => { n.Numerator = In(7); n.Denominator = In(2L); });
+            divide.Refresh();
+            Assert.Equal(0f, divide.Output.Value);
             Assert.Equal(0f, Node<MathDivideLong>(n => { n.Numerator = In(7L); n.Denominator = In(0L); }).Output.Value);
             Assert.Equal(4, Node<MathAbs>(n => n.Input = In(-4)).Output.Value);
             Assert.Equal(0, Node<MathAbs>().Output.Value);
