@@ -14,6 +14,13 @@ namespace Tests
         public Bindable<object> Value = new Bindable<object>();
     }
 
+    /// <summary>A scene object whose setter method has an optional second parameter.</summary>
+    public class UIBindingSink : MonoBehaviour
+    {
+        public int Got;
+        public void Take(int value, int scale = 1) { Got = value * scale; }
+    }
+
     public class UIBindingTests
     {
         static BindReference In(object value)
@@ -69,6 +76,16 @@ namespace Tests
             });
             Assert.Equal("hello", target.Value);
             Assert.Equal("hello", target.Output.Value);
+        }
+
+        [Fact]
+        public void BindTargetWritesThroughAMethodWithAnOptionalParameter()
+        {
+            var sink = new GameObject("sink").AddComponent<UIBindingSink>();
+            var target = new BindTarget();
+            target.SetTarget(sink, "Take");
+            target.SetValue(4);
+            Assert.Equal(4, sink.Got);
         }
 
         [Fact]
