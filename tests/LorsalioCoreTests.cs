@@ -108,6 +108,12 @@ namespace Tests
         }
 
         [Fact]
+        public void FindByNameSafeGivesNullForAMissingName()
+        {
+            Assert.Null(Il2CppLorsalio.Utils.ObjectUtils.FindByNameSafe<Transform>("no such object"));
+        }
+
+        [Fact]
         public void ResourceUtilsPathHelpers()
         {
             Assert.Equal("Wall", ResourceUtils.GetResourceLeafName("Textures/Stone/Wall"));
