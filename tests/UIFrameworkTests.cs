@@ -461,7 +461,8 @@ namespace Tests
             Set(widget, "m_scrollRect", scrollRect); Set(widget, "m_animation", go.AddComponent<Animation>());
             int activated = 0, cancelled = 0;
             widget.OnActivate = new HLScrollRefreshWidget.ActivateEvent();
-            widget.OnActivate.AddListener(done => activated++);
+            System.Action<bool> report = null;
+            widget.OnActivate.AddListener(done => { activated++; report = done; });
             widget.OnCancel = new UnityEngine.Events.UnityEvent();
             widget.OnCancel.AddListener(() => cancelled++);
             go.SetActive(true);
@@ -473,6 +474,10 @@ namespace Tests
                 scrollRect.OnBeginDrag(drag); scrollRect.OnDrag(drag); scrollRect.OnEndDrag(drag);
             }
             Assert.Equal((1, 1, true), (cancelled, activated, widget.Refreshing));
+
+            // A refresh that succeeds while the widget is hidden still ends it, so later pulls count.
+            go.SetActive(false); report(true); go.SetActive(true);
+            Assert.False(widget.Refreshing);
         }
 
         [Fact]
