@@ -481,6 +481,23 @@ namespace Tests
         }
 
         [Fact]
+        public void FullScreenTransitionContinuesFromItsInCompleteListener()
+        {
+            var go = new GameObject("Transition");
+            var controller = go.AddComponent<FullScreenTransitionController>();
+            Set(controller, "m_animator", go.AddComponent<Animator>());
+            Set(controller, "m_animateInTrigger", "In"); Set(controller, "m_animateOutTrigger", "Out");
+            var inComplete = new UnityEngine.Events.UnityEvent();
+            bool continued = false;
+            inComplete.AddListener(() => continued = controller.ContinueTransition());
+            Set(controller, "m_onTransitionInComplete", inComplete);
+
+            Assert.True(controller.StartTransition(1f));
+            controller.Action_TransitionAnimationComplete();
+            Assert.Equal((true, FullScreenTransitionController.State.TransitioningOut), (continued, controller.CurrentState));
+        }
+
+        [Fact]
         public void CarouselCapsAreTheFirstAndLastChildren()
         {
             var viewport = Rect("Viewport", new Vector2(800, 100), Rect("Carousel", new Vector2(800, 100)));
