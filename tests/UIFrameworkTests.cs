@@ -258,6 +258,12 @@ namespace Tests
             Assert.Equal(10f, mod.LeftOffset, 3);
             Assert.Equal(20f, mod.RightOffset, 3);
             Assert.Equal(170f, rt.rect.width, 3);
+
+            // On an object never activated (no Awake yet) the properties still reach its rect.
+            var inactive = new GameObject("Inactive");
+            inactive.SetActive(false);
+            inactive.AddComponent<RectTransformModifier>().Width = 40;
+            Assert.Equal(40f, inactive.GetComponent<RectTransform>().sizeDelta.x);
         }
 
         [Fact]
@@ -526,6 +532,61 @@ namespace Tests
             Set(mask, "m_image", image);
             Assert.True(mask.IsRaycastLocationValid(new Vector2(-1, 0), null));
             Assert.False(mask.IsRaycastLocationValid(new Vector2(1, 0), null));
+        }
+
+        [Fact]
+        public void RaycastMaskReadsAnAtlasSpriteInsideItsRect()
+        {
+            // The sprite is the right half of the texture; only its own left half is opaque.
+            var texture = new Texture2D(8, 4);
+            for (int x = 0; x < 8; x++) for (int y = 0; y < 4; y++) texture.SetPixel(x, y, new Color(1, 1, 1, x == 4 || x == 5 ? 1 : 0));
+            var image = Rect("Mask", new Vector2(4, 4)).gameObject.AddComponent<Image>();
+            image.sprite = Sprite.Create(texture, new Rect(4, 0, 4, 4), new Vector2(0.5f, 0.5f));
+            var mask = image.gameObject.AddComponent<RaycastMask>();
+            Set(mask, "m_image", image);
+            Assert.True(mask.IsRaycastLocationValid(new Vector2(-1, 0), null));
+            Assert.False(mask.IsRaycastLocationValid(new Vector2(1, 0), null));
+        }
+
+        [Fact]
+        public void SkewLerpsToItsSkewOnEnableEvenAfterAnInterruptedLerp()
+        {
+            var skew = Effect<Skew>(out var rect);
+            skew.gameObject.SetActive(false);
+            Set(skew, "m_skewX", 10f);
+            skew.gameObject.SetActive(true);
+            EngineLoop.Frame(0.05f);
+            skew.gameObject.SetActive(false);
+            skew.gameObject.SetActive(true);
+            for (int i = 0; i < 10; i++) EngineLoop.Frame(0.02f);
+
+            var vh = Quad(rect, Color.white);
+            var before = Verts(vh);
+            skew.ModifyMesh(vh);
+            var after = Verts(vh);
+            for (int i = 0; i < before.Count; i++)
+                Assert.Equal(before[i].position.x + (before[i].position.y > 0 ? 5f : -5f), after[i].position.x, 3);
+        }
+
+        [Fact]
+        public void SimpleScrollEasesTheContentByItsStep()
+        {
+            var view = Rect("View", new Vector2(100, 100));
+            var content = Rect("Content", new Vector2(100, 400), view);
+            var scrollRect = view.gameObject.AddComponent<HLScrollRect>();
+            scrollRect.content = content;
+            scrollRect.horizontal = false;
+            scrollRect.vertical = true;
+            var scroll = view.gameObject.AddComponent<HLSimpleScroll>();
+            Set(scroll, "m_scrollRect", scrollRect);
+            Set(scroll, "m_scrollPixels", 40);
+            Set(scroll, "m_lerpScroll", true);
+            Set(scroll, "m_lerpTime", 0.1f);
+
+            EngineLoop.Frame(0.1f); // the scroll comes on a long frame
+            scroll.OnScrollDown(1f);
+            for (int i = 0; i < 60; i++) EngineLoop.Frame(1f / 60);
+            Assert.Equal(40f, content.anchoredPosition.y, 0);
         }
     }
 }
