@@ -104,7 +104,7 @@ namespace Il2Cpp
         /// Stands for the native nested type "__StaticArrayInitTypeSize=24". The number is part of
         /// the lookup string, so it must match the native name exactly.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 24)]
         public struct StaticArrayInitTypeSize24
         {
             /// <summary>
@@ -117,7 +117,7 @@ namespace Il2Cpp
             }
         }
 
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 5390)]
         public struct StaticArrayInitTypeSize5390
         {
             static StaticArrayInitTypeSize5390()
@@ -126,7 +126,7 @@ namespace Il2Cpp
             }
         }
 
-        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+        [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit, Size = 11892)]
         public struct StaticArrayInitTypeSize11892
         {
             static StaticArrayInitTypeSize11892()
