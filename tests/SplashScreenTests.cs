@@ -86,13 +86,12 @@ namespace Tests
             Frames(3);
             Assert.Equal("l_788x354", video.clip.name);
             Assert.True(video.isPrepared);
-            Assert.True(video.isPaused);
+            Assert.True(video.isPlaying);
             Assert.Equal(0, video.frame);
             Assert.Equal(30, Application.targetFrameRate);
             Application.targetFrameRate = frameRate;
             Assert.Empty(SceneManager.LoadRequests);
 
-            video.Play();
             Frames(5);
             Assert.Equal(("GameplayLevel", LoadSceneMode.Additive), SceneManager.LoadRequests.Single());
         }
