@@ -139,11 +139,10 @@ namespace Tests
                 var video = NewRalvoTraPlayer();
                 Assert.Equal(expected, video.clip.name);
                 Assert.True(video.isPrepared);
-                Assert.True(video.isPaused);
+                Assert.True(video.isPlaying);
                 Assert.Equal(0, video.frame);
                 Assert.Empty(SceneManager.LoadRequests);
 
-                video.Play();
                 Frames(5);
                 Assert.Equal(("GameplayLevel", LoadSceneMode.Additive), SceneManager.LoadRequests.Single());
             });

@@ -61,9 +61,8 @@ namespace RalvoTra.Arcade.SplashScreen
         {
             _videoPlayer.frameReady -= OnVideoPlayerReady;
             _videoPlayer.frame = 0;
-            // Play then Pause shows frame 0 and leaves the video paused.
+            // Play starts the video from frame 0.
             _videoPlayer.Play();
-            _videoPlayer.Pause();
         }
 
         public void Action_OnVideoCompleted()
