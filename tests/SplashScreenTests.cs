@@ -49,6 +49,7 @@ namespace Tests
         [InlineData(1000, 2400, ScreenOrientation.LandscapeRight, "l_932x406")]
         [InlineData(1920, 1080, ScreenOrientation.LandscapeLeft, "l_788x354")]
         [InlineData(1000, 2500, ScreenOrientation.LandscapeLeft, "l_1024x374")]
+        [InlineData(2400, 1000, ScreenOrientation.LandscapeLeft, "l_932x406")]
         public void ProviderPicksTheClipForOrientationAndAspect(int width, int height, ScreenOrientation orientation, string expected)
         {
             WithScreen(width, height, orientation, () =>
