@@ -153,6 +153,21 @@ namespace Tests
             Assert.Empty(Directory.GetFiles(folder));
         }
 
+        [Fact]
+        public void TheCacheOnlyDownloaderPassesOnNoBodyOfAnHttpError()
+        {
+            var host = new GameObject("coroutines").AddComponent<CoroutineHost>();
+            var downloads = new CrossPromoDownloadManagerCacheOnly(new CrossPromoConfig(), host);
+            string received = null;
+            bool? done = null;
+            using (var server = new LocalServer())
+            {
+                downloads.StartDownloadMetaData(server.Root + "missing.json", "missing.json", text => received = text, ok => done = ok);
+                PumpUntil(() => done != null);
+            }
+            Assert.Null(received);
+        }
+
         /// <summary>The folder HL's one cross promo caches in, whichever test makes it.</summary>
         static readonly string CrossPromoFolder =
             Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "crosspromo-" + Guid.NewGuid().ToString("N"))).FullName;
