@@ -86,6 +86,9 @@ namespace Lorsalio
                 }
                 else
                 {
+                    // An HTTP error response is a failure: the body it left at the target is not kept.
+                    if (webRequest.isHttpError && File.Exists(localFilePath))
+                        File.Delete(localFilePath);
                     // Success requires both that the handler saw no write error and that the file
                     // was moved into place.
                     var downloadSuccess = downloadHandler.IsValid && File.Exists(localFilePath);
