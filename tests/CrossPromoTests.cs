@@ -151,6 +151,17 @@ namespace Tests
             Assert.False(result);
             Assert.False(downloads.HasPendingDownloads);
             Assert.Empty(Directory.GetFiles(folder));
+
+            // A server that answers 404: its error body is not kept as the metadata.
+            using (var server = new LocalServer())
+            {
+                config._MetaDataURL_k__BackingField = server.Root + "ads.json";
+                result = null;
+                new CrossPromoResourceManager(config, downloads).DownloadMetaData(ok => result = ok);
+                PumpUntil(() => result != null);
+            }
+            Assert.False(result);
+            Assert.Empty(Directory.GetFiles(folder));
         }
 
         [Fact]
