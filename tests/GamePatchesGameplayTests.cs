@@ -1,4 +1,4 @@
-// Issue 4, jobs 3-7 and 12: achievements, save menu, skills, gameplay options, camera height, cursor.
+// The mod's achievements, save menu, skills, gameplay options, camera height, cursor.
 // The mod's patches on the game's wrapper methods run here as the start applies them; the test calls
 // the wrapper method on objects built in the stand-in scene and reads the result.
 using System;
@@ -59,7 +59,7 @@ public class GamePatchesGameplayTests : GamePatchesTest, IClassFixture<GamePatch
 
     private static bool True(ref bool __result) { __result = true; return false; }
 
-    // Job 6: gameplay options.
+    // Gameplay options.
     [Fact]
     public void RailFreeJump_AJumpWithoutLateralInputSkipsTheJumpTrackerUntilReleased()
     {
@@ -138,7 +138,7 @@ public class GamePatchesGameplayTests : GamePatchesTest, IClassFixture<GamePatch
         collectable.OnDestroy();
     }
 
-    // Job 5: skills. The pad stand-in has no pad connected, so the north button is never down here.
+    // Skills. The pad stand-in has no pad connected, so the north button is never down here.
     [Fact]
     public void LightdashNorth_TheSecondJumpNoLongerLightdashesWithTheSetting()
     {
@@ -151,7 +151,7 @@ public class GamePatchesGameplayTests : GamePatchesTest, IClassFixture<GamePatch
         Assert.False(lightdash.HomingAttackActivated(null));
     }
 
-    // Job 7: camera height.
+    // Camera height.
     private static readonly List<(float Normal, float Override)> seen = new();
     private static void Offsets(CameraProxyTarget __instance) => seen.Add((__instance.m_relativeOffset.y, __instance.m_settings.m_relativeOffset.y));
 
@@ -174,7 +174,7 @@ public class GamePatchesGameplayTests : GamePatchesTest, IClassFixture<GamePatch
         Assert.Equal((2f, 3f), (proxy.m_relativeOffset.y, proxy.m_settings.m_relativeOffset.y));
     }
 
-    // Job 3: achievements.
+    // Achievements.
     [Fact]
     public void Achievements_ProgressIsFollowedAndAnUnlockIsSavedAndToasted()
     {
@@ -265,7 +265,7 @@ public class GamePatchesGameplayTests : GamePatchesTest, IClassFixture<GamePatch
 
     private static string MenuText(Transform parent, string name) => parent.Find(name.TrimEnd('/')).GetComponentInChildren<TextMeshProUGUI>().text;
 
-    // Job 4: save menu. Its slots are the saves beside the game's executable: in the test process that is
+    // Save menu. Its slots are the saves beside the game's executable: in the test process that is
     // the dotnet host's folder, which holds none, so the menu offers the one empty slot.
     [Fact]
     public void SaveMenu_TheLoadButtonListsTheSlotsAndNewGameAsksBeforeRunningTheGamesLoad()
@@ -291,7 +291,7 @@ public class GamePatchesGameplayTests : GamePatchesTest, IClassFixture<GamePatch
         Assert.False(overlay.activeSelf);
     }
 
-    // Job 12: cursor.
+    // Cursor.
     private static InputType lastInput;
     private static readonly InputType Mouse = (InputType)unchecked((int)0xA79E_8BA2u);
     private static bool LastInput(ref InputType __result) { __result = lastInput; return false; }

@@ -1,4 +1,4 @@
-// Issue 4, jobs 8, 9, 10, 11, 15: smooth camera and player, shadows/filtering/detail/run in background,
+// The mod's smooth camera and player, shadows/filtering/detail/run in background,
 // cutscene cameras and the boss arena, motion blur, the graphics API marker. The mod's patches on the
 // game's and the engine's methods run here as the start applies them; each test calls the patched
 // method on objects built in the stand-in scene and reads the result.

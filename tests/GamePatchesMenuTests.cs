@@ -1,4 +1,4 @@
-// Issue 4, jobs 1, 2, 13 and 14: the settings rows, the graphics help line, the menu clean-up and platform
+// The mod's settings rows, the graphics help line, the menu clean-up and platform
 // services, and navigation. The mod's patches on the game's wrapper methods run here as the start applies
 // them; a test builds the game's screens in the stand-in scene, calls the wrapper method and reads the result.
 using System;

@@ -1,4 +1,4 @@
-// The program's start (issue 3): the MelonLoader stand-in runs the mod; the PC settings file, first-run
+// The program's start: the MelonLoader stand-in runs the mod; the PC settings file, first-run
 // defaults, frame rate and display settings, the FPS counter and the translations.
 using System;
 using System.Diagnostics;
