@@ -17,7 +17,7 @@ using CrossPromoConfig = Il2CppLorsalio.CrossPromoConfig;
 
 namespace Tests
 {
-    /// <summary>The plain cross-promotion code of 009: ad data, download and cache, full-screen view.</summary>
+    /// <summary>The plain cross-promotion code (Lorsalio): ad data, download and cache, full-screen view.</summary>
     public class CrossPromoTests : IDisposable
     {
         readonly string persistentDataPath = Application.persistentDataPath;

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>013's plain ScaleToTarget: the transform follows its curve to the target over scaled time, and back.</summary>
+    /// <summary>The plain Il2CppTelmeTia.ScaleToTarget: the transform follows its curve to the target over scaled time, and back.</summary>
     public class ScaleToTargetTests
     {
         // Piecewise curve: at a quarter of the time it has covered a tenth of the way, not a quarter.

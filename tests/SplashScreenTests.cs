@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The splash screen of 005 (and 011's player): clip choice, playback, then the gameplay level.</summary>
+    /// <summary>The splash screen of Apple.Arcade.SplashScreen (and RalvoTra's player): clip choice, playback, then the gameplay level.</summary>
     public class SplashScreenTests
     {
         static readonly string[] ClipNames = { "p_932x406", "p_788x354", "p_1024x374", "l_932x406", "l_788x354", "l_1024x374" };
@@ -152,7 +152,7 @@ namespace Tests
         [Fact]
         public void RalvoTraPlayerWithoutAClipStaysOnTheSplash()
         {
-            // Unlike 005's player, 011's sets the missing clip and prepares it: nothing plays and nothing loads.
+            // Unlike Apple's player, RalvoTra's sets the missing clip and prepares it: nothing plays and nothing loads.
             Resources.Add("l_788x354", null);
             try
             {

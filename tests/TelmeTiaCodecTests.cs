@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>007's ClientDataAPI message codec and its enum-to-string table.</summary>
+    /// <summary>The plain ClientDataAPI message codec and its enum-to-string table.</summary>
     public class TelmeTiaCodecTests
     {
         private static LocalisedString Localised(string id, string content, int numArgs)

@@ -10,7 +10,7 @@ namespace Tests
 {
     public class TelmeTiaWrapperTests
     {
-        // 014's enums and comparers only forward to native code; the one managed logic of the folder
+        // The Il2CppTelmeTia enums and comparers only forward to native code; the one managed logic there
         // is the dispatcher's handler delegates: a managed Action becomes the native delegate, and
         // + / - combine and remove handlers (removing the last one gives null).
         [Fact]

@@ -9,7 +9,7 @@ using Gradient = Lorsalio.Gradient;
 
 namespace Tests
 {
-    /// <summary>The UI framework (010_Lorsalio) on the stand-in scene.</summary>
+    /// <summary>The plain UI framework (Lorsalio) on the stand-in scene.</summary>
     public class UIFrameworkTests
     {
         // Sets a serialized field as the scene data would.

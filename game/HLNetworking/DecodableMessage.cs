@@ -2,7 +2,7 @@ namespace HLNetworking
 {
     /// <summary>
     /// A message that reads itself back from a buffer (HLNetworking.Runtime's DecodableMessage; its
-    /// wrapper is Il2Cpp.DecodableMessage in 022_Il2Cpp).
+    /// wrapper is Il2Cpp.DecodableMessage).
     /// </summary>
     public interface DecodableMessage
     {

@@ -2,7 +2,7 @@ namespace HLNetworking
 {
     /// <summary>
     /// A message that writes itself to bytes (HLNetworking.Runtime's EncodableMessage; its wrapper
-    /// is Il2Cpp.EncodableMessage in 022_Il2Cpp).
+    /// is Il2Cpp.EncodableMessage).
     /// </summary>
     public interface EncodableMessage
     {

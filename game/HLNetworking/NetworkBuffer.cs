@@ -5,7 +5,7 @@ namespace HLNetworking
 {
     /// <summary>
     /// HLNetworking.Runtime's byte buffer, with the members the ClientDataAPI codec calls (its
-    /// wrapper Il2Cpp.NetworkBuffer in 022_Il2Cpp shows the fields m_data, m_start, m_offset and
+    /// wrapper Il2Cpp.NetworkBuffer shows the fields m_data, m_start, m_offset and
     /// m_limit). A window m_start..m_limit over m_data with a cursor m_offset.
     /// Varints and strings are written forward from the cursor; prepend writes go in front of it,
     /// moving it back (a buffer from Get(..., fromEnd: true) starts with the cursor at the end).
