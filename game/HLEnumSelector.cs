@@ -84,8 +84,6 @@ public abstract class HLEnumSelector<T> : MonoBehaviour
         // index at the starting value while m_currentValue holds the given value.
         SetStartingValue();
         
-        // The label is not refreshed here, so it keeps showing the previous text until the next
-        // step.
         m_currentValue = value;
         
         if (m_values != null)
@@ -100,6 +98,9 @@ public abstract class HLEnumSelector<T> : MonoBehaviour
                 }
             }
         }
+
+        if (m_label != null)
+            m_label.text = m_currentValue.ToString();
     }
 
     void OnEnable()

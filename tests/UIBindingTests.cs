@@ -86,6 +86,12 @@ namespace Tests
             target.SetTarget(sink, "Take");
             target.SetValue(4);
             Assert.Equal(4, sink.Got);
+
+            // A Bindable field reports its inner type and takes the value into the bindable.
+            var source = new GameObject("bindable").AddComponent<UIBindingSource>();
+            target.SetTarget(source, "Value");
+            target.SetValue("hello");
+            Assert.Equal((typeof(object), "hello"), (target.GetTargetType(), source.Value.Value));
         }
 
         [Fact]
@@ -186,6 +192,10 @@ namespace Tests
 
             Assert.True(Node<LogicalToggle3>(n => { n.Input = In(5); n.First = In(5); }).AnyMatch.Value);
             Assert.False(Node<LogicalToggle3>(n => { n.Input = In(5); n.First = In(4); }).AnyMatch.Value);
+            var toggle3 = Node<LogicalToggle3>(n => { n.Input = In(5); n.First = In(5); n.Second = In(5); n.Third = In(5); });
+            Assert.Equal((true, true, true, true), (toggle3.AnyMatch.Value, toggle3.MatchFirst.Value, toggle3.MatchSecond.Value, toggle3.MatchThird.Value));
+            toggle3 = Node<LogicalToggle3>(n => { n.Input = In(5); n.First = In(4); n.Second = In(4); n.Third = In(5); });
+            Assert.Equal((true, false, false, true), (toggle3.AnyMatch.Value, toggle3.MatchFirst.Value, toggle3.MatchSecond.Value, toggle3.MatchThird.Value));
 
             var toggle = Node<LogicalToggle>(n => { n.Input = In(true); n.Second = In(true); n.Third = In(false); });
             Assert.True(toggle.MatchFirst.Value);

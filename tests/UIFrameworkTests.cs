@@ -114,6 +114,10 @@ namespace Tests
                     Assert.Equal(uvs[(i + 4 - by) % 4], v.uv0);
                 }
             }
+            // A mesh with no corners (empty text) is left as it is.
+            vh = new VertexHelper();
+            rotate.ModifyMesh(vh);
+            Assert.Equal(0, vh.currentVertCount);
         }
 
         [Fact]
@@ -367,7 +371,9 @@ namespace Tests
             var go = new GameObject("Selector");
             go.SetActive(false);
             var selector = go.AddComponent<NumberSelector>();
+            var label = go.AddComponent<TMPro.TextMeshProUGUI>();
             Set(selector, "m_startingValue", 20);
+            Set(selector, "m_label", label);
             go.SetActive(true);
             selector.Init();
             var seen = new List<int> { selector.Value };
@@ -375,6 +381,10 @@ namespace Tests
             selector.Action_Decrement();
             seen.Add(selector.Value);
             Assert.Equal(new[] { 20, 30, 10, 20, 10 }, seen);
+
+            // A value set from outside is shown.
+            selector.SetCurrentValue(30);
+            Assert.Equal((30, "30"), (selector.Value, label.text));
         }
 
         [Fact]
@@ -446,6 +456,20 @@ namespace Tests
             Assert.Equal(lefts.Select((_, i) => pad + i * (pad > 0 ? 110f : 100f)), lefts);
             Assert.Equal(tops.Select((_, i) => pad + i * (pad > 0 ? 35f : 30f)), tops);
             if (cells.Count > 0) Assert.Equal((width - pad, height - pad), (lefts.Last() + 100, tops.Last() + 30));
+        }
+
+        [Fact]
+        public void ScalingTablePreferredHeightSumsEachRowsTallestPreferredHeight()
+        {
+            var table = Rect("Table", new Vector2(400, 400)).gameObject.AddComponent<UnityEngine.UI.Extensions.ScalingTableLayoutGroup>();
+            table.MaximumColumns = 2; table.MaximumExpectedRows = 10;
+            for (int i = 0; i < 3; i++)
+            {
+                var e = Rect("Cell" + i, Vector2.zero, table.transform).gameObject.AddComponent<LayoutElement>();
+                e.minWidth = 100; e.minHeight = 30; e.preferredHeight = i == 1 ? 60 : 40;
+            }
+            Layout(table);
+            Assert.Equal((60f, 100f), (table.minHeight, table.preferredHeight));
         }
 
         static void Layout(LayoutGroup group)

@@ -37,11 +37,12 @@ namespace Lorsalio
         }
 
         /// <summary>
-        /// Indexes verts[0] to verts[3] directly, so the mesh must hold at least four corners.
-        /// Only those first four are turned.
+        /// Only the first four corners are turned; a mesh of fewer (e.g. empty text) is left as it is.
         /// </summary>
         public void ModifyVertices(List<UIVertex> verts)
         {
+            if (verts.Count < 4)
+                return;
             UIVertex u1 = verts[0];
             UIVertex u2 = verts[1];
             UIVertex u3 = verts[2];

@@ -85,7 +85,16 @@ namespace Lorsalio.UI.Binding
 			}
 			else
 			{
-				fieldInfo.SetValue(this.target, value);
+				// A Bindable field reports its inner value type, so the value goes into the bindable.
+				IBindable bindable = fieldInfo.GetValue(this.target) as IBindable;
+				if (bindable != null)
+				{
+					BindingUtils.SetMemberValue(BindingUtils.GetMemberInfo(bindable.GetType(), "Value"), bindable, value);
+				}
+				else
+				{
+					fieldInfo.SetValue(this.target, value);
+				}
 			}
 		}
 

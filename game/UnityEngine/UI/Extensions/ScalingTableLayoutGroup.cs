@@ -133,6 +133,8 @@ namespace UnityEngine.UI.Extensions {
                 return;
             }
 
+            float[] preferredRowHeights = new float[m_preferredRowHeights.Length];
+
             //loop over each child we have, add compute the prefered size of each row and column
             for ( int i = 0; i < rectChildren.Count; i++ ) {
                 float minHeight = 0f, preferredHeight = 0f;
@@ -150,17 +152,17 @@ namespace UnityEngine.UI.Extensions {
                     m_preferredRowHeights[row] = cellValue;
                 }
 
-                cellValue = preferredHeight + padding.top + padding.bottom + m_rowSpacing;
+                cellValue = preferredHeight + m_rowSpacing;
 
-                if ( cellValue > m_preferredColumnWidths[column, 2] || i == 0 ) {
-                    m_preferredColumnWidths[column, 2] = preferredHeight + padding.top + padding.bottom + m_rowSpacing;
+                if ( cellValue > preferredRowHeights[row] || i == 0 ) {
+                    preferredRowHeights[row] = cellValue;
                 }
             }
 
             //summarize the total min and preferred height
             for ( int i = 0; i < m_preferredRowHeights.Length; i++ ) {
                 totalMin += m_preferredRowHeights[i];
-                totalPreferred += m_preferredRowHeights[i];
+                totalPreferred += preferredRowHeights[i];
             }
 
             SetLayoutInputForAxis(totalMin + padding.vertical - m_rowSpacing, totalPreferred + padding.vertical - m_rowSpacing, 0, 1);

@@ -698,33 +698,30 @@ public class LogicalToggle3 : BinderNode
 			{
 				continue;
 			}
-			if (num == 0)
+			// Index 0 is AnyMatch; the case flags follow it at indices 1 to 3.
+			if (num == 1)
 			{
 				if (Input == null || First == null || !Equality(Input, First))
 				{
 					continue;
 				}
-				// AnyMatch is assigned from a list entry before item is set to true on the same
-				// pass.
-				AnyMatch.Value = bindOutputs[0].Value;
+				AnyMatch.Value = true;
 				item.Value = true;
 			}
-			if (num == 1)
+			if (num == 2)
 			{
 				if (Input == null || Second == null || !Equality(Input, Second))
 				{
 					continue;
 				}
-				AnyMatch.Value = bindOutputs[1].Value;
+				AnyMatch.Value = true;
 				item.Value = true;
 			}
-			// This single test covers index 3 as well: only index 2 gets past it, so MatchThird is
-			// never written here.
-			if (num != 2 || Input == null || Third == null || !Equality(Input, Third))
+			if (num != 3 || Input == null || Third == null || !Equality(Input, Third))
 			{
 				continue;
 			}
-			AnyMatch.Value = bindOutputs[2].Value;
+			AnyMatch.Value = true;
 			item.Value = true;
 		}
 	}
