@@ -528,6 +528,21 @@ namespace Tests
         }
 
         [Fact]
+        public void FullScreenTransitionCallsItsMidpointCallbackWhenACompletionCallbackWaits()
+        {
+            var go = new GameObject("Transition");
+            var controller = go.AddComponent<FullScreenTransitionController>();
+            Set(controller, "m_animator", go.AddComponent<Animator>());
+            Set(controller, "m_animateInTrigger", "In");
+            int midpoints = 0, completions = 0;
+
+            // Both phases last 1 s, so the midpoint comes after 0.5 + 0.5 s.
+            Assert.True(controller.StartTransition(1f, () => midpoints++, () => completions++));
+            for (int i = 0; i < 12; i++) EngineLoop.Frame(0.1f);
+            Assert.Equal((1, 0), (midpoints, completions));
+        }
+
+        [Fact]
         public void CarouselCapsAreTheFirstAndLastChildren()
         {
             var viewport = Rect("Viewport", new Vector2(800, 100), Rect("Carousel", new Vector2(800, 100)));

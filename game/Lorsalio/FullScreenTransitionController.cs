@@ -268,8 +268,8 @@ public sealed class FullScreenTransitionController : MonoBehaviour
 
 	private void OnMidPointReached()
 	{
-		//If a completion callback is waiting for ContinueTransition, wait
-		if (m_cachedCompletionCallback != null)
+		//If no midpoint callback is waiting, there is nothing to invoke
+		if (m_cachedMidpointCallback == null)
 		{
 			return;
 		}

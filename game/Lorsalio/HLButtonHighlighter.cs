@@ -120,8 +120,8 @@ namespace Lorsalio
         /// <param name="setInstantTransition">Bypasses transitions between UI states.</param>
         public void SetButtonState(HLButtonHighlightCustomisations state, bool setInstantTransition)
         {
-            // early out if no highlight colour is set and not disabled
-            if (!(state.HighlightChangeSource.Contains(HLButtonHighlightCustomisations.ButtonHighlightChangeSource.Disabled) || state.AlwaysCustomise))
+            // early out if this state is already applied, unless it is disabled or always customised
+            if (state == m_cachedCustomisation && !(state.HighlightChangeSource.Contains(HLButtonHighlightCustomisations.ButtonHighlightChangeSource.Disabled) || state.AlwaysCustomise))
                 return;
 
             // Kill off any Customisation happening

@@ -379,10 +379,9 @@ namespace Lorsalio
             {
                 m_scrollRect.verticalNormalizedPosition = normalisedPosition.y;
             }
-            // Both scrollbars are assigned, so the ScrollRect needs both a horizontal and a
-            // vertical scrollbar set.
-            m_scrollRect.verticalScrollbar.value = normalisedPosition.y;
-            m_scrollRect.horizontalScrollbar.value = normalisedPosition.x;
+            // A scroll view may have only one of its scrollbars.
+            if (m_scrollRect.verticalScrollbar != null) m_scrollRect.verticalScrollbar.value = normalisedPosition.y;
+            if (m_scrollRect.horizontalScrollbar != null) m_scrollRect.horizontalScrollbar.value = normalisedPosition.x;
         }
         
         public bool IsChildVisibleToViewport(Extent extent, int numberOfStepsInward = 0)

@@ -268,7 +268,10 @@ namespace Lorsalio
             bool shouldSetSelected = sel != m_currentlySelected;
 
             if (shouldSetSelected && m_currentlySelected)
+            {
                 m_currentlySelected.OnDeselect();
+                OnDeselect?.Invoke(m_currentlySelected);
+            }
 
             m_currentlySelected = sel;
             
@@ -481,6 +484,8 @@ namespace Lorsalio
 
         private bool EnableSystemIfInputTypeIsValid(UIInputType type)
         {
+            if (type != UIInputType.None)
+                m_systemEnabled = true;
             return type != UIInputType.None;
         }
 

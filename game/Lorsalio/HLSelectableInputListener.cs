@@ -148,6 +148,9 @@ namespace Lorsalio
 
         private void OnDisable()
         {
+            // Removes the single subscription that Setup added.
+            m_hlSelectableController.Get().OnSelect -= ButtonSelected;
+            m_hlSelectableController.Get().OnDeselect -= ButtonDeselected;
             ClearUp();
         }
 
@@ -206,10 +209,7 @@ namespace Lorsalio
 
         private void ClearUp()
         {
-            // Removes the single subscription that Setup added.
-            m_hlSelectableController.Get().OnSelect -= ButtonSelected;
-            m_hlSelectableController.Get().OnDeselect -= ButtonDeselected;
-
+            // Releases the inputs that ButtonSelected registered.
             for (int buttonInputIndex = 0; buttonInputIndex < m_buttonInputData.Length; ++buttonInputIndex)
             {
                 IEnumerable<GameInput> accessibleInputs = MemberInfoUtilities.GetAllEnumValuesOfEnumType(typeof(GameInput), false);
@@ -219,6 +219,7 @@ namespace Lorsalio
                     if (game != m_buttonInputData[buttonInputIndex].m_inputToListenFor)
                         continue;
 
+                    m_inputBridge.Handler.OnInput(game, null);
                     break;
                 }
             }
@@ -250,6 +251,7 @@ namespace Lorsalio
                     {
                         ProcessTriggers(value, m_buttonInputData[tempBPIndex].m_inputSupplierToListenFor);
                     };
+                    m_inputBridge.Handler.OnInput(m_buttonInputData[tempBPIndex].m_inputToListenFor, action);
                     break;
                 }
             }
@@ -260,8 +262,8 @@ namespace Lorsalio
             if (selected != m_selectableToWatch)
                 return;
 
-            // Deselecting the watched selectable tears down every subscription, including the
-            // select hook, until the listener is enabled again.
+            // Deselecting the watched selectable releases its inputs; the select hooks stay, so
+            // the next selection registers them again.
             ClearUp();
         }
 

@@ -157,7 +157,7 @@ namespace Lorsalio
                         m_inputBridge.Handler.CleanupInputs();
                         m_inputBridge.Handler.OnInput(data.m_inputToListenFor, null);
 
-                        Debug.Log($"UISelectableInputListener.ButtonDeselected() Unregistered \"{data.m_inputToListenFor}\" on \"{data.m_buttonToTrigger.name}\"");
+                        Debug.Log($"UISelectableInputListener.ButtonDeselected() Unregistered \"{data.m_inputToListenFor}\" on \"{(data.m_buttonToTrigger != null ? data.m_buttonToTrigger.name : null)}\"");
                     }
                 }
 
