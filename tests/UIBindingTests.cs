@@ -198,8 +198,7 @@ namespace Tests
             Assert.Equal((true, false, false, true), (toggle3.AnyMatch.Value, toggle3.MatchFirst.Value, toggle3.MatchSecond.Value, toggle3.MatchThird.Value));
 
             var toggle = Node<LogicalToggle>(n => { n.Input = In(true); n.Second = In(true); n.Third = In(false); });
-            Assert.True(toggle.MatchFirst.Value);
-            Assert.False(toggle.MatchSecond.Value);
+            Assert.Equal((true, false, true, false), (toggle.AnyMatch.Value, toggle.MatchFirst.Value, toggle.MatchSecond.Value, toggle.MatchThird.Value));
             Assert.False(Node<LogicalToggle>(n => { n.Input = In(""); n.First = In(true); }).AnyMatch.Value);
         }
 

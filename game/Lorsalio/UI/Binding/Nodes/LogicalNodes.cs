@@ -398,14 +398,12 @@ public class LogicalToggle : BinderNode
 			outputFields.Value = false;
 		}
 
-		// The list index decides which case input is read: index 0 is AnyMatch, but its branch
-		// reads First. Each later index reads the case one step further along.
+		// The list index decides which case input is read: index 0 is AnyMatch, index 1 reads First,
+		// and each later index reads the case one step further along.
 		foreach (var outputFields in bindOutputs)
 		{
 			var index = bindOutputs.IndexOf(outputFields);
 
-			// AnyMatch copies entry 0 of the list, which is AnyMatch itself. This runs before any
-			// case flag is written on this pass.
 			if (DataHasNoNullFields()) //if specific fields are the same, then the AnyMatch output is true
 				AnyMatch.Value = bindOutputs[0].Value;
 			
@@ -424,7 +422,7 @@ public class LogicalToggle : BinderNode
 				break;
 			}
 
-			if (index == 0)
+			if (index == 1)
 			{
 				var target = First;
 				if (Input == null || target == null || Input.ReadOnlyValue == null || target.ReadOnlyValue == null)
@@ -445,7 +443,7 @@ public class LogicalToggle : BinderNode
 					continue;
 				}
 			}
-			if (index == 1)
+			if (index == 2)
 			{
 				var target2 = Second;
 				if (Input == null || target2 == null || Input.ReadOnlyValue == null || target2.ReadOnlyValue == null)
@@ -466,7 +464,7 @@ public class LogicalToggle : BinderNode
 					continue;
 				}
 			}
-			if (index == 2)
+			if (index == 3)
 			{
 				var target3 = Third;
 				if (Input == null || target3 == null || Input.ReadOnlyValue == null || target3.ReadOnlyValue == null)
@@ -487,7 +485,7 @@ public class LogicalToggle : BinderNode
 					continue;
 				}
 			}
-			if (index == 3)
+			if (index == 4)
 			{
 				var target4 = Fourth;
 				if (Input == null || target4 == null || Input.ReadOnlyValue == null || target4.ReadOnlyValue == null)
@@ -508,7 +506,7 @@ public class LogicalToggle : BinderNode
 					continue;
 				}
 			}
-			if (index == 4)
+			if (index == 5)
 			{
 				var target5 = Fifth;
 				if (Input == null || target5 == null || Input.ReadOnlyValue == null || target5.ReadOnlyValue == null)
@@ -529,9 +527,9 @@ public class LogicalToggle : BinderNode
 					continue;
 				}
 			}
-			// Every index other than 5 has been handled above, so only the Sixth case reaches the
+			// Every index other than 6 has been handled above, so only the Sixth case reaches the
 			// code below.
-			if (index != 5)
+			if (index != 6)
 			{
 				continue;
 			}
@@ -557,6 +555,8 @@ public class LogicalToggle : BinderNode
 				continue;
 			}
 		}
+
+		AnyMatch.Value = bindOutputs.Exists(output => output != AnyMatch && output.Value);
 	}
 
 	private bool Equality(BindReference a, BindReference b)
