@@ -7,6 +7,13 @@ public static unsafe class IUIWidgetParametersExtensions
 {
     private static readonly System.IntPtr NativeMethodInfoPtr_GetAs_Public_Static_T_IUIWidgetParameters_0;
 
+    static IUIWidgetParametersExtensions()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("JaldeVan.Runtime.dll", "Lorsalio", "IUIWidgetParametersExtensions");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_GetAs_Public_Static_T_IUIWidgetParameters_0 = IL2CPP.GetIl2CppMethod(classPtr, true, "GetAs", "T", "Lorsalio.IUIWidgetParameters");
+    }
+
     /// <summary>
     /// Calls a static native generic method, so the target object is IntPtr.Zero and parameters is
     /// the only argument; a null parameters is passed on as a zero pointer.
@@ -28,6 +35,6 @@ public static unsafe class IUIWidgetParametersExtensions
     /// </summary>
     private sealed unsafe class MethodInfoStoreGeneric_GetAs_Public_Static_T_IUIWidgetParameters_0<T0>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetAs_Public_Static_T_IUIWidgetParameters_0, IntPtr.Zero)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T0>.NativeClassPtr)) }))));
     }
 }
