@@ -108,6 +108,22 @@ namespace Tests
         }
 
         [Fact]
+        public void SharedResourcePoolReleasesAResourceOnlyWhenItsLastUserReleasesIt()
+        {
+            var released = new System.Collections.Generic.List<string>();
+            var pool = new Lorsalio.SharedResourcePool<string, string>(onReleasedCallback: released.Add);
+            pool.Add("icon.png", "icon");
+            Assert.True(pool.TryGet("icon.png", out var first));
+            Assert.True(pool.TryGet("icon.png", out var second));
+
+            pool.ReleaseResource(first);
+            Assert.Empty(released);
+            pool.ReleaseResource(second);
+            Assert.Equal(new[] { "icon" }, released);
+            Assert.False(pool.TryGet("icon.png", out _));
+        }
+
+        [Fact]
         public void FindByNameSafeGivesNullForAMissingName()
         {
             Assert.Null(Il2CppLorsalio.Utils.ObjectUtils.FindByNameSafe<Transform>("no such object"));

@@ -106,7 +106,7 @@ namespace Lorsalio
             ReferenceManagement.RetainReference(this);
             CanvasScaler scaler = GetComponent<CanvasScaler>();
             if (scaler)
-                scaler.referencePixelsPerUnit = 0;
+                scaler.referencePixelsPerUnit = 100;
 
             CanvasGroup[] groups = this.GetComponentsInChildrenNonAlloc<CanvasGroup>();
 

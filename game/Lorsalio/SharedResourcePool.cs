@@ -43,7 +43,8 @@ namespace Lorsalio
                 return false;
             }
 
-            // Reads the stored resource without changing its count.
+            // Each get counts one more user, so the resource is released only once every user has
+            // released it.
             tex = res.Get();
 
             return true;

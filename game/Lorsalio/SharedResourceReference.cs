@@ -17,6 +17,7 @@ namespace Lorsalio
 
         public TResource Get()
         {
+            ++m_refCount;
             return m_resource;
         }
 
