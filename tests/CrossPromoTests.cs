@@ -286,6 +286,20 @@ namespace Tests
         }
 
         [Fact]
+        public void ASharedIconStaysLoadedUntilItsLastUserReleasesIt()
+        {
+            CrossPromo crossPromo;
+            using (var server = new LocalServer())
+                crossPromo = Sync(server, new[] { ("f", "", 60, true) }, "");
+
+            var icon = JsonUtility.FromJson<CrossPromoMetaData>(crossPromo.GetSavedMetaJson()).Ads[0].IconTexture;
+            var first = crossPromo.RequestIconTexture(icon);
+            Assert.Same(first, crossPromo.RequestIconTexture(icon));
+            crossPromo.ReleaseIconTexture(first);
+            Assert.Same(first, crossPromo.RequestIconTexture(icon));
+        }
+
+        [Fact]
         public void AnAdWhoseIconCannotBeLoadedIsDroppedAndWithNoneLeftTheButtonHides()
         {
             CrossPromo crossPromo;

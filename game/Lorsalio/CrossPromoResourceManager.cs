@@ -215,6 +215,8 @@ namespace Lorsalio
                 if (result != null)
                 {
                     pool.Add(fileName, result);
+                    // The first user is counted like any later one.
+                    pool.TryGet(fileName, out result);
                 }
             }
 
