@@ -236,14 +236,13 @@ public class LABColor
 
 		public static bool operator == (LABColor item1, LABColor item2)
 		{
-				// A null left operand is never equal, even to another null.
-				return !object.ReferenceEquals (item1, null) && item1.Equals (item2);
+				// Two nulls are equal; a null and a colour are not.
+				return object.ReferenceEquals (item1, item2) || (!object.ReferenceEquals (item1, null) && item1.Equals (item2));
 		}
 
 		public static bool operator != (LABColor item1, LABColor item2)
 		{
-				// Two nulls count as not unequal here, so == and != can both be false for null
-				// operands.
+				// Two nulls count as not unequal, as == counts them equal.
 				return !object.ReferenceEquals (item1, item2) && (object.ReferenceEquals (item1, null) || !item1.Equals (item2));
 		}
 }

@@ -79,6 +79,27 @@ namespace Tests
         }
 
         [Fact]
+        public void ConsoleOffersNextUpToItsLastPage()
+        {
+            var console = NewConsole(out var go);
+            try
+            {
+                console.m_logConsoleAsset.UsesPagination = true;
+                console.m_logPageElementCountLimit = 2;
+                console.ConsoleShow();
+                for (int i = 0; i < 7; i++) Debug.Log("page test: " + i);
+                EngineLoop.OnGUI(); EngineLoop.OnGUI();
+                // Two frames let the drawing's own log lines settle; on the second-last page (the console
+                // counts messages / limit + 1 pages), Next still leads on.
+                console.m_currentPaginationIndex = console.m_currentSortedFilteredLogMessageList.Count / 2 - 1;
+                EngineLoop.Frame(0.02f);
+                EngineLoop.OnGUI();
+                Assert.Contains(HLLogConsole.NextButtonText, GUI.DrawnText);
+            }
+            finally { UnityEngine.Object.DestroyImmediate(go); }
+        }
+
+        [Fact]
         public void ConsoleTruncatesLongLabels()
         {
             Assert.Equal(new string('x', HLLogConsole.MaxLabelTextLength) + "...", HLLogConsole.LabelTextTruncate(new string('x', HLLogConsole.MaxLabelTextLength + 50)));

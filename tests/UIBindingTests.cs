@@ -185,9 +185,13 @@ namespace Tests
         [Fact]
         public void SwitchAndToggleNodesPickTheMatchingCase()
         {
-            var sw = Node<LogicalSwitchSprite>(n => { n.Input = In(5); n.First = In(4); n.Second = In(5); });
-            Assert.NotNull(sw.Output.Value);
-            Assert.Same(sw.Output.Value, sw.AnyMatchOutput.Value);
+            var sprite = new Sprite(); var anyMatch = new Sprite();
+            var sw = Node<LogicalSwitchSprite>(n => { n.Input = In(5); n.First = In(4); n.Second = In(5); UIFrameworkTests.Set(n, "MatchSecond", sprite); UIFrameworkTests.Set(n, "AnyMatch", anyMatch); });
+            Assert.Same(sprite, sw.Output.Value);
+            Assert.Same(anyMatch, sw.AnyMatchOutput.Value);
+            // A material switch (no parameterless constructor) with unset match values still sets up.
+            var material = new Material((Shader)null);
+            Assert.Same(material, Node<LogicalSwitchMaterial>(n => { n.Input = In(5); n.First = In(5); UIFrameworkTests.Set(n, "MatchFirst", material); }).Output.Value);
             Assert.Null(Node<LogicalSwitchSprite>(n => { n.Input = In(5L); n.First = In(5); }).Output.Value);
 
             Assert.True(Node<LogicalToggle3>(n => { n.Input = In(5); n.First = In(5); }).AnyMatch.Value);

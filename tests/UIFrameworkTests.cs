@@ -287,6 +287,9 @@ namespace Tests
             Assert.Equal(0f, back.b, 2);
 
             Assert.Equal(100f, LABColor.Distance(new LABColor(0, 0, 0), white), 0);
+            LABColor none = null;
+            Assert.True(none == null);
+            Assert.False(none != null || white == null);
             var mid = LABColor.Lerp(Color.black, Color.white, 0.5f);
             Assert.Equal(mid.r, mid.g, 3);
             Assert.InRange(mid.r, 0.4f, 0.5f);
@@ -344,6 +347,11 @@ namespace Tests
             Assert.Equal(Enumerable.Range(118, 7), rows.Select(r => r.Entry).OrderBy(e => e));
             Assert.All(rows, r => Assert.Equal(-30f * (r.Entry - 100), r.RectTransform.anchoredPosition.y, 3));
             Assert.Equal(0.5f, scrollRect.verticalNormalizedPosition, 3);
+
+            // RefreshView on a laid-out content sets the rows up again with the current data.
+            data[18] = 7;
+            list.RefreshView();
+            Assert.Contains(7, content.GetComponentsInChildren<EntryRow>().Select(r => r.Entry));
         }
 
         [Fact]
@@ -356,6 +364,7 @@ namespace Tests
             list.SetEntries(new[] { 7, 8 });
             var rows = content.GetComponentsInChildren<EntryRow>().Select(r => (r.Entry, r.RectTransform.anchoredPosition.y));
             Assert.Equal(new[] { (7, 0f), (8, -30f) }, rows.OrderBy(r => r.Entry));
+            Assert.Equal(60f, content.rect.height, 3);
         }
 
         public class NumberSelector : HLEnumSelector<int>

@@ -291,7 +291,10 @@ namespace Lorsalio
 
             s_unloadingScenes.Add(identifier);
 
-            Scene scene = SceneManager.GetSceneByBuildIndex(identifier);
+            // A registered page's key is its name's hash, not a build index, so its own scene is
+            // unloaded.
+            Scene scene = s_menuPages.TryGetValue(identifier, out GuiPage page) && page ? page.gameObject.scene
+                : s_subPages.TryGetValue(identifier, out SubPage subPage) && subPage ? subPage.gameObject.scene : SceneManager.GetSceneByBuildIndex(identifier);
             SceneManager.UnloadSceneAsync(scene);
         }
 

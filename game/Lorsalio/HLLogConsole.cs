@@ -948,9 +948,10 @@ namespace Lorsalio
 				// "Show" label
 				LogTypeFiltersAndClearDraw();
 
-				// 2 * f * f / 2 equals f squared. With a font size of 20, the panel is 30 + 400
-				// pixels shorter than the console height.
-				GUILayout.BeginVertical( GUILayout.Width( m_consoleWidth - 30 ), GUILayout.Height( m_consoleHeight - 30 - 2 * LogFontSize * LogFontSize / 2f ) );
+				// The panel leaves room for the header row, LogFontSize * m_headerLabelFontSizeDifference
+				// high. With a font size of 20 and a difference of 6, it is 30 + 120 pixels shorter
+				// than the console height.
+				GUILayout.BeginVertical( GUILayout.Width( m_consoleWidth - 30 ), GUILayout.Height( m_consoleHeight - 30 - 2 * LogFontSize * m_headerLabelFontSizeDifference / 2f ) );
 
 				// Scroll View Method By Default
 				// Draw Log Messages
@@ -1137,12 +1138,15 @@ namespace Lorsalio
 		{
 			if ( m_logConsoleAsset.UsesIndividualButtons )
 			{
-				// UI for toggles
-				return GUILayout.Toggle( HasFlagValue( m_logTypeToDisplay, logType ),
+				// UI for toggles; a change of the toggle turns its type's flag in the display flags
+				bool isOn = GUILayout.Toggle( HasFlagValue( m_logTypeToDisplay, logType ),
 				logType.DisplayName(),
 				"Button",
 				toggleIcon != null ? GUILayout.Height( LogFontSize * m_headerLabelFontSizeDifference ) : GUILayout.Width( 100 ),
 				toggleIcon != null ? GUILayout.Width( LogFontSize * m_headerLabelFontSizeDifference ) : GUILayout.Width( 100 ) );
+				if ( isOn != HasFlagValue( m_logTypeToDisplay, logType ) )
+					m_logTypeToDisplay ^= logType;
+				return isOn;
 			}
 
 			return false;
@@ -1285,12 +1289,12 @@ namespace Lorsalio
 			}
 			else
 			{
-				// Without the two-page appearance, Next is offered only while the index is below
-				// totalPageCount - 2. The final page can therefore not be reached by this button.
-				if ( totalPageCount > 1 && m_currentPaginationIndex < ( totalPageCountMinusTwo ) )
+				// Without the two-page appearance, Next is offered while a page lies beyond the
+				// current one, so the final page can be reached by this button.
+				if ( totalPageCount > 1 && m_currentPaginationIndex < ( totalPageCount - 1 ) )
 				{
 					{
-						if ( remainingPageSwapCount > 1 )
+						if ( remainingPageSwapCount > 0 )
 						{
 							if ( GUILayout.Button( NextButtonText, GUILayout.Height( LogFontSize * m_headerLabelFontSizeDifference * 5 / 3 ), GUILayout.Width( LogFontSize * m_headerLabelFontSizeDifference * ( ( m_currentPaginationIndex < ( totalPageCountMinusTwo - 1 ) ) ? 2 : 3 ) ) ) )
 							{
@@ -1503,12 +1507,15 @@ namespace Lorsalio
 		/// <returns></returns>
 		bool LogTypeElementToExtractDraw( SupportedLogTypes logType, Texture2D toggleIcon )
 		{
-			// Toggle changes are returned to the caller, not stored. The temporary flags are
-			// therefore never changed by this toggle.
-			return GUILayout.Toggle( HasFlagValue( m_temporaryLogTypeToExtractFromHandler, logType ),
+			// A change of the toggle turns its type's flag in the temporary flags, which Apply
+			// copies into the flags that take effect.
+			bool isOn = GUILayout.Toggle( HasFlagValue( m_temporaryLogTypeToExtractFromHandler, logType ),
 			$" {logType.DisplayName()} ",
 			"Button"
 			);
+			if ( isOn != HasFlagValue( m_temporaryLogTypeToExtractFromHandler, logType ) )
+				m_temporaryLogTypeToExtractFromHandler ^= logType;
+			return isOn;
 		}
 
 		/// <summary>

@@ -97,10 +97,12 @@ namespace Lorsalio
 
         public void RefreshView()
         {
-            // Marks dirty only when the content has no height yet and setup has been put off until
-            // the end of the frame.
+            // Marks dirty when the content has no height yet and setup has been put off until the
+            // end of the frame; a laid-out content is set up at once.
             if (SetupAtEndOfFrame())
                 MarkDirty();
+            else
+                SetupContent();
         }   
 
         public void ReloadAllData()
@@ -244,9 +246,9 @@ namespace Lorsalio
             end -= m_internalPadding.top;
 
             float size = ContentSize;
-            // The content only grows here and is never made smaller.
-            if (size < end)
-                ContentSize = end;
+            // The content grows or shrinks to fit the entries, and no further than to nothing.
+            if (size != end)
+                ContentSize = Mathf.Max(end, 0);
         }
 
         protected void MoveFromEndToStart(int delta)

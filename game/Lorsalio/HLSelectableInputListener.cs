@@ -187,7 +187,7 @@ namespace Lorsalio
                     // time it runs it reads the index the loop ended on.
                     Action<float> action = (float value) =>
                     {
-                        ProcessTriggers(value, m_buttonInputData[buttonInputIndex].m_inputSupplierToListenFor);
+                        ProcessTriggers(value, m_buttonInputData[buttonInputIndex].m_inputToListenFor, m_buttonInputData[buttonInputIndex].m_inputSupplierToListenFor);
                     };
 
                     m_hlSelectableController.Get().OnSelect -= ButtonSelected;
@@ -249,7 +249,7 @@ namespace Lorsalio
                     int tempBPIndex = buttonInputIndex;
                     Action<float> action = (float value) =>
                     {
-                        ProcessTriggers(value, m_buttonInputData[tempBPIndex].m_inputSupplierToListenFor);
+                        ProcessTriggers(value, m_buttonInputData[tempBPIndex].m_inputToListenFor, m_buttonInputData[tempBPIndex].m_inputSupplierToListenFor);
                     };
                     m_inputBridge.Handler.OnInput(m_buttonInputData[tempBPIndex].m_inputToListenFor, action);
                     break;
@@ -272,8 +272,9 @@ namespace Lorsalio
         /// ButtonSelected when the button is found.
         /// </summary>
         /// <param name="value">Value of the watched input.</param>
+        /// <param name="input">The watched input.</param>
         /// <param name="inputSupplier">Supplier the input came from.</param>
-        private void ProcessTriggers(float value, InputSupplier inputSupplier)
+        private void ProcessTriggers(float value, GameInput input, InputSupplier inputSupplier)
         {
             // Both conditions must hold to skip, so an inactive listener still processes input
             // while an input type other than None is set.
@@ -286,7 +287,7 @@ namespace Lorsalio
 
             for (int index = 0; index < m_buttonInputData.Length; ++index)
             {
-                if (m_buttonInputData[index].m_inputSupplierToListenFor != inputSupplier)
+                if (m_buttonInputData[index].m_inputToListenFor != input || m_buttonInputData[index].m_inputSupplierToListenFor != inputSupplier)
                 {
                     continue;
                 }
@@ -302,13 +303,13 @@ namespace Lorsalio
                 if (!process)
                     continue;
                 
-                // After a press is found, the search restarts at the first entry for this
-                // supplier, so only the earliest matching entry acts.
+                // After a press is found, the search restarts at the first entry for this input
+                // and supplier, so only the earliest matching entry acts.
                 index = 0;
                 //once index is reset, the data for the one selected will be found.
                 for (; index < m_buttonInputData.Length; ++index)
                 {
-                    if (m_buttonInputData[index].m_inputSupplierToListenFor != inputSupplier)
+                    if (m_buttonInputData[index].m_inputToListenFor != input || m_buttonInputData[index].m_inputSupplierToListenFor != inputSupplier)
                         continue;
 
                     if (m_buttonInputData[index].m_triggerButton &&

@@ -171,8 +171,8 @@ public class LogicalSwitch<T> : BinderNode
 	private List<T> switchOutputs;
 	/// <summary>
 	/// Walks the six case inputs in order and stops at the first one that Equality accepts, so an
-	/// earlier case wins when several would match. Both outputs take the value configured at the
-	/// same position in switchOutputs.
+	/// earlier case wins when several would match. Output takes the value configured at the same
+	/// position in switchOutputs, and AnyMatchOutput the AnyMatch value.
 	/// </summary>
 	public override void Refresh()
 	{
@@ -183,7 +183,7 @@ public class LogicalSwitch<T> : BinderNode
                 // IndexOf returns the first list position holding this reference. The two lists
                 // are built side by side in SetUpBindReferenceFields, so a position in
                 // switchInputs maps to the matching Match* value.
-                AnyMatchOutput.Value = switchOutputs[switchInputs.IndexOf(switchInput)];
+                AnyMatchOutput.Value = AnyMatch;
                 Output.Value = switchOutputs[switchInputs.IndexOf(switchInput)];
                 return;
             }
@@ -275,34 +275,36 @@ public class LogicalSwitch<T> : BinderNode
 		{
 			Sixth.MyBinder = this;
 		}
-		// For reference types such as Sprite or Material, an unset match value is replaced with a
-		// fresh instance, so the switch has something to emit. For value types such as Color or
-		// int the field is never null and these checks do nothing.
-		if (MatchFirst == null)
+		// For reference types with a public parameterless constructor, an unset match value is
+		// replaced with a fresh instance, so the switch has something to emit; one without, such as
+		// Material, stays null. For value types such as Color or int the field is never null and
+		// these checks do nothing.
+		bool canCreate = typeof(T).GetConstructor(Type.EmptyTypes) != null;
+		if (MatchFirst == null && canCreate)
 		{
 			MatchFirst = Activator.CreateInstance<T>();
 		}
-		if (MatchSecond == null)
+		if (MatchSecond == null && canCreate)
 		{
 			MatchSecond = Activator.CreateInstance<T>();
 		}
-		if (MatchThird == null)
+		if (MatchThird == null && canCreate)
 		{
 			MatchThird = Activator.CreateInstance<T>();
 		}
-		if (MatchFourth == null)
+		if (MatchFourth == null && canCreate)
 		{
 			MatchFourth = Activator.CreateInstance<T>();
 		}
-		if (MatchFifth == null)
+		if (MatchFifth == null && canCreate)
 		{
 			MatchFifth = Activator.CreateInstance<T>();
 		}
-		if (MatchSixth == null)
+		if (MatchSixth == null && canCreate)
 		{
 			MatchSixth = Activator.CreateInstance<T>();
 		}
-		if (AnyMatch == null)
+		if (AnyMatch == null && canCreate)
 		{
 			AnyMatch = Activator.CreateInstance<T>();
 		}
