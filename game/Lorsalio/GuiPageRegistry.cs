@@ -293,8 +293,9 @@ namespace Lorsalio
 
             // A registered page's key is its name's hash, not a build index, so its own scene is
             // unloaded.
-            Scene scene = s_menuPages.TryGetValue(identifier, out GuiPage page) && page ? page.gameObject.scene
-                : s_subPages.TryGetValue(identifier, out SubPage subPage) && subPage ? subPage.gameObject.scene : SceneManager.GetSceneByBuildIndex(identifier);
+            GuiPage page = GetGuiPageIfLoaded(identifier);
+            SubPage subPage = GetSubPageIfLoaded(identifier);
+            Scene scene = page ? page.gameObject.scene : subPage ? subPage.gameObject.scene : SceneManager.GetSceneByBuildIndex(identifier);
             SceneManager.UnloadSceneAsync(scene);
         }
 

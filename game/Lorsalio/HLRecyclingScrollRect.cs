@@ -244,11 +244,12 @@ namespace Lorsalio
                 end = PositionFromEntryIndex(m_dataCount) + EndPadding - m_spacing;
 
             end -= m_internalPadding.top;
+            // The content grows or shrinks to fit the entries, and no further than to nothing.
+            end = Mathf.Max(end, 0);
 
             float size = ContentSize;
-            // The content grows or shrinks to fit the entries, and no further than to nothing.
             if (size != end)
-                ContentSize = Mathf.Max(end, 0);
+                ContentSize = end;
         }
 
         protected void MoveFromEndToStart(int delta)
